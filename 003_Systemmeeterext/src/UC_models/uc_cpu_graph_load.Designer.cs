@@ -176,7 +176,7 @@ public partial class uc_cpu_graph_load : System.Windows.Forms.UserControl
             chartArea1.AxisY2.TitleAlignment = System.Drawing.StringAlignment.Far;
             chartArea1.CursorX.AutoScroll = false;
             chartArea1.CursorX.LineColor = System.Drawing.Color.Transparent;
-            chartArea1.CursorX.ScrollBar.Enabled = false;
+            chartArea1.AxisX.ScrollBar.Enabled = false;
             chartArea1.CursorY.AutoScroll = false;
             chartArea1.CursorY.LineColor = System.Drawing.Color.Transparent;
             chartArea1.InnerPlotPosition.Auto = false;

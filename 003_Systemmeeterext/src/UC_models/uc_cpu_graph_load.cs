@@ -3,8 +3,6 @@ using System.Drawing;
 using System.Windows.Forms;
 
 using System_meeter_ext.app_classes;
-using System_meeter_ext.windows_classes;
-using System_meeter_ext.server_side;
 using System.Security.AccessControl;
 using System_meeter_ext.Properties;
 using Brushes = System.Drawing.Brushes;
@@ -12,7 +10,6 @@ using Color = System.Drawing.Color;
 using Image = System.Drawing.Image;
 using Point = System.Drawing.Point;
 using System.Windows.Forms.DataVisualization.Charting;
-using WinFormsApp1;
 
 
 namespace System_meeter_ext.UC_models
@@ -461,6 +458,35 @@ namespace System_meeter_ext.UC_models
         }
 
         /// <summary>
+        /// Pushes one reading onto the front of the 30-slot history of a thread: slot 1 takes the
+        /// new value, every older one moves down one slot and the old slot 30 drops out. Ids run
+        /// 1..128 (id 1 is thread_0); any other id matches no field and changes nothing.
+        /// </summary>
+        private void set_and_cache_performence_data(int work_load, int thread_id)
+        {
+            for (int cache_level = 30; cache_level > 1; cache_level--)
+            {
+                get_cache_field(thread_id, cache_level)?.SetValue(this, get_point_data_for_thread(thread_id, cache_level - 1));
+            }
+            get_cache_field(thread_id, 1)?.SetValue(this, work_load);
+        }
+
+        /// <summary>
+        /// Returns slot cache_level (1 newest .. 30 oldest) of a thread's history; an id or level
+        /// without a field gives 0.
+        /// </summary>
+        private int get_point_data_for_thread(int thread_id, int cache_level)
+        {
+            System.Reflection.FieldInfo field = get_cache_field(thread_id, cache_level);
+            return field == null ? 0 : (int)field.GetValue(this);
+        }
+
+        private System.Reflection.FieldInfo get_cache_field(int thread_id, int cache_level)
+        {
+            return GetType().GetField("thread_" + (thread_id - 1) + "_cachelvl_" + cache_level, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
+        }
+
+        /// <summary>
         /// Rebuilds every series from scratch on each call. Nothing from the previous draw is kept,
         /// so the cached history is the only source of the lines.
         /// </summary>
@@ -888,7 +914,7 @@ namespace System_meeter_ext.UC_models
                     color = Color.Purple;
                     break;
                 case 113:
-                    color = Color.RebeccaPurple;
+                    color = Color.FromArgb(102, 51, 153); // RebeccaPurple
                     break;
                 case 114:
                     color = Color.Red;

@@ -363,7 +363,7 @@ namespace System_meeter_ext.UC_models
 					current_color = Color.Purple;
 					break;
 				case 113:
-					current_color = Color.RebeccaPurple;
+					current_color = Color.FromArgb(102, 51, 153); // RebeccaPurple
 					break;
 				case 114:
 					current_color = Color.Red;

@@ -1,5 +1,4 @@
 using System.ComponentModel;
-using static System.ComponentModel.Design.ObjectSelectorEditor;
 
 namespace System_meeter_ext.UC_models;
 

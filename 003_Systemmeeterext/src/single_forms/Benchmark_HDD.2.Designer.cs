@@ -6,18 +6,6 @@ namespace System_meeter_ext.single_forms
 {
     partial class Benchmark_HDD
     {
-        /// <summary>
-        ///  Clean up any resources being used.
-        /// </summary>
-        /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && (components != null))
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
-        }
         private void comboBox1_SelectedIndexChanged_1(object sender, EventArgs e)
         {
             long r_s = functions.get_RAM_size();

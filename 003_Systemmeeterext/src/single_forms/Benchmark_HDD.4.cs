@@ -12,24 +12,9 @@ namespace System_meeter_ext.single_forms
         #region private variables
 
         /// <summary>
-        /// Animation step for the trailing dots, from 0 to 3.
-        /// </summary>
-        private int point_counter = 0;
-
-        private ulong current_run_time = 0;
-
-        /// <summary>
         /// Seconds left in a timed run. 1337 means endless.
         /// </summary>
         private int kill_timer = 0;
-
-        private int benchmark_mode_selection = 0;
-
-        private int benchmark_buffer_clister_size_selection = 0;// cluster buffer
-
-        private int current_read_cache_id = 0;
-
-        private int current_write_cache_id = 0;
 
         /// <summary>
         /// Windows FILE_FLAG_NO_BUFFERING, cast because FileOptions has no named member for it.
@@ -39,24 +24,6 @@ namespace System_meeter_ext.single_forms
         #endregion private variables
 
         #region UI Components
-
-        private Button btn_stop_benchmark;
-        private Button btn_start_benchmark;
-
-        private Label label_points_result;
-        private Label label_runtime;
-        private ComboBox cB_benchmark_mode;
-
-        private Label label_write_speed_record;
-        private ComboBox comboBox_storage_device_list;
-        private System.Windows.Forms.Timer timer_visual_refresh;
-        private System.Windows.Forms.Timer timer_clock;
-        private System.ComponentModel.BackgroundWorker backgroundWorker_clock;
-        private System.ComponentModel.BackgroundWorker backgroundWorker_storage_becnhmark_test;
-        private Label label_write_speed_average;
-        private Label label_read_speed_average;
-        private ComboBox comboBox1;
-        private int drive_test_id;
 
         #endregion UI Components
 
@@ -1097,13 +1064,6 @@ namespace System_meeter_ext.single_forms
         }
 
         #region benchmark_cache_logic
-
-        private long[] value_record_read;
-        private bool initial_value_record_read = true;
-        private long[] value_record_write;
-        private bool initial_value_record_write = true;
-        private long[] read_speed_recording_cache;
-        private long[] write_speed_recording_cache;
 
         /// <summary>
         /// Stores the current read load in a ring buffer of 10,000 slots. The index wraps from 9999

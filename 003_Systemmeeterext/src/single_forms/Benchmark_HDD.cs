@@ -26,10 +26,6 @@ namespace System_meeter_ext.single_forms
         /// a huge elapsed time. Subtract only when the larger value is known to come first.
         /// </summary>
         private ulong current_run_time = 0;
-        /// <summary>
-        /// kill_timer is an int that starts at 500.
-        /// </summary>
-        private int kill_timer = 500;
 
 
         #region cache lvl dimension 1
@@ -2150,7 +2146,6 @@ namespace System_meeter_ext.single_forms
         /// until assigned, so nothing may touch them before InitializeComponent has run in the
         /// constructor.
         /// </summary>
-        private IContainer components;
         private Label lab_free_capacity_gb;
         private Label lab_current_write_speed;
         private Label lab_current_read_speed;
@@ -2214,21 +2209,6 @@ namespace System_meeter_ext.single_forms
         private ComboBox comboBox1;
         private Label label13;
 
-        /// <summary>
-        /// Field initializers, including the 1,920 cache fields and the counters above, have
-        /// already run by the time this constructor body starts. Only the control fields are still
-        /// null here.
-        /// </summary>
-        public Benchmark_HDD()
-        {
-            // Any code added to this constructor that reads or changes a control must go after
-            // this call. Before it, every Label, Button, ComboBox, Chart, Timer and
-            // BackgroundWorker field is still null, and touching one throws
-            // NullReferenceException.
-            InitializeComponent();
-
-
-        }
 
        
 
