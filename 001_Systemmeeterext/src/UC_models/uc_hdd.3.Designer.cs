@@ -405,6 +405,8 @@ namespace System_meeter_ext.UC_models
             this.timer_set_hdd_meeter_traffic.Tick += new System.EventHandler(this.timer_set_hdd_meeter_traffic_Tick);
             // System_meeter_ext.UC_models.uc_hdd.backgroundWorker_open_device_folder
             this.backgroundWorker_open_device_folder.DoWork += new System.ComponentModel.DoWorkEventHandler(this.backgroundWorker_open_device_folder_DoWork);
+            // System_meeter_ext.UC_models.uc_hdd.backgroundWorker_collect_and_prepare_data
+            this.backgroundWorker_collect_and_prepare_data.DoWork += new System.ComponentModel.DoWorkEventHandler(this.backgroundWorker_collect_and_prepare_data_DoWork);
             this.AutoScaleDimensions = new System.Drawing.SizeF(96f, 96f);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Dpi;
             this.BackColor = System.Drawing.Color.Black;

@@ -18,8 +18,8 @@ namespace System_meeter_ext.app_classes
         /// </summary>
         private static int cpu_usage_all = 0;
         /// <summary>
-        /// Per-core load is numbered from 1 to 64, while the per-thread clock speeds below are
-        /// numbered from 0 to 63. Code that pairs a core load with a thread speed must shift the
+        /// Per-core load is numbered from 1 to 128, while the per-thread clock speeds below are
+        /// numbered from 0 to 127. Code that pairs a core load with a thread speed must shift the
         /// index by one. For example, cpu_usage_1 sits next to cpu_core_thread_0_speed_current, and
         /// cpu_usage_64 sits next to cpu_core_thread_63_speed_current.
         /// </summary>
@@ -87,6 +87,70 @@ namespace System_meeter_ext.app_classes
         private static int cpu_usage_62 = 0;
         private static int cpu_usage_63 = 0;
         private static int cpu_usage_64 = 0;
+        private static int cpu_usage_65 = 0;
+        private static int cpu_usage_66 = 0;
+        private static int cpu_usage_67 = 0;
+        private static int cpu_usage_68 = 0;
+        private static int cpu_usage_69 = 0;
+        private static int cpu_usage_70 = 0;
+        private static int cpu_usage_71 = 0;
+        private static int cpu_usage_72 = 0;
+        private static int cpu_usage_73 = 0;
+        private static int cpu_usage_74 = 0;
+        private static int cpu_usage_75 = 0;
+        private static int cpu_usage_76 = 0;
+        private static int cpu_usage_77 = 0;
+        private static int cpu_usage_78 = 0;
+        private static int cpu_usage_79 = 0;
+        private static int cpu_usage_80 = 0;
+        private static int cpu_usage_81 = 0;
+        private static int cpu_usage_82 = 0;
+        private static int cpu_usage_83 = 0;
+        private static int cpu_usage_84 = 0;
+        private static int cpu_usage_85 = 0;
+        private static int cpu_usage_86 = 0;
+        private static int cpu_usage_87 = 0;
+        private static int cpu_usage_88 = 0;
+        private static int cpu_usage_89 = 0;
+        private static int cpu_usage_90 = 0;
+        private static int cpu_usage_91 = 0;
+        private static int cpu_usage_92 = 0;
+        private static int cpu_usage_93 = 0;
+        private static int cpu_usage_94 = 0;
+        private static int cpu_usage_95 = 0;
+        private static int cpu_usage_96 = 0;
+        private static int cpu_usage_97 = 0;
+        private static int cpu_usage_98 = 0;
+        private static int cpu_usage_99 = 0;
+        private static int cpu_usage_100 = 0;
+        private static int cpu_usage_101 = 0;
+        private static int cpu_usage_102 = 0;
+        private static int cpu_usage_103 = 0;
+        private static int cpu_usage_104 = 0;
+        private static int cpu_usage_105 = 0;
+        private static int cpu_usage_106 = 0;
+        private static int cpu_usage_107 = 0;
+        private static int cpu_usage_108 = 0;
+        private static int cpu_usage_109 = 0;
+        private static int cpu_usage_110 = 0;
+        private static int cpu_usage_111 = 0;
+        private static int cpu_usage_112 = 0;
+        private static int cpu_usage_113 = 0;
+        private static int cpu_usage_114 = 0;
+        private static int cpu_usage_115 = 0;
+        private static int cpu_usage_116 = 0;
+        private static int cpu_usage_117 = 0;
+        private static int cpu_usage_118 = 0;
+        private static int cpu_usage_119 = 0;
+        private static int cpu_usage_120 = 0;
+        private static int cpu_usage_121 = 0;
+        private static int cpu_usage_122 = 0;
+        private static int cpu_usage_123 = 0;
+        private static int cpu_usage_124 = 0;
+        private static int cpu_usage_125 = 0;
+        private static int cpu_usage_126 = 0;
+        private static int cpu_usage_127 = 0;
+        private static int cpu_usage_128 = 0;
         /// <summary>
         /// Memory size and memory in use are kept as long so they can hold byte-scale counts that
         /// exceed the range of an int. An int tops out a little above two thousand million, which
@@ -129,9 +193,9 @@ namespace System_meeter_ext.app_classes
         private static int get_current_thread_data_for_id = 0;
         private static bool thread_speed_request_flag_received = false;
         /// <summary>
-        /// The thread slots start at 0 and end at 63, which gives 64 slots. A machine with fewer
+        /// The thread slots start at 0 and end at 127, which gives 128 slots. A machine with fewer
         /// logical processors leaves the extra slots at their starting 0. A machine with more has
-        /// no slot for the threads past 63.
+        /// no slot for the threads past 127.
         /// </summary>
         private static double cpu_core_thread_0_speed_current = 0;
         private static double cpu_core_thread_1_speed_current = 0;
@@ -197,6 +261,70 @@ namespace System_meeter_ext.app_classes
         private static double cpu_core_thread_61_speed_current = 0;
         private static double cpu_core_thread_62_speed_current = 0;
         private static double cpu_core_thread_63_speed_current = 0;
+        private static double cpu_core_thread_64_speed_current = 0;
+        private static double cpu_core_thread_65_speed_current = 0;
+        private static double cpu_core_thread_66_speed_current = 0;
+        private static double cpu_core_thread_67_speed_current = 0;
+        private static double cpu_core_thread_68_speed_current = 0;
+        private static double cpu_core_thread_69_speed_current = 0;
+        private static double cpu_core_thread_70_speed_current = 0;
+        private static double cpu_core_thread_71_speed_current = 0;
+        private static double cpu_core_thread_72_speed_current = 0;
+        private static double cpu_core_thread_73_speed_current = 0;
+        private static double cpu_core_thread_74_speed_current = 0;
+        private static double cpu_core_thread_75_speed_current = 0;
+        private static double cpu_core_thread_76_speed_current = 0;
+        private static double cpu_core_thread_77_speed_current = 0;
+        private static double cpu_core_thread_78_speed_current = 0;
+        private static double cpu_core_thread_79_speed_current = 0;
+        private static double cpu_core_thread_80_speed_current = 0;
+        private static double cpu_core_thread_81_speed_current = 0;
+        private static double cpu_core_thread_82_speed_current = 0;
+        private static double cpu_core_thread_83_speed_current = 0;
+        private static double cpu_core_thread_84_speed_current = 0;
+        private static double cpu_core_thread_85_speed_current = 0;
+        private static double cpu_core_thread_86_speed_current = 0;
+        private static double cpu_core_thread_87_speed_current = 0;
+        private static double cpu_core_thread_88_speed_current = 0;
+        private static double cpu_core_thread_89_speed_current = 0;
+        private static double cpu_core_thread_90_speed_current = 0;
+        private static double cpu_core_thread_91_speed_current = 0;
+        private static double cpu_core_thread_92_speed_current = 0;
+        private static double cpu_core_thread_93_speed_current = 0;
+        private static double cpu_core_thread_94_speed_current = 0;
+        private static double cpu_core_thread_95_speed_current = 0;
+        private static double cpu_core_thread_96_speed_current = 0;
+        private static double cpu_core_thread_97_speed_current = 0;
+        private static double cpu_core_thread_98_speed_current = 0;
+        private static double cpu_core_thread_99_speed_current = 0;
+        private static double cpu_core_thread_100_speed_current = 0;
+        private static double cpu_core_thread_101_speed_current = 0;
+        private static double cpu_core_thread_102_speed_current = 0;
+        private static double cpu_core_thread_103_speed_current = 0;
+        private static double cpu_core_thread_104_speed_current = 0;
+        private static double cpu_core_thread_105_speed_current = 0;
+        private static double cpu_core_thread_106_speed_current = 0;
+        private static double cpu_core_thread_107_speed_current = 0;
+        private static double cpu_core_thread_108_speed_current = 0;
+        private static double cpu_core_thread_109_speed_current = 0;
+        private static double cpu_core_thread_110_speed_current = 0;
+        private static double cpu_core_thread_111_speed_current = 0;
+        private static double cpu_core_thread_112_speed_current = 0;
+        private static double cpu_core_thread_113_speed_current = 0;
+        private static double cpu_core_thread_114_speed_current = 0;
+        private static double cpu_core_thread_115_speed_current = 0;
+        private static double cpu_core_thread_116_speed_current = 0;
+        private static double cpu_core_thread_117_speed_current = 0;
+        private static double cpu_core_thread_118_speed_current = 0;
+        private static double cpu_core_thread_119_speed_current = 0;
+        private static double cpu_core_thread_120_speed_current = 0;
+        private static double cpu_core_thread_121_speed_current = 0;
+        private static double cpu_core_thread_122_speed_current = 0;
+        private static double cpu_core_thread_123_speed_current = 0;
+        private static double cpu_core_thread_124_speed_current = 0;
+        private static double cpu_core_thread_125_speed_current = 0;
+        private static double cpu_core_thread_126_speed_current = 0;
+        private static double cpu_core_thread_127_speed_current = 0;
         /// <summary>
         /// The GPU fields carry the index 0 and exist only once. Only a single graphics card's
         /// readings fit in this class, so a second card would need new fields.
@@ -283,6 +411,70 @@ namespace System_meeter_ext.app_classes
         public static int cpu_usage_62_public { get => cpu_usage_62; set => cpu_usage_62 = value; }
         public static int cpu_usage_63_public { get => cpu_usage_63; set => cpu_usage_63 = value; }
         public static int cpu_usage_64_public { get => cpu_usage_64; set => cpu_usage_64 = value; }
+        public static int cpu_usage_65_public { get => cpu_usage_65; set => cpu_usage_65 = value; }
+        public static int cpu_usage_66_public { get => cpu_usage_66; set => cpu_usage_66 = value; }
+        public static int cpu_usage_67_public { get => cpu_usage_67; set => cpu_usage_67 = value; }
+        public static int cpu_usage_68_public { get => cpu_usage_68; set => cpu_usage_68 = value; }
+        public static int cpu_usage_69_public { get => cpu_usage_69; set => cpu_usage_69 = value; }
+        public static int cpu_usage_70_public { get => cpu_usage_70; set => cpu_usage_70 = value; }
+        public static int cpu_usage_71_public { get => cpu_usage_71; set => cpu_usage_71 = value; }
+        public static int cpu_usage_72_public { get => cpu_usage_72; set => cpu_usage_72 = value; }
+        public static int cpu_usage_73_public { get => cpu_usage_73; set => cpu_usage_73 = value; }
+        public static int cpu_usage_74_public { get => cpu_usage_74; set => cpu_usage_74 = value; }
+        public static int cpu_usage_75_public { get => cpu_usage_75; set => cpu_usage_75 = value; }
+        public static int cpu_usage_76_public { get => cpu_usage_76; set => cpu_usage_76 = value; }
+        public static int cpu_usage_77_public { get => cpu_usage_77; set => cpu_usage_77 = value; }
+        public static int cpu_usage_78_public { get => cpu_usage_78; set => cpu_usage_78 = value; }
+        public static int cpu_usage_79_public { get => cpu_usage_79; set => cpu_usage_79 = value; }
+        public static int cpu_usage_80_public { get => cpu_usage_80; set => cpu_usage_80 = value; }
+        public static int cpu_usage_81_public { get => cpu_usage_81; set => cpu_usage_81 = value; }
+        public static int cpu_usage_82_public { get => cpu_usage_82; set => cpu_usage_82 = value; }
+        public static int cpu_usage_83_public { get => cpu_usage_83; set => cpu_usage_83 = value; }
+        public static int cpu_usage_84_public { get => cpu_usage_84; set => cpu_usage_84 = value; }
+        public static int cpu_usage_85_public { get => cpu_usage_85; set => cpu_usage_85 = value; }
+        public static int cpu_usage_86_public { get => cpu_usage_86; set => cpu_usage_86 = value; }
+        public static int cpu_usage_87_public { get => cpu_usage_87; set => cpu_usage_87 = value; }
+        public static int cpu_usage_88_public { get => cpu_usage_88; set => cpu_usage_88 = value; }
+        public static int cpu_usage_89_public { get => cpu_usage_89; set => cpu_usage_89 = value; }
+        public static int cpu_usage_90_public { get => cpu_usage_90; set => cpu_usage_90 = value; }
+        public static int cpu_usage_91_public { get => cpu_usage_91; set => cpu_usage_91 = value; }
+        public static int cpu_usage_92_public { get => cpu_usage_92; set => cpu_usage_92 = value; }
+        public static int cpu_usage_93_public { get => cpu_usage_93; set => cpu_usage_93 = value; }
+        public static int cpu_usage_94_public { get => cpu_usage_94; set => cpu_usage_94 = value; }
+        public static int cpu_usage_95_public { get => cpu_usage_95; set => cpu_usage_95 = value; }
+        public static int cpu_usage_96_public { get => cpu_usage_96; set => cpu_usage_96 = value; }
+        public static int cpu_usage_97_public { get => cpu_usage_97; set => cpu_usage_97 = value; }
+        public static int cpu_usage_98_public { get => cpu_usage_98; set => cpu_usage_98 = value; }
+        public static int cpu_usage_99_public { get => cpu_usage_99; set => cpu_usage_99 = value; }
+        public static int cpu_usage_100_public { get => cpu_usage_100; set => cpu_usage_100 = value; }
+        public static int cpu_usage_101_public { get => cpu_usage_101; set => cpu_usage_101 = value; }
+        public static int cpu_usage_102_public { get => cpu_usage_102; set => cpu_usage_102 = value; }
+        public static int cpu_usage_103_public { get => cpu_usage_103; set => cpu_usage_103 = value; }
+        public static int cpu_usage_104_public { get => cpu_usage_104; set => cpu_usage_104 = value; }
+        public static int cpu_usage_105_public { get => cpu_usage_105; set => cpu_usage_105 = value; }
+        public static int cpu_usage_106_public { get => cpu_usage_106; set => cpu_usage_106 = value; }
+        public static int cpu_usage_107_public { get => cpu_usage_107; set => cpu_usage_107 = value; }
+        public static int cpu_usage_108_public { get => cpu_usage_108; set => cpu_usage_108 = value; }
+        public static int cpu_usage_109_public { get => cpu_usage_109; set => cpu_usage_109 = value; }
+        public static int cpu_usage_110_public { get => cpu_usage_110; set => cpu_usage_110 = value; }
+        public static int cpu_usage_111_public { get => cpu_usage_111; set => cpu_usage_111 = value; }
+        public static int cpu_usage_112_public { get => cpu_usage_112; set => cpu_usage_112 = value; }
+        public static int cpu_usage_113_public { get => cpu_usage_113; set => cpu_usage_113 = value; }
+        public static int cpu_usage_114_public { get => cpu_usage_114; set => cpu_usage_114 = value; }
+        public static int cpu_usage_115_public { get => cpu_usage_115; set => cpu_usage_115 = value; }
+        public static int cpu_usage_116_public { get => cpu_usage_116; set => cpu_usage_116 = value; }
+        public static int cpu_usage_117_public { get => cpu_usage_117; set => cpu_usage_117 = value; }
+        public static int cpu_usage_118_public { get => cpu_usage_118; set => cpu_usage_118 = value; }
+        public static int cpu_usage_119_public { get => cpu_usage_119; set => cpu_usage_119 = value; }
+        public static int cpu_usage_120_public { get => cpu_usage_120; set => cpu_usage_120 = value; }
+        public static int cpu_usage_121_public { get => cpu_usage_121; set => cpu_usage_121 = value; }
+        public static int cpu_usage_122_public { get => cpu_usage_122; set => cpu_usage_122 = value; }
+        public static int cpu_usage_123_public { get => cpu_usage_123; set => cpu_usage_123 = value; }
+        public static int cpu_usage_124_public { get => cpu_usage_124; set => cpu_usage_124 = value; }
+        public static int cpu_usage_125_public { get => cpu_usage_125; set => cpu_usage_125 = value; }
+        public static int cpu_usage_126_public { get => cpu_usage_126; set => cpu_usage_126 = value; }
+        public static int cpu_usage_127_public { get => cpu_usage_127; set => cpu_usage_127 = value; }
+        public static int cpu_usage_128_public { get => cpu_usage_128; set => cpu_usage_128 = value; }
         /// <summary>
         /// In C#, reads and writes of a long are only guaranteed to be atomic on 64-bit processes.
         /// There is no lock around these two properties, so a 32-bit process reading while another
@@ -382,6 +574,70 @@ namespace System_meeter_ext.app_classes
         public static double cpu_core_thread_61_speed_current_public { get => cpu_core_thread_61_speed_current; set => cpu_core_thread_61_speed_current = value; }
         public static double cpu_core_thread_62_speed_current_public { get => cpu_core_thread_62_speed_current; set => cpu_core_thread_62_speed_current = value; }
         public static double cpu_core_thread_63_speed_current_public { get => cpu_core_thread_63_speed_current; set => cpu_core_thread_63_speed_current = value; }
+        public static double cpu_core_thread_64_speed_current_public { get => cpu_core_thread_64_speed_current; set => cpu_core_thread_64_speed_current = value; }
+        public static double cpu_core_thread_65_speed_current_public { get => cpu_core_thread_65_speed_current; set => cpu_core_thread_65_speed_current = value; }
+        public static double cpu_core_thread_66_speed_current_public { get => cpu_core_thread_66_speed_current; set => cpu_core_thread_66_speed_current = value; }
+        public static double cpu_core_thread_67_speed_current_public { get => cpu_core_thread_67_speed_current; set => cpu_core_thread_67_speed_current = value; }
+        public static double cpu_core_thread_68_speed_current_public { get => cpu_core_thread_68_speed_current; set => cpu_core_thread_68_speed_current = value; }
+        public static double cpu_core_thread_69_speed_current_public { get => cpu_core_thread_69_speed_current; set => cpu_core_thread_69_speed_current = value; }
+        public static double cpu_core_thread_70_speed_current_public { get => cpu_core_thread_70_speed_current; set => cpu_core_thread_70_speed_current = value; }
+        public static double cpu_core_thread_71_speed_current_public { get => cpu_core_thread_71_speed_current; set => cpu_core_thread_71_speed_current = value; }
+        public static double cpu_core_thread_72_speed_current_public { get => cpu_core_thread_72_speed_current; set => cpu_core_thread_72_speed_current = value; }
+        public static double cpu_core_thread_73_speed_current_public { get => cpu_core_thread_73_speed_current; set => cpu_core_thread_73_speed_current = value; }
+        public static double cpu_core_thread_74_speed_current_public { get => cpu_core_thread_74_speed_current; set => cpu_core_thread_74_speed_current = value; }
+        public static double cpu_core_thread_75_speed_current_public { get => cpu_core_thread_75_speed_current; set => cpu_core_thread_75_speed_current = value; }
+        public static double cpu_core_thread_76_speed_current_public { get => cpu_core_thread_76_speed_current; set => cpu_core_thread_76_speed_current = value; }
+        public static double cpu_core_thread_77_speed_current_public { get => cpu_core_thread_77_speed_current; set => cpu_core_thread_77_speed_current = value; }
+        public static double cpu_core_thread_78_speed_current_public { get => cpu_core_thread_78_speed_current; set => cpu_core_thread_78_speed_current = value; }
+        public static double cpu_core_thread_79_speed_current_public { get => cpu_core_thread_79_speed_current; set => cpu_core_thread_79_speed_current = value; }
+        public static double cpu_core_thread_80_speed_current_public { get => cpu_core_thread_80_speed_current; set => cpu_core_thread_80_speed_current = value; }
+        public static double cpu_core_thread_81_speed_current_public { get => cpu_core_thread_81_speed_current; set => cpu_core_thread_81_speed_current = value; }
+        public static double cpu_core_thread_82_speed_current_public { get => cpu_core_thread_82_speed_current; set => cpu_core_thread_82_speed_current = value; }
+        public static double cpu_core_thread_83_speed_current_public { get => cpu_core_thread_83_speed_current; set => cpu_core_thread_83_speed_current = value; }
+        public static double cpu_core_thread_84_speed_current_public { get => cpu_core_thread_84_speed_current; set => cpu_core_thread_84_speed_current = value; }
+        public static double cpu_core_thread_85_speed_current_public { get => cpu_core_thread_85_speed_current; set => cpu_core_thread_85_speed_current = value; }
+        public static double cpu_core_thread_86_speed_current_public { get => cpu_core_thread_86_speed_current; set => cpu_core_thread_86_speed_current = value; }
+        public static double cpu_core_thread_87_speed_current_public { get => cpu_core_thread_87_speed_current; set => cpu_core_thread_87_speed_current = value; }
+        public static double cpu_core_thread_88_speed_current_public { get => cpu_core_thread_88_speed_current; set => cpu_core_thread_88_speed_current = value; }
+        public static double cpu_core_thread_89_speed_current_public { get => cpu_core_thread_89_speed_current; set => cpu_core_thread_89_speed_current = value; }
+        public static double cpu_core_thread_90_speed_current_public { get => cpu_core_thread_90_speed_current; set => cpu_core_thread_90_speed_current = value; }
+        public static double cpu_core_thread_91_speed_current_public { get => cpu_core_thread_91_speed_current; set => cpu_core_thread_91_speed_current = value; }
+        public static double cpu_core_thread_92_speed_current_public { get => cpu_core_thread_92_speed_current; set => cpu_core_thread_92_speed_current = value; }
+        public static double cpu_core_thread_93_speed_current_public { get => cpu_core_thread_93_speed_current; set => cpu_core_thread_93_speed_current = value; }
+        public static double cpu_core_thread_94_speed_current_public { get => cpu_core_thread_94_speed_current; set => cpu_core_thread_94_speed_current = value; }
+        public static double cpu_core_thread_95_speed_current_public { get => cpu_core_thread_95_speed_current; set => cpu_core_thread_95_speed_current = value; }
+        public static double cpu_core_thread_96_speed_current_public { get => cpu_core_thread_96_speed_current; set => cpu_core_thread_96_speed_current = value; }
+        public static double cpu_core_thread_97_speed_current_public { get => cpu_core_thread_97_speed_current; set => cpu_core_thread_97_speed_current = value; }
+        public static double cpu_core_thread_98_speed_current_public { get => cpu_core_thread_98_speed_current; set => cpu_core_thread_98_speed_current = value; }
+        public static double cpu_core_thread_99_speed_current_public { get => cpu_core_thread_99_speed_current; set => cpu_core_thread_99_speed_current = value; }
+        public static double cpu_core_thread_100_speed_current_public { get => cpu_core_thread_100_speed_current; set => cpu_core_thread_100_speed_current = value; }
+        public static double cpu_core_thread_101_speed_current_public { get => cpu_core_thread_101_speed_current; set => cpu_core_thread_101_speed_current = value; }
+        public static double cpu_core_thread_102_speed_current_public { get => cpu_core_thread_102_speed_current; set => cpu_core_thread_102_speed_current = value; }
+        public static double cpu_core_thread_103_speed_current_public { get => cpu_core_thread_103_speed_current; set => cpu_core_thread_103_speed_current = value; }
+        public static double cpu_core_thread_104_speed_current_public { get => cpu_core_thread_104_speed_current; set => cpu_core_thread_104_speed_current = value; }
+        public static double cpu_core_thread_105_speed_current_public { get => cpu_core_thread_105_speed_current; set => cpu_core_thread_105_speed_current = value; }
+        public static double cpu_core_thread_106_speed_current_public { get => cpu_core_thread_106_speed_current; set => cpu_core_thread_106_speed_current = value; }
+        public static double cpu_core_thread_107_speed_current_public { get => cpu_core_thread_107_speed_current; set => cpu_core_thread_107_speed_current = value; }
+        public static double cpu_core_thread_108_speed_current_public { get => cpu_core_thread_108_speed_current; set => cpu_core_thread_108_speed_current = value; }
+        public static double cpu_core_thread_109_speed_current_public { get => cpu_core_thread_109_speed_current; set => cpu_core_thread_109_speed_current = value; }
+        public static double cpu_core_thread_110_speed_current_public { get => cpu_core_thread_110_speed_current; set => cpu_core_thread_110_speed_current = value; }
+        public static double cpu_core_thread_111_speed_current_public { get => cpu_core_thread_111_speed_current; set => cpu_core_thread_111_speed_current = value; }
+        public static double cpu_core_thread_112_speed_current_public { get => cpu_core_thread_112_speed_current; set => cpu_core_thread_112_speed_current = value; }
+        public static double cpu_core_thread_113_speed_current_public { get => cpu_core_thread_113_speed_current; set => cpu_core_thread_113_speed_current = value; }
+        public static double cpu_core_thread_114_speed_current_public { get => cpu_core_thread_114_speed_current; set => cpu_core_thread_114_speed_current = value; }
+        public static double cpu_core_thread_115_speed_current_public { get => cpu_core_thread_115_speed_current; set => cpu_core_thread_115_speed_current = value; }
+        public static double cpu_core_thread_116_speed_current_public { get => cpu_core_thread_116_speed_current; set => cpu_core_thread_116_speed_current = value; }
+        public static double cpu_core_thread_117_speed_current_public { get => cpu_core_thread_117_speed_current; set => cpu_core_thread_117_speed_current = value; }
+        public static double cpu_core_thread_118_speed_current_public { get => cpu_core_thread_118_speed_current; set => cpu_core_thread_118_speed_current = value; }
+        public static double cpu_core_thread_119_speed_current_public { get => cpu_core_thread_119_speed_current; set => cpu_core_thread_119_speed_current = value; }
+        public static double cpu_core_thread_120_speed_current_public { get => cpu_core_thread_120_speed_current; set => cpu_core_thread_120_speed_current = value; }
+        public static double cpu_core_thread_121_speed_current_public { get => cpu_core_thread_121_speed_current; set => cpu_core_thread_121_speed_current = value; }
+        public static double cpu_core_thread_122_speed_current_public { get => cpu_core_thread_122_speed_current; set => cpu_core_thread_122_speed_current = value; }
+        public static double cpu_core_thread_123_speed_current_public { get => cpu_core_thread_123_speed_current; set => cpu_core_thread_123_speed_current = value; }
+        public static double cpu_core_thread_124_speed_current_public { get => cpu_core_thread_124_speed_current; set => cpu_core_thread_124_speed_current = value; }
+        public static double cpu_core_thread_125_speed_current_public { get => cpu_core_thread_125_speed_current; set => cpu_core_thread_125_speed_current = value; }
+        public static double cpu_core_thread_126_speed_current_public { get => cpu_core_thread_126_speed_current; set => cpu_core_thread_126_speed_current = value; }
+        public static double cpu_core_thread_127_speed_current_public { get => cpu_core_thread_127_speed_current; set => cpu_core_thread_127_speed_current = value; }
         public static double gpu_0_speed_current_public { get => gpu_0_speed_current; set => gpu_0_speed_current = value; }
         /// <summary>
         /// As with the CPU loads, no bound is kept here. The stored int is handed back exactly as

@@ -22,6 +22,12 @@ namespace System_meeter_ext.single_forms
         private Panel panel_cpu_meeter;
         private Timer timer_auto_rsize;
         private readonly UserControl[] uc_collection = new UserControl[1];
+        private NotifyIcon trayIcon;
+        /// <summary>
+        /// Starts outside the modes 0 to 2, so the first design_by_config call always applies a
+        /// taskbar or tray mode.
+        /// </summary>
+        private int display_icon_cache = 10;
         public CPU_meeter_solo()
         {
             InitializeComponent();
@@ -77,7 +83,18 @@ namespace System_meeter_ext.single_forms
             // trans_public is a percentage; 80 becomes an opacity of 0.8.
             this.Opacity = visual_facts.trans_public / 100.0;
             this.TopMost = visual_facts.is_always_on_top_public;
-            this.ShowInTaskbar = visual_facts.show_in_taskbar_public;
+            // Only on a mode change, so repeated refreshes don't create another tray icon each
+            // time.
+            if (visual_facts.show_in_taskbar_public != display_icon_cache)
+            {
+                switch (visual_facts.show_in_taskbar_public)
+                {
+                    case 0: this.ShowInTaskbar = false; setup_tray_menu(false); break;
+                    case 1: this.ShowInTaskbar = true; setup_tray_menu(false); break;
+                    case 2: this.ShowInTaskbar = false; setup_tray_menu(true); break;
+                }
+                display_icon_cache = visual_facts.show_in_taskbar_public;
+            }
 
             if (visual_facts.background_transparent_public)
             {
@@ -98,6 +115,27 @@ namespace System_meeter_ext.single_forms
             else
             {
                 this.FormBorderStyle = FormBorderStyle.None;
+            }
+        }
+
+        // Tray-Icon
+        private void setup_tray_menu(bool actrivate)
+        {
+            if (actrivate == true)
+            {
+                this.trayIcon = new NotifyIcon();
+                this.trayIcon.Text = "SMB - CPU Meeter";
+                this.trayIcon.Icon = this.Icon;
+                this.trayIcon.Visible = true;
+            }
+            else
+            {
+                // The icon exists only after mode 2 was applied, so it may still be null.
+                if (this.trayIcon != null)
+                {
+                    this.trayIcon.Visible = false;
+                    this.trayIcon.Dispose();
+                }
             }
         }
 

@@ -2,7 +2,6 @@ using System.Windows.Forms;
 
 //---APP CLASSES
 using System_meeter_ext.app_classes;
-using System_meeter_ext.form_extentions;
 namespace System_meeter_ext.UC_models
 {
     public partial class uc_cpu : UserControl

@@ -39,15 +39,14 @@ namespace System_meeter_ext.UC_models
             // this value changes later, the labels will not follow until this method runs again. A
             // maximum of 3600 is shown as "/3600MHz".
             colletion_usage_numbers.cpu_tack_max_public = Convert.ToInt32(functions.get_CPUSpeed_max());
+            colletion_usage_numbers.memsize_public = functions.get_RAM_size();
             //first CPU
             InitialisierePerformanceCounter1();
             InitialisierePerformanceCounter_RAM();
             backgroundWorker_for_cpu_usage_1.RunWorkerAsync();
-            // The total-load worker is started here, before InitialisierePerformanceCounter_total
-            // is called two lines below.
+            InitialisierePerformanceCounter_total();
             backgroundWorker_for_cpu_usage_total.RunWorkerAsync();
             backgroundWorker_get_cpu_tact_numbers.RunWorkerAsync();
-            InitialisierePerformanceCounter_total();
             // Started unconditionally, whatever the display mode, alongside the per-thread
             // workers.
             backgroundWorker_watch_cpu_usage_to_switch_to_p_mode.RunWorkerAsync();

@@ -8,11 +8,6 @@ namespace System_meeter_ext.UC_models
     public partial class uc_cpu : UserControl
     {
         /// <summary>
-        /// One counter shared by every instance of this control, because the field is static.
-        /// </summary>
-        private static PerformanceCounter RAMCounter;
-
-        /// <summary>
         /// Sets up the counter for the 88th slot. The processor instance it reads is "87", one less
         /// than the slot number, and the same offset holds for every slot up to 128.
         /// </summary>
@@ -678,7 +673,15 @@ namespace System_meeter_ext.UC_models
 
             // Runs on every tick, whether or not the layout was rebuilt. It shows the latest
             // numbers the worker has stored.
-            refresh_progressbars();
+            try
+            {
+                refresh_progressbars();
+            }
+            // Mono's Processor counters can read a little below 0 for a sample; the bar refuses
+            // that value and this tick's refresh is skipped instead of ending the program.
+            catch (ArgumentOutOfRangeException)
+            {
+            }
         }
     }
 }

@@ -186,7 +186,7 @@ public partial class uc_cpu : UserControl
 
             // Maximum is set before Value so that the range check at the next line uses this
             // refresh's memory size. The bar runs from 0 to memsize_public / 100.
-            progressBar_ram.Maximum = Convert.ToInt32(colletion_usage_numbers.memsize_public / 100);
+            progressBar_ram.Maximum = Convert.ToInt32(colletion_usage_numbers.memsize_public / 100f);
             // Used memory is memsize_public minus the counter reading, so the counter is treated
             // as the unused amount in the same unit. Both ends are divided by 100, which keeps the
             // fill ratio. For example, memsize_public of 16000 and a reading of 6000 give Maximum

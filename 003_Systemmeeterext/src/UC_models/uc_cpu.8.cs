@@ -5,7 +5,6 @@ using System.Threading;
 using System_meeter_ext.app_classes;
 using static System_meeter_ext.app_classes.colletion_usage_numbers;
 using static System_meeter_ext.app_classes.ext_data_collection;
-using static System_meeter_ext.app_classes.process_priority;
 
 
 

@@ -1,4 +1,3 @@
-using log_ext;
 using System;
 using System.Drawing;
 using System_meeter_ext.app_classes;
@@ -7,13 +6,9 @@ using System.Diagnostics.Eventing.Reader;
 using System.Reflection.Emit;
 using System.Management;
 using System.Security.Policy;
-using System.Net.Http.Headers;
 using System.Windows.Forms.DataVisualization.Charting;
 using System.Windows.Forms;
 using System.Net.NetworkInformation;
-using NAudio.Codecs;
-using FontAwesome.Sharp;
-using Lib_ValueFormatter;
 using static System.Net.Mime.MediaTypeNames;
 namespace System_meeter_ext.UC_models
 {

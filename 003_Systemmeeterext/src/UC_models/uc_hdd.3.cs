@@ -1,11 +1,4 @@
 using System.Web;
-using static System_meeter_ext.app_classes.registry;
-using static System_meeter_ext.app_classes.settings_get;
-using static System_meeter_ext.app_classes.public_assets;
-using static System_meeter_ext.app_classes.emergency_function;
-using static System_meeter_ext.app_classes.additional_windows_dialoges;
-using static System_meeter_ext.UC_models.uc_winform_langauge.get_vocabulary;
-using WinForms.DataVisualization.Charting;
 
 
 using System.Management;
@@ -26,71 +19,79 @@ namespace System_meeter_ext.UC_models
     public partial class uc_hdd : UserControl
     {
         /// <summary>
+        /// These counters are static, so every uc_hdd instance shares one set; a second panel
+        /// reuses the same objects and does not get its own readings. Each is created with the
+        /// parameterless constructor, so it has no category, counter or instance name yet and
+        /// cannot be read until those are set, or reading throws InvalidOperationException.
+        /// </summary>
+        private static System.Diagnostics.PerformanceCounter diskRead = new System.Diagnostics.PerformanceCounter();
+        private static System.Diagnostics.PerformanceCounter diskWrite = new System.Diagnostics.PerformanceCounter();
+        /// <summary>
         /// Each drive slot from 01 to 30 is a read and write counter pair, an activate flag and a
         /// read and write field in ext_data_collection, all sharing the same number. Adding or
         /// renumbering a slot means changing all of them together, or a drive's flag ends up gating
         /// another drive's counters.
         /// </summary>
-        private static System.Diagnostics.PerformanceCounter diskRead_01;
-        private static System.Diagnostics.PerformanceCounter diskWrite_01;
-        private static System.Diagnostics.PerformanceCounter diskRead_02;
-        private static System.Diagnostics.PerformanceCounter diskWrite_02;
-        private static System.Diagnostics.PerformanceCounter diskRead_03;
-        private static System.Diagnostics.PerformanceCounter diskWrite_03;
-        private static System.Diagnostics.PerformanceCounter diskRead_04;
-        private static System.Diagnostics.PerformanceCounter diskWrite_04;
-        private static System.Diagnostics.PerformanceCounter diskRead_05;
-        private static System.Diagnostics.PerformanceCounter diskWrite_05;
-        private static System.Diagnostics.PerformanceCounter diskRead_06;
-        private static System.Diagnostics.PerformanceCounter diskWrite_06;
-        private static System.Diagnostics.PerformanceCounter diskRead_07;
-        private static System.Diagnostics.PerformanceCounter diskWrite_07;
-        private static System.Diagnostics.PerformanceCounter diskRead_08;
-        private static System.Diagnostics.PerformanceCounter diskWrite_08;
-        private static System.Diagnostics.PerformanceCounter diskRead_09;
-        private static System.Diagnostics.PerformanceCounter diskWrite_09;
-        private static System.Diagnostics.PerformanceCounter diskRead_10;
-        private static System.Diagnostics.PerformanceCounter diskWrite_10;
-        private static System.Diagnostics.PerformanceCounter diskRead_11;
-        private static System.Diagnostics.PerformanceCounter diskWrite_11;
-        private static System.Diagnostics.PerformanceCounter diskRead_12;
-        private static System.Diagnostics.PerformanceCounter diskWrite_12;
-        private static System.Diagnostics.PerformanceCounter diskRead_13;
-        private static System.Diagnostics.PerformanceCounter diskWrite_13;
-        private static System.Diagnostics.PerformanceCounter diskRead_14;
-        private static System.Diagnostics.PerformanceCounter diskWrite_14;
-        private static System.Diagnostics.PerformanceCounter diskRead_15;
-        private static System.Diagnostics.PerformanceCounter diskWrite_15;
-        private static System.Diagnostics.PerformanceCounter diskRead_16;
-        private static System.Diagnostics.PerformanceCounter diskWrite_16;
-        private static System.Diagnostics.PerformanceCounter diskRead_17;
-        private static System.Diagnostics.PerformanceCounter diskWrite_17;
-        private static System.Diagnostics.PerformanceCounter diskRead_18;
-        private static System.Diagnostics.PerformanceCounter diskWrite_18;
-        private static System.Diagnostics.PerformanceCounter diskRead_19;
-        private static System.Diagnostics.PerformanceCounter diskWrite_19;
-        private static System.Diagnostics.PerformanceCounter diskRead_20;
-        private static System.Diagnostics.PerformanceCounter diskWrite_20;
-        private static System.Diagnostics.PerformanceCounter diskRead_21;
-        private static System.Diagnostics.PerformanceCounter diskWrite_21;
-        private static System.Diagnostics.PerformanceCounter diskRead_22;
-        private static System.Diagnostics.PerformanceCounter diskWrite_22;
-        private static System.Diagnostics.PerformanceCounter diskRead_23;
-        private static System.Diagnostics.PerformanceCounter diskWrite_23;
-        private static System.Diagnostics.PerformanceCounter diskRead_24;
-        private static System.Diagnostics.PerformanceCounter diskWrite_24;
-        private static System.Diagnostics.PerformanceCounter diskRead_25;
-        private static System.Diagnostics.PerformanceCounter diskWrite_25;
-        private static System.Diagnostics.PerformanceCounter diskRead_26;
-        private static System.Diagnostics.PerformanceCounter diskWrite_26;
-        private static System.Diagnostics.PerformanceCounter diskRead_27;
-        private static System.Diagnostics.PerformanceCounter diskWrite_27;
-        private static System.Diagnostics.PerformanceCounter diskRead_28;
-        private static System.Diagnostics.PerformanceCounter diskWrite_28;
-        private static System.Diagnostics.PerformanceCounter diskRead_29;
-        private static System.Diagnostics.PerformanceCounter diskWrite_29;
-        private static System.Diagnostics.PerformanceCounter diskRead_30;
-        private static System.Diagnostics.PerformanceCounter diskWrite_30;
+        private static System.Diagnostics.PerformanceCounter diskRead_01 = new System.Diagnostics.PerformanceCounter();
+        private static System.Diagnostics.PerformanceCounter diskWrite_01 = new System.Diagnostics.PerformanceCounter();
+        private static System.Diagnostics.PerformanceCounter diskRead_02 = new System.Diagnostics.PerformanceCounter();
+        private static System.Diagnostics.PerformanceCounter diskWrite_02 = new System.Diagnostics.PerformanceCounter();
+        private static System.Diagnostics.PerformanceCounter diskRead_03 = new System.Diagnostics.PerformanceCounter();
+        private static System.Diagnostics.PerformanceCounter diskWrite_03 = new System.Diagnostics.PerformanceCounter();
+        private static System.Diagnostics.PerformanceCounter diskRead_04 = new System.Diagnostics.PerformanceCounter();
+        private static System.Diagnostics.PerformanceCounter diskWrite_04 = new System.Diagnostics.PerformanceCounter();
+        private static System.Diagnostics.PerformanceCounter diskRead_05 = new System.Diagnostics.PerformanceCounter();
+        private static System.Diagnostics.PerformanceCounter diskWrite_05 = new System.Diagnostics.PerformanceCounter();
+        private static System.Diagnostics.PerformanceCounter diskRead_06 = new System.Diagnostics.PerformanceCounter();
+        private static System.Diagnostics.PerformanceCounter diskWrite_06 = new System.Diagnostics.PerformanceCounter();
+        private static System.Diagnostics.PerformanceCounter diskRead_07 = new System.Diagnostics.PerformanceCounter();
+        private static System.Diagnostics.PerformanceCounter diskWrite_07 = new System.Diagnostics.PerformanceCounter();
+        private static System.Diagnostics.PerformanceCounter diskRead_08 = new System.Diagnostics.PerformanceCounter();
+        private static System.Diagnostics.PerformanceCounter diskWrite_08 = new System.Diagnostics.PerformanceCounter();
+        private static System.Diagnostics.PerformanceCounter diskRead_09 = new System.Diagnostics.PerformanceCounter();
+        private static System.Diagnostics.PerformanceCounter diskWrite_09 = new System.Diagnostics.PerformanceCounter();
+        private static System.Diagnostics.PerformanceCounter diskRead_10 = new System.Diagnostics.PerformanceCounter();
+        private static System.Diagnostics.PerformanceCounter diskWrite_10 = new System.Diagnostics.PerformanceCounter();
+        private static System.Diagnostics.PerformanceCounter diskRead_11 = new System.Diagnostics.PerformanceCounter();
+        private static System.Diagnostics.PerformanceCounter diskWrite_11 = new System.Diagnostics.PerformanceCounter();
+        private static System.Diagnostics.PerformanceCounter diskRead_12 = new System.Diagnostics.PerformanceCounter();
+        private static System.Diagnostics.PerformanceCounter diskWrite_12 = new System.Diagnostics.PerformanceCounter();
+        private static System.Diagnostics.PerformanceCounter diskRead_13 = new System.Diagnostics.PerformanceCounter();
+        private static System.Diagnostics.PerformanceCounter diskWrite_13 = new System.Diagnostics.PerformanceCounter();
+        private static System.Diagnostics.PerformanceCounter diskRead_14 = new System.Diagnostics.PerformanceCounter();
+        private static System.Diagnostics.PerformanceCounter diskWrite_14 = new System.Diagnostics.PerformanceCounter();
+        private static System.Diagnostics.PerformanceCounter diskRead_15 = new System.Diagnostics.PerformanceCounter();
+        private static System.Diagnostics.PerformanceCounter diskWrite_15 = new System.Diagnostics.PerformanceCounter();
+        private static System.Diagnostics.PerformanceCounter diskRead_16 = new System.Diagnostics.PerformanceCounter();
+        private static System.Diagnostics.PerformanceCounter diskWrite_16 = new System.Diagnostics.PerformanceCounter();
+        private static System.Diagnostics.PerformanceCounter diskRead_17 = new System.Diagnostics.PerformanceCounter();
+        private static System.Diagnostics.PerformanceCounter diskWrite_17 = new System.Diagnostics.PerformanceCounter();
+        private static System.Diagnostics.PerformanceCounter diskRead_18 = new System.Diagnostics.PerformanceCounter();
+        private static System.Diagnostics.PerformanceCounter diskWrite_18 = new System.Diagnostics.PerformanceCounter();
+        private static System.Diagnostics.PerformanceCounter diskRead_19 = new System.Diagnostics.PerformanceCounter();
+        private static System.Diagnostics.PerformanceCounter diskWrite_19 = new System.Diagnostics.PerformanceCounter();
+        private static System.Diagnostics.PerformanceCounter diskRead_20 = new System.Diagnostics.PerformanceCounter();
+        private static System.Diagnostics.PerformanceCounter diskWrite_20 = new System.Diagnostics.PerformanceCounter();
+        private static System.Diagnostics.PerformanceCounter diskRead_21 = new System.Diagnostics.PerformanceCounter();
+        private static System.Diagnostics.PerformanceCounter diskWrite_21 = new System.Diagnostics.PerformanceCounter();
+        private static System.Diagnostics.PerformanceCounter diskRead_22 = new System.Diagnostics.PerformanceCounter();
+        private static System.Diagnostics.PerformanceCounter diskWrite_22 = new System.Diagnostics.PerformanceCounter();
+        private static System.Diagnostics.PerformanceCounter diskRead_23 = new System.Diagnostics.PerformanceCounter();
+        private static System.Diagnostics.PerformanceCounter diskWrite_23 = new System.Diagnostics.PerformanceCounter();
+        private static System.Diagnostics.PerformanceCounter diskRead_24 = new System.Diagnostics.PerformanceCounter();
+        private static System.Diagnostics.PerformanceCounter diskWrite_24 = new System.Diagnostics.PerformanceCounter();
+        private static System.Diagnostics.PerformanceCounter diskRead_25 = new System.Diagnostics.PerformanceCounter();
+        private static System.Diagnostics.PerformanceCounter diskWrite_25 = new System.Diagnostics.PerformanceCounter();
+        private static System.Diagnostics.PerformanceCounter diskRead_26 = new System.Diagnostics.PerformanceCounter();
+        private static System.Diagnostics.PerformanceCounter diskWrite_26 = new System.Diagnostics.PerformanceCounter();
+        private static System.Diagnostics.PerformanceCounter diskRead_27 = new System.Diagnostics.PerformanceCounter();
+        private static System.Diagnostics.PerformanceCounter diskWrite_27 = new System.Diagnostics.PerformanceCounter();
+        private static System.Diagnostics.PerformanceCounter diskRead_28 = new System.Diagnostics.PerformanceCounter();
+        private static System.Diagnostics.PerformanceCounter diskWrite_28 = new System.Diagnostics.PerformanceCounter();
+        private static System.Diagnostics.PerformanceCounter diskRead_29 = new System.Diagnostics.PerformanceCounter();
+        private static System.Diagnostics.PerformanceCounter diskWrite_29 = new System.Diagnostics.PerformanceCounter();
+        private static System.Diagnostics.PerformanceCounter diskRead_30 = new System.Diagnostics.PerformanceCounter();
+        private static System.Diagnostics.PerformanceCounter diskWrite_30 = new System.Diagnostics.PerformanceCounter();
 
         /// <summary>
         /// Runs on the BackgroundWorker's pool thread, not the UI thread, so it only writes shared

@@ -17,10 +17,10 @@ namespace System_meeter_ext.UC_models
             InitializeComponent();
             // set PerformanceCounterCategory id by enumeration instanceNames
             var cat = new PerformanceCounterCategory("PhysicalDisk");
-            // If the PhysicalDisk category reports no instances, the array is empty and
-            // instanceNames[0] below throws IndexOutOfRangeException, which stops the control from
-            // being constructed.
+            // If the PhysicalDisk category reports no instances (Mono), one empty name stands in,
+            // so the control is still constructed.
             var instanceNames = cat.GetInstanceNames();
+            if (instanceNames.Length == 0) { instanceNames = new string[] { "" }; }
 
             diskRead.CategoryName = "PhysicalDisk";
             diskRead.CounterName = "Disk Read Bytes/sec";

@@ -606,8 +606,16 @@ namespace System_meeter_ext.UC_models
         private void timer_net_and_akku_check_Tick(object sender, EventArgs e)
         {
             // The label is refreshed before the bar, and both reread PowerStatus on every tick.
-            get_accu_state();
-            set_akku_lifetime_progressbar();
+            try
+            {
+                get_accu_state();
+                set_akku_lifetime_progressbar();
+            }
+            catch (NotImplementedException)
+            {
+                // Mono has no PowerStatus: the battery row keeps its "N/A" and is not asked again.
+                timer_net_and_akku_check.Enabled = false;
+            }
         }
 
 

@@ -450,8 +450,9 @@ namespace System_meeter_ext.UC_models
 
         /// <summary>
         /// Opens one folder in a new Explorer window. The path goes to explorer.exe as its only
-        /// argument, and explorer.exe is called by full path under the Windows directory on drive
-        /// C. Every folder button on this panel goes through here, so any change to how folders are
+        /// argument, and explorer.exe is called by full path under the Windows directory, on
+        /// whatever drive that is (by bare name where the system reports no Windows directory).
+        /// Every folder button on this panel goes through here, so any change to how folders are
         /// opened belongs in this one method.
         /// </summary>
         private void open_folder(string folder)
@@ -461,7 +462,7 @@ namespace System_meeter_ext.UC_models
                 // ProcessStartInfo is used so the path can be passed as Arguments while FileName
                 // stays fixed on Explorer. The path is passed exactly as GetFolderPath returned
                 // it, with nothing added or changed.
-                Process.Start(new ProcessStartInfo { FileName = "c:\\windows\\explorer.exe", Arguments = folder });
+                Process.Start(new ProcessStartInfo { FileName = System.IO.Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Windows), "explorer.exe"), Arguments = folder });
             }
             catch (Exception e)
             {

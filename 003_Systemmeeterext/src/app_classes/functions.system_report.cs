@@ -75,7 +75,14 @@ namespace System_meeter_ext.app_classes
         {
             foreach (Process prozess in Process.GetProcesses())
             {
-                ext_data_collection.system_data_collection += "\r\n" + prozess.ProcessName + " (PID " + prozess.Id + ") - RAM: " + (prozess.WorkingSet64 / 1024 / 1024) + " MB - Threads: " + prozess.Threads.Count;
+                try
+                {
+                    ext_data_collection.system_data_collection += "\r\n" + prozess.ProcessName + " (PID " + prozess.Id + ") - RAM: " + (prozess.WorkingSet64 / 1024 / 1024) + " MB - Threads: " + prozess.Threads.Count;
+                }
+                catch (InvalidOperationException)
+                {
+                    // the process has ended since the list was taken
+                }
             }
         }
 

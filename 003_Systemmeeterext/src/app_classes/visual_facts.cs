@@ -23,7 +23,7 @@ namespace System_meeter_ext.app_classes
         public static int pos_y_network_public = 200;
         public static int pos_x_gpu_public = 250;
         public static int pos_y_gpu_public = 250;
-        public static int trans_public = 100; // opacity in percent
+        public static int trans_public = 70; // opacity in percent (the bar's designer opacity is 0.7)
         public static bool is_always_on_top_public = true;
         public static int show_in_taskbar_public = 1; // 0=current_tray_mode; 1=current_taskbar_mode; 2=new_tray_mode
         public static bool background_transparent_public = false;
@@ -42,9 +42,9 @@ namespace System_meeter_ext.app_classes
         public static bool single_gpu_form_public = false;
         public static int cpu_meeter_size_public = 250;
         public static int hdd_meeter_size_public = 120;
-        public static int network_meeter_size_public = 100;
+        public static int network_meeter_size_public = 213;
         public static int gpu_meeter_size_public = 67;
-        public static int max_cpu_uc_size_public = 500;
+        public static int max_cpu_uc_size_public = 300;
         public static bool max_cpu_uc_size_active_public = false;
         public static int max_hdd_uc_size_public = 300;
         public static bool max_hdd_uc_size_active_public = false;

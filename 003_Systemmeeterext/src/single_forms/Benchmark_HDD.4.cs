@@ -812,8 +812,8 @@ namespace System_meeter_ext.single_forms
         /// <summary>
         /// Builds a random test file, then loops read, copy and delete passes until
         /// benchmark_hdd_is_running is cleared, and deletes the file at the end. size_level picks
-        /// the file size and cluster_size the read buffer in MiB. Speeds are not measured here; the
-        /// clock tick reads them from the storage load data.
+        /// the file size and cluster_size the read buffer in MiB. Each pass hands its measured read
+        /// and copy speeds to the drive's slot in the storage load data, which the clock tick reads.
         /// </summary>
         private void storage_stress_test(int size_level, int cluster_size, string directory)
         {
@@ -946,6 +946,7 @@ namespace System_meeter_ext.single_forms
                 length = new FileInfo(directory).Length;
                 string directory_read = directory;
                 string directory_write = directory + "2";
+                Stopwatch pass_time = Stopwatch.StartNew();
                 for (int i = 0; i < 1; i++)
                 {
                     // The buffer is cluster_size MiB. For example, a cluster_size of 4 gives
@@ -969,6 +970,8 @@ namespace System_meeter_ext.single_forms
                     }
                     fileStream.Close();
                 }
+                set_storage_load_in_database("read", length / 1024 / pass_time.Elapsed.TotalSeconds);
+                pass_time.Restart();
                 // The write pass copies the file to the "2" name and back again, deleting the
                 // source each time. Each loop iteration therefore ends with only the original name
                 // on disk, ready for the next read pass.
@@ -976,13 +979,27 @@ namespace System_meeter_ext.single_forms
                 File.Delete(directory);
                 File.Copy(directory + "2", directory);
                 File.Delete(directory + "2");
+                // Two copies write the file twice.
+                set_storage_load_in_database("write", 2 * length / 1024 / pass_time.Elapsed.TotalSeconds);
             }
 
             // The rest-processing flag is cleared only after the file is deleted. This is what
             // lets the tick leave the cleanup animation and re-enable the controls.
             File.Delete(directory);
+            set_storage_load_in_database("read", 0);
+            set_storage_load_in_database("write", 0);
 
             app_classes.ext_data_collection.benchmark_hdd_rest_processing_flag = false;
+        }
+
+        /// <summary>
+        /// Stores a speed in KB/s in the read or write slot of the tested drive (hdd_NN_read_public
+        /// or hdd_NN_write_public, NN = drive_test_id + 1). The PhysicalDisk counters that fill
+        /// these slots have no instances under Mono, so the test hands on its own measurement.
+        /// </summary>
+        private void set_storage_load_in_database(string read_or_write, double kb_per_s)
+        {
+            typeof(app_classes.ext_data_collection).GetProperty("hdd_" + (drive_test_id + 1).ToString("00") + "_" + read_or_write + "_public")?.SetValue(null, (float)kb_per_s);
         }
 
         private void backgroundWorker_storage_becnhmark_test_DoWork(object sender, DoWorkEventArgs e)

@@ -1,5 +1,6 @@
 using System.Diagnostics;
 using System.Management;
+using System.Threading;
 using System_meeter_ext.app_classes;
 
 namespace System_meeter_ext.single_forms;
@@ -76,14 +77,5 @@ public partial class Benchmark_form : Form
 
             Thread.Sleep(1000);
         }
-    }
-
-    protected override void Dispose(bool disposing)
-    {
-        if (disposing && (components != null))
-        {
-            components.Dispose();
-        }
-        base.Dispose(disposing);
     }
 }

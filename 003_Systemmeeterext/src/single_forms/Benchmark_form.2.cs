@@ -459,7 +459,7 @@ namespace System_meeter_ext.single_forms
                     col = Color.Purple;
                     break;
                 case 113:
-                    col = Color.RebeccaPurple;
+                    col = Color.FromArgb(102, 51, 153);
                     break;
                 case 114:
                     col = Color.Red;

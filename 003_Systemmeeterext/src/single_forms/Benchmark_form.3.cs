@@ -1,3 +1,4 @@
+using System.Threading.Tasks;
 using System_meeter_ext.app_classes;
 using System_meeter_ext.single_forms;
 

@@ -248,7 +248,7 @@ namespace System_meeter_ext.single_forms
             // cB_benchmark_mode
             // 
             cB_benchmark_mode.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            cB_benchmark_mode.Items.AddRange(new object[] { "Integer Prime Test", "Single Core FPU Performence" });
+            cB_benchmark_mode.Items.AddRange(new object[] { "Single-Thread - 60 seconds", "Single-Thread - 180 seconds", "Single-Thread - unlimited", "Multi-Thread - 60 seconds", "Multi-Thread - 180 seconds", "Multi-Thread - unlimited" });
             cB_benchmark_mode.Location = new System.Drawing.Point(177, 333);
             cB_benchmark_mode.Name = "cB_benchmark_mode";
             cB_benchmark_mode.Size = new System.Drawing.Size(413, 23);
@@ -313,6 +313,7 @@ namespace System_meeter_ext.single_forms
             // 
             // timer_clock
             // 
+            timer_clock.Enabled = true;
             timer_clock.Interval = 500;
             timer_clock.Tick += timer_clock_Tick;
             // 
@@ -382,6 +383,7 @@ namespace System_meeter_ext.single_forms
             MinimumSize = new System.Drawing.Size(864, 423);
             Name = "Benchmark_form";
             Text = "Benchmark";
+            FormClosing += Benchmark_form_FormClosing;
             ((System.ComponentModel.ISupportInitialize)chart_network_traffic).EndInit();
             ResumeLayout(false);
             PerformLayout();

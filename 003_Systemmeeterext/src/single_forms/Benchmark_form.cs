@@ -10,12 +10,10 @@ namespace System_meeter_ext.single_forms
     {
         /// <summary>
         /// Grid of counters indexed by thread 0 to 127 and level 1 to 30, 3,840 ints in all, each 0
-        /// until assigned. The single-thread run writes and reads the thread_0 row. Level k holds
-        /// the value returned by the k-th bench_pi_computations call in
-        /// BW_singlethread_test_DoWork. Those writes happen on the worker thread, and the reads
-        /// happen on the UI thread in the progress and completion handlers. Nothing in this class
-        /// resets the row between runs. During a second run, levels not yet reached still hold the
-        /// values from the run before.
+        /// until assigned. Row thread_N holds the load history of thread N + 1 for the chart:
+        /// set_and_cache_performence_data pushes each new reading into level 1 and shifts the older
+        /// ones up to level 30. Those writes and the reads in the chart, progress and completion
+        /// handlers all happen on the UI thread. Nothing in this class resets a row between runs.
         /// </summary>
         private int thread_0_cachelvl_1,
             thread_0_cachelvl_2,
@@ -3859,176 +3857,20 @@ namespace System_meeter_ext.single_forms
             thread_127_cachelvl_30;
 
         /// <summary>
-        /// Elapsed run time in milliseconds, raised by 16 per timer report on the UI thread and
-        /// shown divided by 1,000.
+        /// Elapsed run time in seconds, raised by 1 each second by the timer worker and shown as
+        /// hh:mm:ss by the clock tick.
         /// </summary>
         private ulong current_run_time = 0;
         /// <summary>
-        /// 1 keeps the timer worker's loop running and 0 ends it. The UI thread writes it, and the
-        /// worker thread reads it every 16 ms.
+        /// Seconds left in a timed run. The timer worker counts it down once a second and ends the
+        /// run at 0; 1337 marks the unlimited modes.
         /// </summary>
         private int kill_timer = 1;
 
         private static PerformanceCounter? cpuCounter_all;
 
-        public Benchmark_form()
-        {
-            // Must run first, because every control and worker used below is created inside it.
-            InitializeComponent();
-
-            MaximizeBox = false;
-
-            // Hides the title bar's system menu together with its minimize, maximize and close
-            // buttons.
-            this.ControlBox = false;
-            this.CenterToScreen();
-            // Replaces the font set in InitializeComponent. AutoSize labels resize to the new
-            // font.
-            Font = Externals.APP_TEXT_FONT;
-            BackColor = Color.White;
-
-            lab_cpu_name.Text = Externals.sys_inf_cpu_name;
-            // Environment.ProcessorCount counts logical processors available to the process. The
-            // cores label on the next line shows the same value.
-            lab_cpu_threads.Text = Environment.ProcessorCount.ToString();
-            lab_cpu_cores.Text = Environment.ProcessorCount.ToString();
-
-            chart_network_traffic.ChartAreas[0].AxisX.Title = "Time";
-            chart_network_traffic.ChartAreas[0].AxisY.Title = "";
-            chart_network_traffic.ChartAreas[0].AxisY.Minimum = 0.0;
-            // Load is a percentage, so the Y axis is fixed at 0 to 100. The tick handler derives
-            // its grid interval from this maximum.
-            chart_network_traffic.ChartAreas[0].AxisY.Maximum = 100;
-            chart_network_traffic.ChartAreas[0].AxisX.Minimum = 0.0;
-            // The X range of 0 to 120 also makes the tick handler plot a 120-sample window, about
-            // two minutes at one load sample per second.
-            chart_network_traffic.ChartAreas[0].AxisX.Maximum = 120;
-            // At an interval of 10 the X axis gets 12 bands and the Y axis 10.
-            chart_network_traffic.ChartAreas[0].AxisX.Interval = 10;
-            chart_network_traffic.ChartAreas[0].AxisY.Interval = 10;
-            chart_network_traffic.ChartAreas[0].AxisX.MajorGrid.Interval = 10;
-            chart_network_traffic.ChartAreas[0].AxisY.MajorGrid.Interval = 10;
-            chart_network_traffic.ChartAreas[0].AxisY.RoundAxisValues();
-            chart_network_traffic.ChartAreas[0].AxisX.RoundAxisValues();
-
-            // The start button maps by index: 0 runs BW_singlethread_test and 1 runs
-            // BW_Multithread_test. Reordering the combo box items changes which worker each label
-            // starts. Setting the index here also raises SelectedIndexChanged.
-            cB_benchmark_mode.SelectedIndex = 0;
-
-            // This is the background color that takes effect. It replaces the white set a few
-            // lines above.
-            BackColor = Color.FromArgb(223, 255, 245);
-            btn_start_benchmark.BackColor = Color.FromArgb(214, 220, 255);
-            btn_stop_benchmark.BackColor = Color.FromArgb(214, 220, 255);
-
-
-        }
-
-        /// <summary>
-        /// Fires every 1,500 ms from construction, because InitializeComponent enables the timer.
-        /// The first tick starts the CPU load worker. That worker's loop has no exit, so on later
-        /// ticks IsBusy stays true and no second instance is started. RunWorkerAsync on a busy
-        /// worker would throw InvalidOperationException.
-        /// </summary>
-        private void timer_update_visual_data_Tick(object sender, EventArgs e)
-        {
-            if (!backgroundWorker_total_cpu_performence.IsBusy)
-            {
-                backgroundWorker_total_cpu_performence.RunWorkerAsync();
-            }
-            // The speed labels are re-read from Externals on every tick. The name and thread
-            // labels are set once in the constructor.
-            lab_current_cpu_speed.Text = Externals.sys_inf_cpu_speed.ToString() + " Mhz";
-            lab_max_cpu_speed.Text = Externals.sys_inf_max_speed.ToString() + " Mhz";
-
-            // With AxisX.Maximum set to 120 in the constructor this is always 120. Setting that
-            // maximum to 60 or below switches the window to 60 samples.
-            int range = chart_network_traffic.ChartAreas[0].AxisX.Maximum > 60 ? 120 : 60;
-            float maximum_usage = (float)chart_network_traffic.ChartAreas[0].AxisY.Maximum;
-            // Takes the newest range + 1 history entries. With 500 entries and range 120, it skips
-            // 379 and keeps 121. When the list holds range + 1 entries or fewer, the skip count is
-            // zero or negative and Skip returns the whole list. The history is filled only through
-            // the CPU load progress handler and the start button, and both run on the UI thread.
-            // This read therefore never overlaps a write made from this form.
-            var xValues = Externals.networkcpu_total_track_history.Skip(Externals.networkcpu_total_track_history.Count - range - 1).ToList();
-            // Same slice as xValues; both lists hold the same history entries.
-            var yValues = Externals.networkcpu_total_track_history.Skip(Externals.networkcpu_total_track_history.Count - range - 1).ToList();
-            float max_cache = (float)chart_network_traffic.ChartAreas[0].AxisY.Maximum;
-           
-
-            // AxisY.Maximum is 100 from the constructor, giving an interval of 10 and ten bands on
-            // the load axis. The interval follows any later change to the maximum.
-            chart_network_traffic.ChartAreas[0].AxisY.Interval = max_cache / 10;
-            // DataBindXY replaces every point in the series on each tick rather than appending.
-            // The chart therefore never holds more than range + 1 points.
-            chart_network_traffic.Series[0].Points.DataBindXY(xValues, yValues);
-            //Invalidates the chart to generate a repaint event for drawing 
-            chart_network_traffic.Invalidate();
-        }
-
         private void bW_total_cpu_usage_DoWork(object sender, System.ComponentModel.DoWorkEventArgs e)
         {
-
-        }
-
-        private void btn_start_benchmark_Click(object sender, EventArgs e)
-        {
-            // Cleared before any worker starts, so that the chart window begins at this run. The 0
-            // entry gives the chart a starting point at zero load.
-            Externals.networkcpu_total_track_history.Clear();
-            Externals.networkcpu_total_track_history.Add(0.0f);
-
-            if (cB_benchmark_mode.SelectedIndex == 0)
-            {
-                // Guards RunWorkerAsync, which throws InvalidOperationException on a busy worker.
-                // Clicking Start during a single-thread run does nothing.
-                if (!BW_singlethread_test.IsBusy)
-                {
-                    // Reset before the worker starts, so that the first progress reports count
-                    // from zero. The timer worker resets both fields again on its own thread.
-                    current_run_time = 0;
-                    kill_timer = 1;
-                    BW_singlethread_test.RunWorkerAsync();
-                    // If a timer loop from an earlier run is still busy, it is not restarted. The
-                    // kill_timer = 1 and current_run_time = 0 set just above make that running
-                    // loop keep counting from zero for the new run.
-                    if (!backgroundWorker_timer.IsBusy)
-                    {
-                        backgroundWorker_timer.RunWorkerAsync();
-                    }
-                }
-            }
-            // SelectedIndex holds one value, so at most one of the two branches runs per click.
-            if (cB_benchmark_mode.SelectedIndex == 1)
-            {
-                // Same busy guard as the single-thread branch, for the worker bound to index 1.
-                if (!BW_Multithread_test.IsBusy)
-                {
-                    current_run_time = 0;
-                    kill_timer = 1;
-                    BW_Multithread_test.RunWorkerAsync();
-                    if (!backgroundWorker_timer.IsBusy)
-                    {
-                        backgroundWorker_timer.RunWorkerAsync();
-                    }
-                }
-            }
-        }
-
-        /// <summary>
-        /// CancelAsync only sets CancellationPending on each worker, and each DoWork stops only
-        /// where it reads that flag. All three workers have WorkerSupportsCancellation set, so none
-        /// of these calls throws.
-        /// </summary>
-        private void btn_stop_benchmark_Click(object sender, EventArgs e)
-        {
-
-            backgroundWorker_timer.CancelAsync();
-            BW_Multithread_test.CancelAsync();
-            BW_singlethread_test.CancelAsync();
-
-
 
         }
 
@@ -4051,119 +3893,17 @@ namespace System_meeter_ext.single_forms
         }
 
         /// <summary>
-        /// Wired to timer_clock.Tick in InitializeComponent. The method must stay as long as that
-        /// hookup does.
-        /// </summary>
-        private void timer_clock_Tick(object sender, EventArgs e)
-        {
-        }
-
-        private void BW_singlethread_test_DoWork(object sender, System.ComponentModel.DoWorkEventArgs e)
-        {
-            BackgroundWorker worker = sender as BackgroundWorker;
-            // CancellationPending is read once, before any level starts. A stop requested after
-            // this point does not interrupt the 30 calls below.
-            if (worker.CancellationPending == true)
-            {
-                // Setting e.Cancel only marks the result as cancelled for RunWorkerCompleted.
-                // Execution continues with the levels below either way.
-                e.Cancel = true;
-            }
-            // This value is fixed at 0, so the block below runs on every call.
-            int Tread_1_Cachselevel = 0;
-
-            if (Tread_1_Cachselevel == 0)
-            {
-                // Progress values are 1 before level 1, then 2 * (k - 1) before level k, and 60
-                // after level 30. The percent is a step marker that the progress handler turns
-                // into seconds, not a share of completion. Each ReportProgress call posts to the
-                // UI thread and returns at once. The handler may therefore read a field before or
-                // after the next call here assigns it. ReportProgress needs WorkerReportsProgress,
-                // which InitializeComponent sets to true; without it the call throws
-                // InvalidOperationException.
-                BW_singlethread_test.ReportProgress(1);
-                // Each call blocks this worker thread until it returns, so levels run strictly one
-                // after another. The first arguments double from 150,000 at level 1 to
-                // 2,457,600,000 at level 15. Levels 16 to 18 break the pattern. Levels 19 to 28
-                // double from 655,360 to 335,544,320.
-                thread_0_cachelvl_1 = Externals.bench_pi_computations(150000, 0);
-                BW_singlethread_test.ReportProgress(2);
-                thread_0_cachelvl_2 = Externals.bench_pi_computations(300000, 0);
-                BW_singlethread_test.ReportProgress(4);
-                thread_0_cachelvl_3 = Externals.bench_pi_computations(600000, 0);
-                BW_singlethread_test.ReportProgress(6);
-                thread_0_cachelvl_4 = Externals.bench_pi_computations(1200000, 0);
-                BW_singlethread_test.ReportProgress(8);
-                thread_0_cachelvl_5 = Externals.bench_pi_computations(2400000, 0);
-                BW_singlethread_test.ReportProgress(10);
-                thread_0_cachelvl_6 = Externals.bench_pi_computations(4800000, 0);
-                BW_singlethread_test.ReportProgress(12);
-                thread_0_cachelvl_7 = Externals.bench_pi_computations(9600000, 0);
-                BW_singlethread_test.ReportProgress(14);
-                thread_0_cachelvl_8 = Externals.bench_pi_computations(19200000, 0);
-                BW_singlethread_test.ReportProgress(16);
-                thread_0_cachelvl_9 = Externals.bench_pi_computations(38400000, 0);
-                BW_singlethread_test.ReportProgress(18);
-                thread_0_cachelvl_10 = Externals.bench_pi_computations(76800000, 0);
-                BW_singlethread_test.ReportProgress(20);
-                thread_0_cachelvl_11 = Externals.bench_pi_computations(153600000, 0);
-                BW_singlethread_test.ReportProgress(22);
-                thread_0_cachelvl_12 = Externals.bench_pi_computations(307200000, 0);
-                BW_singlethread_test.ReportProgress(24);
-                thread_0_cachelvl_13 = Externals.bench_pi_computations(614400000, 0);
-                BW_singlethread_test.ReportProgress(26);
-                thread_0_cachelvl_14 = Externals.bench_pi_computations(1228800000, 0);
-                BW_singlethread_test.ReportProgress(28);
-                // 2,457,600,000 here and 4,915,200,000 at level 17 are above int.MaxValue. The
-                // first parameter of bench_pi_computations cannot be narrowed to int without
-                // changing these calls.
-                thread_0_cachelvl_15 = Externals.bench_pi_computations(2457600000, 0);
-                BW_singlethread_test.ReportProgress(30);
-                thread_0_cachelvl_16 = Externals.bench_pi_computations(256000, 0);
-                BW_singlethread_test.ReportProgress(32);
-                thread_0_cachelvl_17 = Externals.bench_pi_computations(4915200000, 0);
-                BW_singlethread_test.ReportProgress(34);
-                thread_0_cachelvl_18 = Externals.bench_pi_computations(128000, 0);
-                BW_singlethread_test.ReportProgress(36);
-                thread_0_cachelvl_19 = Externals.bench_pi_computations(655360, 0);
-                BW_singlethread_test.ReportProgress(38);
-                thread_0_cachelvl_20 = Externals.bench_pi_computations(1310720, 0);
-                BW_singlethread_test.ReportProgress(40);
-                thread_0_cachelvl_21 = Externals.bench_pi_computations(2621440, 0);
-                BW_singlethread_test.ReportProgress(42);
-                thread_0_cachelvl_22 = Externals.bench_pi_computations(5242880, 0);
-                BW_singlethread_test.ReportProgress(44);
-                thread_0_cachelvl_23 = Externals.bench_pi_computations(10485760, 0);
-                BW_singlethread_test.ReportProgress(46);
-                thread_0_cachelvl_24 = Externals.bench_pi_computations(20971520, 0);
-                BW_singlethread_test.ReportProgress(48);
-                thread_0_cachelvl_25 = Externals.bench_pi_computations(41943040, 0);
-                BW_singlethread_test.ReportProgress(50);
-                thread_0_cachelvl_26 = Externals.bench_pi_computations(83886080, 0);
-                BW_singlethread_test.ReportProgress(52);
-                thread_0_cachelvl_27 = Externals.bench_pi_computations(167772160, 0);
-                BW_singlethread_test.ReportProgress(54);
-                thread_0_cachelvl_28 = Externals.bench_pi_computations(335544320, 0);
-                BW_singlethread_test.ReportProgress(56);
-                thread_0_cachelvl_29 = Externals.bench_pi_computations(-1, 0);
-                BW_singlethread_test.ReportProgress(58);
-                thread_0_cachelvl_30 = Externals.bench_pi_computations(-2, 0);
-                BW_singlethread_test.ReportProgress(60);
-            }
-        }
-
-        /// <summary>
         /// Runs on the UI thread after DoWork returns, throws or is cancelled. e.Error and
         /// e.Cancelled are not read, so the labels show the fields' current values in each of those
         /// cases.
         /// </summary>
         private void BW_singlethread_test_RunWorkerCompleted(object sender, System.ComponentModel.RunWorkerCompletedEventArgs e)
         {
-            // The timer worker's loop tests kill_timer every 16 ms, so writing 0 here ends it at
-            // its next check. CancelAsync on the next line does not end that loop, because it
-            // never reads CancellationPending. CancelAsync is still allowed, since
-            // WorkerSupportsCancellation is true.
-            kill_timer = 0;
+            // DoWork hands the load to a task and returns at once, so this runs right after the
+            // start. kill_timer is left alone here, because 0 would end the run the timer worker
+            // is timing. CancelAsync does not end that loop, because it never reads
+            // CancellationPending. CancelAsync is still allowed, since WorkerSupportsCancellation
+            // is true.
             backgroundWorker_timer.CancelAsync();
 
             // The 30 values are summed as int, and only the total is cast to float. The sum
@@ -4194,32 +3934,6 @@ namespace System_meeter_ext.single_forms
         }
 
         /// <summary>
-        /// Runs on a thread-pool thread. thread_count is the number of logical processors the
-        /// process can use, for example 16 on a 16-thread machine.
-        /// </summary>
-        private void BW_Multithread_test_DoWork(object sender, System.ComponentModel.DoWorkEventArgs e)
-        {
-            BackgroundWorker worker = sender as BackgroundWorker;
-
-            int thread_count = Environment.ProcessorCount;
-
-            //flush all old cache data to restart the tast correctly
-            Externals.MultiThread_prime_single_thread_results_holding_cache = new List<int>[thread_count];
-
-
-            // After this loop, indexes 0 to thread_count - 1 each hold a new empty list before the
-            // computation below starts. Lists from a previous run are replaced, not reused.
-            for (var i = 0; i < thread_count; i++)
-            {
-                Externals.MultiThread_prime_single_thread_results_holding_cache[i] = new List<int>();
-            }
-
-            // spoof the test per thread so it works on multithreaded setups
-            Externals.multithread_benchmark_prime_computation(thread_count);
-
-        }
-
-        /// <summary>
         /// Shows Externals.bench_all_points as a whole number of points, with the time taken from
         /// the timer counter.
         /// </summary>
@@ -4230,15 +3944,13 @@ namespace System_meeter_ext.single_forms
         }
 
         /// <summary>
-        /// The time label is written before current_run_time is zeroed, so the final time stays on
-        /// screen. Writing 0 to kill_timer ends the timer loop at its next 16 ms check.
+        /// DoWork only queues the load tasks, so this runs right after the start. kill_timer and
+        /// current_run_time are left to the timer worker, which times and ends the run.
         /// </summary>
         private void BW_Multithread_test_RunWorkerCompleted(object sender, System.ComponentModel.RunWorkerCompletedEventArgs e)
         {
             label_runtime.Text = (current_run_time / 1000f).ToString() + " seconds";
             label_points_result.Text = Externals.bench_all_points.ToString() + " points";
-            kill_timer = 0;
-            current_run_time = 0;
             
            
         }
@@ -4278,29 +3990,6 @@ namespace System_meeter_ext.single_forms
         }
 
         /// <summary>
-        /// Runs on a thread-pool thread. It was started from the timer tick on the UI thread, so
-        /// ReportProgress delivers each value to the UI thread.
-        /// </summary>
-        private void backgroundWorker_total_cpu_performence_DoWork(object sender, DoWorkEventArgs e)
-        {
-            PerformanceCounter cpu_counter = new PerformanceCounter("Processor", "% Processor Time", "_Total");
-            // A rate counter such as "% Processor Time" returns 0 on its first NextValue. This
-            // call only primes it, and the one-second sleep gives the next read a full interval to
-            // measure.
-            cpu_counter.NextValue();
-            Thread.Sleep(1000);
-            var worker = sender as BackgroundWorker;
-            // The loop has no exit, so once started this worker stays busy from then on and
-            // reports one sample about every second.
-            while (true)
-            {
-                // perform a operation and the set result into the progress result
-                worker.ReportProgress((int)cpu_counter.NextValue());
-                Thread.Sleep(1000);
-            }
-        }
-
-        /// <summary>
         /// Runs on the UI thread. Each sample adds one history entry, about one per second. This
         /// form clears the history only when a benchmark starts.
         /// </summary>
@@ -4313,27 +4002,6 @@ namespace System_meeter_ext.single_forms
         }
 
         /// <summary>
-        /// Elapsed time is the count of progress reports times 16 ms, not a clock reading. 750
-        /// reports show as 12,000 ms, "12 seconds". Sleep and report delivery can stretch each step
-        /// past 16 ms, so the shown time can fall behind wall-clock time.
-        /// </summary>
-        private void backgroundWorker_timer_DoWork(object sender, DoWorkEventArgs e)
-        {
-            kill_timer = 1;
-            current_run_time = 0;
-            var worker = sender as BackgroundWorker;
-            // The loop ends only when kill_timer becomes 0; CancellationPending is not read here.
-            // The single-thread and multi-thread completion handlers and the timer's own
-            // completion handler write that 0.
-            while (kill_timer != 0)
-            {
-                // The value 1 carries no meaning. The handler only counts reports.
-                worker.ReportProgress(percentProgress: 1);
-                Thread.Sleep(16);
-            }
-        }
-
-        /// <summary>
         /// Runs on the UI thread, so the 16 ms steps are added there, one per report.
         /// </summary>
         private void backgroundWorker_timer_ProgressChanged(object sender, ProgressChangedEventArgs e)
@@ -4343,13 +4011,12 @@ namespace System_meeter_ext.single_forms
         }
 
         /// <summary>
-        /// Runs after the loop above exits. It zeroes the counter but leaves label_runtime showing
-        /// the last time written.
+        /// Runs after the timer worker's loop exits. current_run_time keeps the run's length, so
+        /// the clock tick goes on showing it until the next start.
         /// </summary>
         private void backgroundWorker_timer_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
             kill_timer = 0;
-            current_run_time = 0;
         }
     }
 }

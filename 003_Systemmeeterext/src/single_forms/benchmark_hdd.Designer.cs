@@ -2075,5 +2075,476 @@ namespace System_meeter_ext.single_forms
             }
             base.Dispose(disposing);
         }
+
+        #region Windows Form Designer generated code
+
+        /// <summary>
+        /// Required method for Designer support - do not modify
+        /// the contents of this method with the code editor.
+        /// </summary>
+        private void InitializeComponent()
+        {
+            components = new System.ComponentModel.Container();
+            System.Windows.Forms.DataVisualization.Charting.ChartArea chartArea1 = new System.Windows.Forms.DataVisualization.Charting.ChartArea();
+            System.Windows.Forms.DataVisualization.Charting.Legend legend1 = new System.Windows.Forms.DataVisualization.Charting.Legend();
+            chart_network_traffic = new System.Windows.Forms.DataVisualization.Charting.Chart();
+            label1 = new System.Windows.Forms.Label();
+            label2 = new System.Windows.Forms.Label();
+            label3 = new System.Windows.Forms.Label();
+            label4 = new System.Windows.Forms.Label();
+            label5 = new System.Windows.Forms.Label();
+            label6 = new System.Windows.Forms.Label();
+            label7 = new System.Windows.Forms.Label();
+            label15 = new System.Windows.Forms.Label();
+            lab_storage_name = new System.Windows.Forms.Label();
+            lab_storage_letter = new System.Windows.Forms.Label();
+            lab_storage_capacity = new System.Windows.Forms.Label();
+            lab_storage_fat_type = new System.Windows.Forms.Label();
+            lab_free_capacity_gb = new System.Windows.Forms.Label();
+            lab_free_capacity_procent = new System.Windows.Forms.Label();
+            lab_current_read_speed = new System.Windows.Forms.Label();
+            lab_current_write_speed = new System.Windows.Forms.Label();
+            label17 = new System.Windows.Forms.Label();
+            comboBox_storage_device_list = new System.Windows.Forms.ComboBox();
+            label13 = new System.Windows.Forms.Label();
+            comboBox1 = new System.Windows.Forms.ComboBox();
+            label8 = new System.Windows.Forms.Label();
+            cB_benchmark_mode = new System.Windows.Forms.ComboBox();
+            label10 = new System.Windows.Forms.Label();
+            label_runtime = new System.Windows.Forms.Label();
+            label11 = new System.Windows.Forms.Label();
+            label9 = new System.Windows.Forms.Label();
+            label_points_result = new System.Windows.Forms.Label();
+            label14 = new System.Windows.Forms.Label();
+            label_write_speed_record = new System.Windows.Forms.Label();
+            label12 = new System.Windows.Forms.Label();
+            label19 = new System.Windows.Forms.Label();
+            label_read_speed_average = new System.Windows.Forms.Label();
+            label16 = new System.Windows.Forms.Label();
+            label_write_speed_average = new System.Windows.Forms.Label();
+            btn_start_benchmark = new System.Windows.Forms.Button();
+            btn_stop_benchmark = new System.Windows.Forms.Button();
+            timer_visual_refresh = new System.Windows.Forms.Timer(components);
+            timer_clock = new System.Windows.Forms.Timer(components);
+            backgroundWorker_clock = new System.ComponentModel.BackgroundWorker();
+            backgroundWorker_storage_becnhmark_test = new System.ComponentModel.BackgroundWorker();
+            ((System.ComponentModel.ISupportInitialize)chart_network_traffic).BeginInit();
+            SuspendLayout();
+            // 
+            // chart_network_traffic
+            // 
+            chartArea1.Name = "ChartArea1";
+            chart_network_traffic.ChartAreas.Add(chartArea1);
+            legend1.Enabled = false;
+            legend1.Name = "Legend1";
+            chart_network_traffic.Legends.Add(legend1);
+            chart_network_traffic.Location = new System.Drawing.Point(12, 85);
+            chart_network_traffic.Name = "chart_network_traffic";
+            chart_network_traffic.Palette = System.Windows.Forms.DataVisualization.Charting.ChartColorPalette.None;
+            chart_network_traffic.Size = new System.Drawing.Size(824, 239);
+            chart_network_traffic.TabIndex = 0;
+            chart_network_traffic.Text = "chart1";
+            // 
+            // label1
+            // 
+            label1.AutoSize = true;
+            label1.Location = new System.Drawing.Point(17, 13);
+            label1.Name = "label1";
+            label1.Size = new System.Drawing.Size(82, 15);
+            label1.TabIndex = 1;
+            label1.Text = "Storage name:";
+            // 
+            // label2
+            // 
+            label2.AutoSize = true;
+            label2.Location = new System.Drawing.Point(17, 28);
+            label2.Name = "label2";
+            label2.Size = new System.Drawing.Size(82, 15);
+            label2.TabIndex = 2;
+            label2.Text = "Storage letter:";
+            // 
+            // label3
+            // 
+            label3.AutoSize = true;
+            label3.Location = new System.Drawing.Point(17, 44);
+            label3.Name = "label3";
+            label3.Size = new System.Drawing.Size(56, 15);
+            label3.TabIndex = 3;
+            label3.Text = "Capacity:";
+            // 
+            // label4
+            // 
+            label4.AutoSize = true;
+            label4.Location = new System.Drawing.Point(17, 59);
+            label4.Name = "label4";
+            label4.Size = new System.Drawing.Size(68, 15);
+            label4.TabIndex = 4;
+            label4.Text = "File system:";
+            // 
+            // lab_storage_name
+            // 
+            lab_storage_name.AutoSize = true;
+            lab_storage_name.Location = new System.Drawing.Point(123, 13);
+            lab_storage_name.Name = "lab_storage_name";
+            lab_storage_name.Size = new System.Drawing.Size(13, 15);
+            lab_storage_name.TabIndex = 5;
+            lab_storage_name.Text = "0";
+            // 
+            // lab_storage_letter
+            // 
+            lab_storage_letter.AutoSize = true;
+            lab_storage_letter.Location = new System.Drawing.Point(123, 28);
+            lab_storage_letter.Name = "lab_storage_letter";
+            lab_storage_letter.Size = new System.Drawing.Size(13, 15);
+            lab_storage_letter.TabIndex = 6;
+            lab_storage_letter.Text = "0";
+            // 
+            // lab_storage_capacity
+            // 
+            lab_storage_capacity.AutoSize = true;
+            lab_storage_capacity.Location = new System.Drawing.Point(123, 44);
+            lab_storage_capacity.Name = "lab_storage_capacity";
+            lab_storage_capacity.Size = new System.Drawing.Size(13, 15);
+            lab_storage_capacity.TabIndex = 7;
+            lab_storage_capacity.Text = "0";
+            // 
+            // lab_storage_fat_type
+            // 
+            lab_storage_fat_type.AutoSize = true;
+            lab_storage_fat_type.Location = new System.Drawing.Point(123, 59);
+            lab_storage_fat_type.Name = "lab_storage_fat_type";
+            lab_storage_fat_type.Size = new System.Drawing.Size(13, 15);
+            lab_storage_fat_type.TabIndex = 8;
+            lab_storage_fat_type.Text = "0";
+            // 
+            // label5
+            // 
+            label5.AutoSize = true;
+            label5.Location = new System.Drawing.Point(290, 13);
+            label5.Name = "label5";
+            label5.Size = new System.Drawing.Size(83, 15);
+            label5.TabIndex = 9;
+            label5.Text = "Free capacity:";
+            // 
+            // label15
+            // 
+            label15.AutoSize = true;
+            label15.Location = new System.Drawing.Point(290, 28);
+            label15.Name = "label15";
+            label15.Size = new System.Drawing.Size(100, 15);
+            label15.TabIndex = 10;
+            label15.Text = "Free capacity (%):";
+            // 
+            // label6
+            // 
+            label6.AutoSize = true;
+            label6.Location = new System.Drawing.Point(290, 44);
+            label6.Name = "label6";
+            label6.Size = new System.Drawing.Size(112, 15);
+            label6.TabIndex = 11;
+            label6.Text = "Current read speed:";
+            // 
+            // label7
+            // 
+            label7.AutoSize = true;
+            label7.Location = new System.Drawing.Point(290, 59);
+            label7.Name = "label7";
+            label7.Size = new System.Drawing.Size(114, 15);
+            label7.TabIndex = 12;
+            label7.Text = "Current write speed:";
+            // 
+            // lab_free_capacity_gb
+            // 
+            lab_free_capacity_gb.AutoSize = true;
+            lab_free_capacity_gb.Location = new System.Drawing.Point(410, 13);
+            lab_free_capacity_gb.Name = "lab_free_capacity_gb";
+            lab_free_capacity_gb.Size = new System.Drawing.Size(13, 15);
+            lab_free_capacity_gb.TabIndex = 13;
+            lab_free_capacity_gb.Text = "0";
+            // 
+            // lab_free_capacity_procent
+            // 
+            lab_free_capacity_procent.AutoSize = true;
+            lab_free_capacity_procent.Location = new System.Drawing.Point(410, 28);
+            lab_free_capacity_procent.Name = "lab_free_capacity_procent";
+            lab_free_capacity_procent.Size = new System.Drawing.Size(13, 15);
+            lab_free_capacity_procent.TabIndex = 14;
+            lab_free_capacity_procent.Text = "0";
+            // 
+            // lab_current_read_speed
+            // 
+            lab_current_read_speed.AutoSize = true;
+            lab_current_read_speed.Location = new System.Drawing.Point(410, 44);
+            lab_current_read_speed.Name = "lab_current_read_speed";
+            lab_current_read_speed.Size = new System.Drawing.Size(13, 15);
+            lab_current_read_speed.TabIndex = 15;
+            lab_current_read_speed.Text = "0";
+            // 
+            // lab_current_write_speed
+            // 
+            lab_current_write_speed.AutoSize = true;
+            lab_current_write_speed.Location = new System.Drawing.Point(410, 59);
+            lab_current_write_speed.Name = "lab_current_write_speed";
+            lab_current_write_speed.Size = new System.Drawing.Size(13, 15);
+            lab_current_write_speed.TabIndex = 16;
+            lab_current_write_speed.Text = "0";
+            // 
+            // label17
+            // 
+            label17.AutoSize = true;
+            label17.Location = new System.Drawing.Point(540, 13);
+            label17.Name = "label17";
+            label17.Size = new System.Drawing.Size(90, 15);
+            label17.TabIndex = 17;
+            label17.Text = "Storage device:";
+            // 
+            // comboBox_storage_device_list
+            // 
+            comboBox_storage_device_list.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            comboBox_storage_device_list.Location = new System.Drawing.Point(636, 10);
+            comboBox_storage_device_list.Name = "comboBox_storage_device_list";
+            comboBox_storage_device_list.Size = new System.Drawing.Size(200, 23);
+            comboBox_storage_device_list.TabIndex = 18;
+            comboBox_storage_device_list.SelectedIndexChanged += comboBox1_SelectedIndexChanged;
+            // 
+            // label13
+            // 
+            label13.AutoSize = true;
+            label13.Location = new System.Drawing.Point(540, 44);
+            label13.Name = "label13";
+            label13.Size = new System.Drawing.Size(70, 15);
+            label13.TabIndex = 19;
+            label13.Text = "Read buffer:";
+            // 
+            // comboBox1
+            // 
+            comboBox1.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            comboBox1.Items.AddRange(new object[] { "1 MB", "2 MB", "4 MB", "8 MB", "16 MB", "32 MB", "64 MB", "128 MB", "256 MB", "512 MB", "1024 MB", "2047 MB" });
+            comboBox1.Location = new System.Drawing.Point(636, 41);
+            comboBox1.Name = "comboBox1";
+            comboBox1.Size = new System.Drawing.Size(200, 23);
+            comboBox1.TabIndex = 20;
+            comboBox1.SelectedIndexChanged += comboBox1_SelectedIndexChanged_1;
+            // 
+            // label8
+            // 
+            label8.AutoSize = true;
+            label8.Location = new System.Drawing.Point(16, 333);
+            label8.Name = "label8";
+            label8.Size = new System.Drawing.Size(73, 15);
+            label8.TabIndex = 21;
+            label8.Text = "Bench mode:";
+            // 
+            // cB_benchmark_mode
+            // 
+            cB_benchmark_mode.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            cB_benchmark_mode.Items.AddRange(new object[] { "High precision test buffer 1 (1 MB) - speed test", "High precision test buffer 1 (1 MB) - speed test (3 min)", "High precision test buffer 1 (1 MB) - endless runner", "High precision test buffer 2 (100 MB) - speed test", "High precision test buffer 2 (100 MB) - speed test (3 min)", "High precision test buffer 2 (100 MB) - endless runner", "High precision test buffer 3 (1 GB) - speed test", "High precision test buffer 3 (1 GB) - speed test (3 min)", "High precision test buffer 3 (1 GB) - endless runner", "High precision test buffer 4 (10 GB) - speed test", "High precision test buffer 4 (10 GB) - speed test (3 min)", "High precision test buffer 4 (10 GB) - endless runner" });
+            cB_benchmark_mode.Location = new System.Drawing.Point(177, 330);
+            cB_benchmark_mode.Name = "cB_benchmark_mode";
+            cB_benchmark_mode.Size = new System.Drawing.Size(413, 23);
+            cB_benchmark_mode.TabIndex = 22;
+            // 
+            // label10
+            // 
+            label10.AutoSize = true;
+            label10.Location = new System.Drawing.Point(16, 358);
+            label10.Name = "label10";
+            label10.Size = new System.Drawing.Size(67, 15);
+            label10.TabIndex = 23;
+            label10.Text = "Bench time:";
+            // 
+            // label_runtime
+            // 
+            label_runtime.AutoSize = true;
+            label_runtime.Location = new System.Drawing.Point(177, 358);
+            label_runtime.Name = "label_runtime";
+            label_runtime.Size = new System.Drawing.Size(49, 15);
+            label_runtime.TabIndex = 24;
+            label_runtime.Text = "00:00:00";
+            // 
+            // label11
+            // 
+            label11.AutoSize = true;
+            label11.Location = new System.Drawing.Point(16, 383);
+            label11.Name = "label11";
+            label11.Size = new System.Drawing.Size(52, 15);
+            label11.TabIndex = 25;
+            label11.Text = "Records:";
+            // 
+            // label9
+            // 
+            label9.AutoSize = true;
+            label9.Location = new System.Drawing.Point(96, 383);
+            label9.Name = "label9";
+            label9.Size = new System.Drawing.Size(36, 15);
+            label9.TabIndex = 26;
+            label9.Text = "Read:";
+            // 
+            // label_points_result
+            // 
+            label_points_result.AutoSize = true;
+            label_points_result.Location = new System.Drawing.Point(177, 383);
+            label_points_result.Name = "label_points_result";
+            label_points_result.Size = new System.Drawing.Size(13, 15);
+            label_points_result.TabIndex = 27;
+            label_points_result.Text = "0";
+            // 
+            // label14
+            // 
+            label14.AutoSize = true;
+            label14.Location = new System.Drawing.Point(96, 398);
+            label14.Name = "label14";
+            label14.Size = new System.Drawing.Size(38, 15);
+            label14.TabIndex = 28;
+            label14.Text = "Write:";
+            // 
+            // label_write_speed_record
+            // 
+            label_write_speed_record.AutoSize = true;
+            label_write_speed_record.Location = new System.Drawing.Point(177, 398);
+            label_write_speed_record.Name = "label_write_speed_record";
+            label_write_speed_record.Size = new System.Drawing.Size(13, 15);
+            label_write_speed_record.TabIndex = 29;
+            label_write_speed_record.Text = "0";
+            // 
+            // label12
+            // 
+            label12.AutoSize = true;
+            label12.Location = new System.Drawing.Point(16, 418);
+            label12.Name = "label12";
+            label12.Size = new System.Drawing.Size(58, 15);
+            label12.TabIndex = 30;
+            label12.Text = "Averages:";
+            // 
+            // label19
+            // 
+            label19.AutoSize = true;
+            label19.Location = new System.Drawing.Point(96, 418);
+            label19.Name = "label19";
+            label19.Size = new System.Drawing.Size(36, 15);
+            label19.TabIndex = 31;
+            label19.Text = "Read:";
+            // 
+            // label_read_speed_average
+            // 
+            label_read_speed_average.AutoSize = true;
+            label_read_speed_average.Location = new System.Drawing.Point(177, 418);
+            label_read_speed_average.Name = "label_read_speed_average";
+            label_read_speed_average.Size = new System.Drawing.Size(13, 15);
+            label_read_speed_average.TabIndex = 32;
+            label_read_speed_average.Text = "0";
+            // 
+            // label16
+            // 
+            label16.AutoSize = true;
+            label16.Location = new System.Drawing.Point(96, 433);
+            label16.Name = "label16";
+            label16.Size = new System.Drawing.Size(38, 15);
+            label16.TabIndex = 33;
+            label16.Text = "Write:";
+            // 
+            // label_write_speed_average
+            // 
+            label_write_speed_average.AutoSize = true;
+            label_write_speed_average.Location = new System.Drawing.Point(177, 433);
+            label_write_speed_average.Name = "label_write_speed_average";
+            label_write_speed_average.Size = new System.Drawing.Size(13, 15);
+            label_write_speed_average.TabIndex = 34;
+            label_write_speed_average.Text = "0";
+            // 
+            // btn_start_benchmark
+            // 
+            btn_start_benchmark.Location = new System.Drawing.Point(761, 427);
+            btn_start_benchmark.Name = "btn_start_benchmark";
+            btn_start_benchmark.Size = new System.Drawing.Size(75, 25);
+            btn_start_benchmark.TabIndex = 35;
+            btn_start_benchmark.Text = "Start";
+            btn_start_benchmark.UseVisualStyleBackColor = true;
+            btn_start_benchmark.Click += btn_start_benchmark_Click;
+            // 
+            // btn_stop_benchmark
+            // 
+            btn_stop_benchmark.Enabled = false;
+            btn_stop_benchmark.Location = new System.Drawing.Point(593, 427);
+            btn_stop_benchmark.Name = "btn_stop_benchmark";
+            btn_stop_benchmark.Size = new System.Drawing.Size(162, 25);
+            btn_stop_benchmark.TabIndex = 36;
+            btn_stop_benchmark.Text = "Stop";
+            btn_stop_benchmark.UseVisualStyleBackColor = true;
+            btn_stop_benchmark.Click += btn_stop_benchmark_Click;
+            // 
+            // timer_visual_refresh
+            // 
+            timer_visual_refresh.Enabled = true;
+            timer_visual_refresh.Interval = 1000;
+            timer_visual_refresh.Tick += timer_visual_refresh_Tick;
+            // 
+            // timer_clock
+            // 
+            timer_clock.Enabled = true;
+            timer_clock.Interval = 1000;
+            timer_clock.Tick += timer_clock_Tick;
+            // 
+            // backgroundWorker_clock
+            // 
+            backgroundWorker_clock.DoWork += backgroundWorker_clock_DoWork;
+            // 
+            // backgroundWorker_storage_becnhmark_test
+            // 
+            backgroundWorker_storage_becnhmark_test.DoWork += backgroundWorker_storage_becnhmark_test_DoWork;
+            // 
+            // Benchmark_HDD
+            // 
+            AutoScaleDimensions = new System.Drawing.SizeF(7F, 15F);
+            AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            ClientSize = new System.Drawing.Size(848, 462);
+            Controls.Add(btn_stop_benchmark);
+            Controls.Add(btn_start_benchmark);
+            Controls.Add(label_write_speed_average);
+            Controls.Add(label16);
+            Controls.Add(label_read_speed_average);
+            Controls.Add(label19);
+            Controls.Add(label12);
+            Controls.Add(label_write_speed_record);
+            Controls.Add(label14);
+            Controls.Add(label_points_result);
+            Controls.Add(label9);
+            Controls.Add(label11);
+            Controls.Add(label_runtime);
+            Controls.Add(label10);
+            Controls.Add(cB_benchmark_mode);
+            Controls.Add(label8);
+            Controls.Add(comboBox1);
+            Controls.Add(label13);
+            Controls.Add(comboBox_storage_device_list);
+            Controls.Add(label17);
+            Controls.Add(lab_current_write_speed);
+            Controls.Add(lab_current_read_speed);
+            Controls.Add(lab_free_capacity_procent);
+            Controls.Add(lab_free_capacity_gb);
+            Controls.Add(label7);
+            Controls.Add(label6);
+            Controls.Add(label15);
+            Controls.Add(label5);
+            Controls.Add(lab_storage_fat_type);
+            Controls.Add(lab_storage_capacity);
+            Controls.Add(lab_storage_letter);
+            Controls.Add(lab_storage_name);
+            Controls.Add(label4);
+            Controls.Add(label3);
+            Controls.Add(label2);
+            Controls.Add(label1);
+            Controls.Add(chart_network_traffic);
+            MaximizeBox = false;
+            MinimizeBox = false;
+            Name = "Benchmark_HDD";
+            Text = "HDD Benchmark";
+            FormClosing += Benchmark_HDD_FormClosing;
+            ((System.ComponentModel.ISupportInitialize)chart_network_traffic).EndInit();
+            ResumeLayout(false);
+            PerformLayout();
+        }
+
+        #endregion
     }
 }
