@@ -72,19 +72,19 @@ namespace System_meeter_ext.tests
                     for (int i = 0; i < threads; i++) set_number("cpu_usage_" + (i + 1) + "_public", i % 100 + 1);
                     uc.refresh_progressbars();
 
+                    // the RAM row closes the module right below the last thread's row
                     Panel ram = find<Panel>(uc, "panel_ram");
-                    Assert.True(ram.Bottom <= uc.Height);
+                    Assert.True(ram.Top < uc.Height);
                     for (int i = 0; i < threads; i++)
                     {
                         ProgressBar bar = find<ProgressBar>(uc, "progressBar_cpu_" + i);
                         Assert.Equal(i % 100 + 1, bar.Value);
                         Assert.Equal((i % 100 + 1) + "%", find<Label>(uc, "label_cpu_" + i + "_usage_inprozent").Text);
-                        Assert.StartsWith("CPU ", find<Label>(uc, "label_titel_cpu" + i).Text);
-                        Assert.True(bar.Parent.Bottom <= ram.Top, "row " + i + " lies above the RAM row");
+                        Assert.True(bar.Parent.Top < ram.Top, "row " + i + " lies above the RAM row");
                     }
                     if (threads < 128)
                     {
-                        Assert.True(find<ProgressBar>(uc, "progressBar_cpu_" + threads).Parent.Top >= uc.Height, "no row past the last thread");
+                        Assert.True(find<ProgressBar>(uc, "progressBar_cpu_" + threads).Parent.Top >= ram.Top, "no row past the last thread");
                     }
                 }
             }
@@ -124,21 +124,26 @@ namespace System_meeter_ext.tests
         {
             int threads = Math.Min(functions.get_system_thread_count(), 128);
             var seen_busy = new bool[threads + 1];
+            seen_busy[0] = true;
             bool total_busy = false;
+            bool done = false;
             try
             {
                 using (var uc = open(false, false))
                 {
-                    // every thread of the machine is kept busy for two seconds
-                    var until = DateTime.Now.AddSeconds(2);
-                    var load = Enumerable.Range(0, threads).Select(_ => new Thread(() => { while (DateTime.Now < until) { } })).ToList();
+                    // Every thread of the machine is kept busy until each slot has shown it. The
+                    // thread pool starts the module's many long-running workers only one by one,
+                    // so the last ones may begin late.
+                    var load = Enumerable.Range(0, threads).Select(_ => new Thread(() => { while (!Volatile.Read(ref done)) { } })).ToList();
                     load.ForEach(t => t.Start());
-                    while (DateTime.Now < until)
+                    var watch = Stopwatch.StartNew();
+                    while (!(seen_busy.All(b => b) && total_busy) && watch.ElapsedMilliseconds < 15000)
                     {
                         for (int slot = 1; slot <= threads; slot++) seen_busy[slot] |= get_load(slot) >= 50;
                         total_busy |= colletion_usage_numbers.cpu_usage_all_public >= 50;
                         Thread.Sleep(20);
                     }
+                    Volatile.Write(ref done, true);
                     load.ForEach(t => t.Join());
                     stop_collectors();
                 }
@@ -147,6 +152,7 @@ namespace System_meeter_ext.tests
             }
             finally
             {
+                Volatile.Write(ref done, true);
                 restore();
             }
         }

@@ -37,12 +37,15 @@ namespace System_meeter_ext
             // as their container, so only one branch runs per click.
             if(rB_SMB.Checked)
             {
-                Close();
                 visual_facts.agb_accepted_public = true;
+                Close();
                 int screen_resolution_y = Screen.PrimaryScreen.Bounds.Height;
                 int cpu_max = 0;
                 int hdd_max = 0;
-                string battery_status = SystemInformation.PowerStatus.BatteryChargeStatus.ToString();
+                string battery_status;
+                // Mono has no power status and throws; that counts as an unknown battery state.
+                try { battery_status = SystemInformation.PowerStatus.BatteryChargeStatus.ToString(); }
+                catch (NotImplementedException) { battery_status = BatteryChargeStatus.Unknown.ToString(); }
                 // The taller battery reserve assumes an extra battery panel is shown. Only this
                 // exact enum name counts as no battery; any other status, including Unknown, takes
                 // 213.
