@@ -44,13 +44,13 @@ namespace System_meeter_ext.tests
             return new uc_cpu();
         }
 
-        // Stops the module's workers (the clock round ends after its pause of up to 1000 ms), so
-        // they don't overwrite the values a test sets.
+        // Stops the module's workers, so they don't overwrite the values a test sets and don't run
+        // on into the next test (the longest pause, the performance-mode watcher's, is 3 s).
         private static void stop_collectors()
         {
-            ext_data_collection.cpu_data_collection_running_public = false;
-            Thread.Sleep(1300);
             ext_data_collection.set_performance_mode_public = false;
+            ext_data_collection.cpu_data_collection_running_public = false;
+            Thread.Sleep(3100);
         }
 
         private static void restore()
@@ -131,13 +131,20 @@ namespace System_meeter_ext.tests
             {
                 using (var uc = open(false, false))
                 {
-                    // Every thread of the machine is kept busy until each slot has shown it. The
-                    // thread pool starts the module's many long-running workers only one by one,
-                    // so the last ones may begin late.
+                    // The thread pool starts the module's many long-running workers only one by
+                    // one (and not while the machine is fully busy): wait until each has written.
+                    for (int slot = 1; slot <= threads; slot++) set_number("cpu_usage_" + slot + "_public", -1000);
+                    var watch = Stopwatch.StartNew();
+                    while (Enumerable.Range(1, threads).Any(slot => get_load(slot) == -1000) && watch.ElapsedMilliseconds < 15000)
+                    {
+                        Thread.Sleep(50);
+                    }
+
+                    // every thread of the machine is kept busy until each slot has shown it
                     var load = Enumerable.Range(0, threads).Select(_ => new Thread(() => { while (!Volatile.Read(ref done)) { } })).ToList();
                     load.ForEach(t => t.Start());
-                    var watch = Stopwatch.StartNew();
-                    while (!(seen_busy.All(b => b) && total_busy) && watch.ElapsedMilliseconds < 15000)
+                    watch.Restart();
+                    while (!(seen_busy.All(b => b) && total_busy) && watch.ElapsedMilliseconds < 5000)
                     {
                         for (int slot = 1; slot <= threads; slot++) seen_busy[slot] |= get_load(slot) >= 50;
                         total_busy |= colletion_usage_numbers.cpu_usage_all_public >= 50;

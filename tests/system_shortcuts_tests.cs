@@ -36,15 +36,18 @@ public class system_shortcuts_tests : IDisposable
 
     Control control(string name) => form.Controls.Find(name, true).Single();
 
-    // The stand-ins run beside the test: wait until the log holds `count` lines.
+    // The stand-ins run beside the test: wait until the log holds `count` lines. The window's
+    // messages are handled meanwhile, where the settings buttons' async handlers end.
     string[] logged(int count)
     {
         for (int i = 0; i < 300; i++)
         {
+            Application.DoEvents();
             string[] lines = File.Exists(log) ? File.ReadAllLines(log) : new string[0];
             if (lines.Length >= count)
             {
                 Thread.Sleep(200);
+                Application.DoEvents();
                 return File.ReadAllLines(log);
             }
             Thread.Sleep(100);
