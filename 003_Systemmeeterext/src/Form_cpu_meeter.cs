@@ -410,7 +410,9 @@ namespace System_meeter_ext
             // Settings are saved on every close path that raises FormClosing, including
             // Application.Exit from the menu.
             functions.save_settings();
-            Application.Exit();
+            // Application.Exit raises FormClosing again (Mono does not guard against that), so
+            // only a close that did not come from it exits the application.
+            if (e.CloseReason != CloseReason.ApplicationExitCall) { Application.Exit(); }
         }
         /// <summary>
         /// The timer polls the shared settings and rebuilds the layout only when at least one
