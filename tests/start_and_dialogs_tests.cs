@@ -31,6 +31,8 @@ namespace System_meeter_ext.tests
             foreach (Form form in Application.OpenForms.Cast<Form>().ToArray()) { form.Dispose(); }
             functions.settings_file_path = saved_path;
             visual_facts.show_cpu_monitor_public = visual_facts.show_gpu_monitor_public = true;
+            visual_facts.show_hdd_monitor_public = visual_facts.show_usage_monitor_public = true;
+            visual_facts.single_hdd_form_public = visual_facts.single_network_form_public = false;
             visual_facts.SIC_mode_public = visual_facts.rejected_agb_public = false;
             if (Directory.Exists(folder)) { Directory.Delete(folder, true); }
         }
