@@ -286,6 +286,7 @@ namespace System_meeter_ext.UC_models
             backgroundWorker_get_hdd_meeter_traffik = new BackgroundWorker();
             timer_set_hdd_meeter_traffic = new Windows.Forms.Timer(components);
             backgroundWorker_open_device_folder = new BackgroundWorker();
+            backgroundWorker_collect_and_prepare_data = new BackgroundWorker();
             panel_hdd_1.SuspendLayout();
             panel_hdd_2.SuspendLayout();
             panel_hdd_4.SuspendLayout();
