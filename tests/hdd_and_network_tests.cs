@@ -29,14 +29,19 @@ namespace System_meeter_ext.tests
             return (T)control.GetType().GetField(name, inst).GetValue(control);
         }
 
-        // Lets the module's collector fill its slots (it waits a second before each pass), then
-        // redraws the drives as the device timer does.
-        private static void refresh(uc_hdd hdd)
+        // Lets the module's collector fill its slots (it waits a second before each pass), redrawing
+        // the drives as the device timer does, until the last drive is shown or the condition holds.
+        private static void refresh(uc_hdd hdd, Func<bool> done = null)
         {
             ext_data_collection.benchmark_is_running = false;
             visual_facts.show_hdd_monitor_public = true;
-            Thread.Sleep(2500);
-            tick(hdd, "timer_hdd_devices_check_Tick");
+            string last = "label_hdd_" + Math.Min(DriveInfo.GetDrives().Length, 30) + "_vol_value";
+            for (int waited = 0; waited < 60; waited++)
+            {
+                Thread.Sleep(500);
+                tick(hdd, "timer_hdd_devices_check_Tick");
+                if (done != null ? done() : field<Label>(hdd, last).Text != "Requesting Data...") { break; }
+            }
         }
 
         private static float rate(uc_network net, string label)
@@ -92,7 +97,7 @@ namespace System_meeter_ext.tests
                         for (int i = 0; i < 512; i++) { fs.Write(block, 0, block.Length); }
                         fs.Flush(true);
                     }
-                    refresh(hdd);
+                    refresh(hdd, () => bar.Value - used_before >= 384);
                     Assert.True(bar.Value - used_before >= 384, "used MB before " + used_before + ", after " + bar.Value);
                     DriveInfo d = new DriveInfo(drives[index].Name);
                     Assert.Equal((d.AvailableFreeSpace / GiB) + "/" + (d.TotalSize / GiB) + "GB", field<Label>(hdd, "label_hdd_" + (index + 1) + "_vol_value").Text);
@@ -172,8 +177,11 @@ namespace System_meeter_ext.tests
                 source.Start();
                 try
                 {
-                    Thread.Sleep(2500);
-                    tick(net, "timer_network_traffic_Tick");
+                    for (int waited = 0; waited < 30 && !(rate(net, "label_net_upstream_value") > idle_up + 1000 && rate(net, "label_net_downstream_value") > idle_down + 1000); waited++)
+                    {
+                        Thread.Sleep(500);
+                        tick(net, "timer_network_traffic_Tick");
+                    }
                     Assert.True(rate(net, "label_net_upstream_value") > idle_up + 1000, field<Label>(net, "label_net_upstream_value").Text);
                     Assert.True(rate(net, "label_net_downstream_value") > idle_down + 1000, field<Label>(net, "label_net_downstream_value").Text);
                 }
