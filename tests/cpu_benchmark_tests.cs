@@ -29,13 +29,18 @@ namespace System_meeter_ext.tests
             }
         }
 
-        private static void pump_until_stopped(int max_milliseconds)
+        private static void pump_while(Func<bool> condition, int max_milliseconds)
         {
             var watch = Stopwatch.StartNew();
-            while (ext_data_collection.benchmark_is_running && watch.ElapsedMilliseconds < max_milliseconds)
+            while (condition() && watch.ElapsedMilliseconds < max_milliseconds)
             {
                 pump(100);
             }
+        }
+
+        private static void pump_until_stopped(int max_milliseconds)
+        {
+            pump_while(() => ext_data_collection.benchmark_is_running, max_milliseconds);
         }
 
         private static Benchmark_form open()
@@ -73,14 +78,14 @@ namespace System_meeter_ext.tests
                 Assert.Equal(6, field<ComboBox>(form, "cB_benchmark_mode").Items.Count);
 
                 start(form, 0);
-                pump(1500);
+                pump_while(() => ext_data_collection.benchmark_points == 0, 10000);
                 ulong early = ext_data_collection.benchmark_points;
-                pump(1500);
+                pump_while(() => ext_data_collection.benchmark_points == early, 10000);
                 ulong later = ext_data_collection.benchmark_points;
 
                 Assert.True(early > 0);
                 Assert.True(later > early);
-                // Still running three seconds into its 60: the worker completing at once does not end it.
+                // Still running seconds into its 60: the worker completing at once does not end it.
                 Assert.True(ext_data_collection.benchmark_is_running);
                 Assert.False(field<Button>(form, "btn_start_benchmark").Enabled);
 
@@ -108,7 +113,7 @@ namespace System_meeter_ext.tests
             try
             {
                 start(form, 3);
-                pump(1500);
+                pump_while(() => field<int>(form, "kill_timer") == 60 || ext_data_collection.benchmark_points == 0, 10000);
                 ulong early = ext_data_collection.benchmark_points;
                 int seconds_left = field<int>(form, "kill_timer");
 

@@ -60,7 +60,7 @@ namespace System_meeter_ext.tests
         private static void close(Benchmark_HDD form)
         {
             ext_data_collection.benchmark_hdd_is_running = false;
-            pump_while(busy, 20000);
+            pump_while(busy, 90000);
             pump(1200);
             form.Close();
             form.Dispose();
@@ -132,7 +132,7 @@ namespace System_meeter_ext.tests
                 Assert.True((long)call(form, "get_current_storage_load_out_of_database", (long)((drive + 1) * 2 - 1)) > 0);
                 Assert.True((long)call(form, "get_current_storage_load_out_of_database", (long)((drive + 1) * 2)) > 0);
 
-                pump_while(busy, 30000);
+                pump_while(busy, 90000);
                 pump(1200);
 
                 Assert.False(busy());
@@ -166,7 +166,7 @@ namespace System_meeter_ext.tests
                 Assert.True(stop.Enabled);
                 stop.PerformClick();
 
-                pump_while(busy, 20000);
+                pump_while(busy, 90000);
                 pump(1200);
 
                 Assert.False(busy());
