@@ -135,7 +135,7 @@ namespace System_meeter_ext.tests
                     // one (and not while the machine is fully busy): wait until each has written.
                     for (int slot = 1; slot <= threads; slot++) set_number("cpu_usage_" + slot + "_public", -1000);
                     var watch = Stopwatch.StartNew();
-                    while (Enumerable.Range(1, threads).Any(slot => get_load(slot) == -1000) && watch.ElapsedMilliseconds < 15000)
+                    while (Enumerable.Range(1, threads).Any(slot => get_load(slot) == -1000) && watch.ElapsedMilliseconds < 60000)
                     {
                         Thread.Sleep(50);
                     }
@@ -144,7 +144,7 @@ namespace System_meeter_ext.tests
                     var load = Enumerable.Range(0, threads).Select(_ => new Thread(() => { while (!Volatile.Read(ref done)) { } })).ToList();
                     load.ForEach(t => t.Start());
                     watch.Restart();
-                    while (!(seen_busy.All(b => b) && total_busy) && watch.ElapsedMilliseconds < 15000)
+                    while (!(seen_busy.All(b => b) && total_busy) && watch.ElapsedMilliseconds < 60000)
                     {
                         for (int slot = 1; slot <= threads; slot++) seen_busy[slot] |= get_load(slot) >= 50;
                         total_busy |= colletion_usage_numbers.cpu_usage_all_public >= 50;

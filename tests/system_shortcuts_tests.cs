@@ -22,8 +22,12 @@ public class system_shortcuts_tests : IDisposable
             dir = Path.GetDirectoryName(dir.TrimEnd(Path.DirectorySeparatorChar));
         Environment.SetEnvironmentVariable("PATH", Path.Combine(dir, "stubs", "host_programs") + Path.PathSeparator + old_path);
         Environment.SetEnvironmentVariable("HOST_PROGRAMS_LOG", log);
+        // Mono makes a new control's thread use the WinForms context, which only a message loop
+        // serves; the test runner's own awaits on this thread must not wait on it.
+        SynchronizationContext context = SynchronizationContext.Current;
         form = new System_Shortcuts_Form();
         form.Show(); // a button only clicks while its window is shown
+        SynchronizationContext.SetSynchronizationContext(context);
     }
 
     public void Dispose()
