@@ -5,39 +5,12 @@ using System.Reflection;
 using System.Threading;
 using System_meeter_ext.app_classes;
 using System_meeter_ext.single_forms;
+using static System_meeter_ext.tests.test_helpers;
 
 namespace System_meeter_ext.tests
 {
     public class cpu_benchmark_tests
     {
-        private const BindingFlags inst = BindingFlags.NonPublic | BindingFlags.Instance;
-
-        private static T field<T>(object form, string name)
-        {
-            return (T)form.GetType().GetField(name, inst).GetValue(form);
-        }
-
-        // Runs the window's message loop for a while, so its timers and the workers' completions
-        // are delivered as they are in the program.
-        private static void pump(int milliseconds)
-        {
-            var watch = Stopwatch.StartNew();
-            while (watch.ElapsedMilliseconds < milliseconds)
-            {
-                Application.DoEvents();
-                Thread.Sleep(20);
-            }
-        }
-
-        private static void pump_while(Func<bool> condition, int max_milliseconds)
-        {
-            var watch = Stopwatch.StartNew();
-            while (condition() && watch.ElapsedMilliseconds < max_milliseconds)
-            {
-                pump(100);
-            }
-        }
-
         private static void pump_until_stopped(int max_milliseconds)
         {
             pump_while(() => ext_data_collection.benchmark_is_running, max_milliseconds);

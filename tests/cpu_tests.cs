@@ -4,6 +4,7 @@ using System.Threading;
 using System_meeter_ext.app_classes;
 using System_meeter_ext.single_forms;
 using System_meeter_ext.UC_models;
+using static System_meeter_ext.tests.test_helpers;
 
 namespace System_meeter_ext.tests
 {
@@ -23,17 +24,6 @@ namespace System_meeter_ext.tests
         private static int get_load(int slot)
         {
             return (int)typeof(colletion_usage_numbers).GetProperty("cpu_usage_" + slot + "_public").GetValue(null);
-        }
-
-        // Runs the message loop, so the module's refresh timer ticks as in the program.
-        private static void pump(int milliseconds)
-        {
-            var watch = Stopwatch.StartNew();
-            while (watch.ElapsedMilliseconds < milliseconds)
-            {
-                Application.DoEvents();
-                Thread.Sleep(20);
-            }
         }
 
         private static uc_cpu open(bool total, bool detail)

@@ -5,25 +5,12 @@ using System.Threading;
 using System_meeter_ext.app_classes;
 using System_meeter_ext.single_forms;
 using System_meeter_ext.UC_models;
+using static System_meeter_ext.tests.test_helpers;
 
 namespace System_meeter_ext.tests
 {
     public class gpu_and_graphs_tests
     {
-        private const BindingFlags inst = BindingFlags.NonPublic | BindingFlags.Instance;
-
-        // The controls' timer handlers and designer fields are private; they are reached here the
-        // way their timers reach them.
-        private static void tick(object control, string handler)
-        {
-            control.GetType().GetMethod(handler, inst).Invoke(control, new object[] { null, EventArgs.Empty });
-        }
-
-        private static T field<T>(object control, string name)
-        {
-            return (T)control.GetType().GetField(name, inst).GetValue(control);
-        }
-
         // The test project has no reference to the chart assembly, so the series are read by reflection.
         private static IList series_of(object control, string chart_field)
         {

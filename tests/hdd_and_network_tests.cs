@@ -8,26 +8,14 @@ using System.Threading;
 using System_meeter_ext.app_classes;
 using System_meeter_ext.single_forms;
 using System_meeter_ext.UC_models;
+using static System_meeter_ext.tests.test_helpers;
 
 namespace System_meeter_ext.tests
 {
     public class hdd_and_network_tests
     {
-        private const BindingFlags inst = BindingFlags.NonPublic | BindingFlags.Instance;
         private const long GiB = 1024L * 1024 * 1024;
         private const long MiB = 1024L * 1024;
-
-        // The timer handlers and designer fields are private; they are reached the way the
-        // controls' own timers reach them.
-        private static void tick(object control, string handler)
-        {
-            control.GetType().GetMethod(handler, inst).Invoke(control, new object[] { null, EventArgs.Empty });
-        }
-
-        private static T field<T>(object control, string name)
-        {
-            return (T)control.GetType().GetField(name, inst).GetValue(control);
-        }
 
         // Lets the module's collector fill its slots (it waits a second before each pass), redrawing
         // the drives as the device timer does, until the last drive is shown or the condition holds.

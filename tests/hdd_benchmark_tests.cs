@@ -5,46 +5,20 @@ using System.Reflection;
 using System.Threading;
 using System_meeter_ext.app_classes;
 using System_meeter_ext.single_forms;
+using static System_meeter_ext.tests.test_helpers;
 
 namespace System_meeter_ext.tests
 {
     public class hdd_benchmark_tests
     {
-        private const BindingFlags inst = BindingFlags.NonPublic | BindingFlags.Instance;
-
-        private static T field<T>(object form, string name)
-        {
-            return (T)typeof(Benchmark_HDD).GetField(name, inst).GetValue(form);
-        }
-
         private static object call(object form, string name, params object[] args)
         {
             return typeof(Benchmark_HDD).GetMethod(name, inst).Invoke(form, args);
         }
 
-        // Runs the window's message loop, so its clock and refresh timers tick as in the program.
-        private static void pump(int milliseconds)
-        {
-            var watch = Stopwatch.StartNew();
-            while (watch.ElapsedMilliseconds < milliseconds)
-            {
-                Application.DoEvents();
-                Thread.Sleep(20);
-            }
-        }
-
         private static bool busy()
         {
             return ext_data_collection.benchmark_hdd_is_running || ext_data_collection.benchmark_hdd_preperation_flag || ext_data_collection.benchmark_hdd_rest_processing_flag;
-        }
-
-        private static void pump_while(Func<bool> condition, int max_milliseconds)
-        {
-            var watch = Stopwatch.StartNew();
-            while (condition() && watch.ElapsedMilliseconds < max_milliseconds)
-            {
-                pump(100);
-            }
         }
 
         private static Benchmark_HDD open()

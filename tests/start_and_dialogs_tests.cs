@@ -4,6 +4,7 @@ using System.Reflection;
 using System_meeter_ext.app_classes;
 using System_meeter_ext.single_forms;
 using System_meeter_ext.UC_models;
+using static System_meeter_ext.tests.test_helpers;
 
 namespace System_meeter_ext.tests
 {
@@ -35,11 +36,6 @@ namespace System_meeter_ext.tests
             visual_facts.single_hdd_form_public = visual_facts.single_network_form_public = false;
             visual_facts.SIC_mode_public = visual_facts.rejected_agb_public = false;
             if (Directory.Exists(folder)) { Directory.Delete(folder, true); }
-        }
-
-        private static T field<T>(object owner, string name)
-        {
-            return (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(owner);
         }
 
         private static void call(object owner, string name, params object[] args)
