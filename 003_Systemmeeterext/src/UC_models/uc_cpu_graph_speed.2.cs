@@ -223,33 +223,15 @@ namespace System_meeter_ext.UC_models
             return Convert.ToInt32(value);
         }
 
-        /// <summary>
-        /// Pushes one reading onto the front of the 30-slot history of a thread: slot 1 takes the
-        /// new value, every older one moves down one slot and the old slot 30 drops out. Ids run
-        /// 1..128 (id 1 is thread_0); any other id matches no field and changes nothing.
-        /// </summary>
+        // the thread's 30-slot history in this control's thread_N_cachelvl_M fields (thread_load_history)
         private void set_and_cache_performence_data(int work_load, int thread_id)
         {
-            for (int cache_level = 30; cache_level > 1; cache_level--)
-            {
-                get_cache_field(thread_id, cache_level)?.SetValue(this, get_point_data_for_thread(thread_id, cache_level - 1));
-            }
-            get_cache_field(thread_id, 1)?.SetValue(this, work_load);
+            thread_load_history.push(this, work_load, thread_id);
         }
 
-        /// <summary>
-        /// Returns slot cache_level (1 newest .. 30 oldest) of a thread's history; an id or level
-        /// without a field gives 0.
-        /// </summary>
         private int get_point_data_for_thread(int thread_id, int cache_level)
         {
-            System.Reflection.FieldInfo field = get_cache_field(thread_id, cache_level);
-            return field == null ? 0 : (int)field.GetValue(this);
-        }
-
-        private System.Reflection.FieldInfo get_cache_field(int thread_id, int cache_level)
-        {
-            return GetType().GetField("thread_" + (thread_id - 1) + "_cachelvl_" + cache_level, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
+            return thread_load_history.read(this, thread_id, cache_level);
         }
 
         /// <summary>

@@ -1,4 +1,3 @@
-using System.Reflection;
 using System_meeter_ext.app_classes;
 
 namespace System_meeter_ext.single_forms
@@ -10,37 +9,15 @@ namespace System_meeter_ext.single_forms
         /// </summary>
         private static readonly object benchmark_points_lock = new object();
 
-        /// <summary>
-        /// Pushes one load reading of a thread (1-based id) into its 30-slot history: slot 1 gets
-        /// the new reading, the older ones move up one slot and the one in slot 30 drops out. The
-        /// history of thread id lives in the fields thread_(id - 1)_cachelvl_1 to _30; ids outside
-        /// 1 to 128 have none and are ignored.
-        /// </summary>
+        // the thread's 30-slot history in this form's thread_N_cachelvl_M fields (thread_load_history)
         private void set_and_cache_performence_data(int work_load, int thread_id)
         {
-            int cache_level = 30;
-
-            while (cache_level != 0)
-            {
-                FieldInfo slot = typeof(Benchmark_form).GetField("thread_" + (thread_id - 1) + "_cachelvl_" + cache_level, BindingFlags.NonPublic | BindingFlags.Instance);
-                if (slot == null)
-                {
-                    return;
-                }
-                slot.SetValue(this, cache_level == 1 ? work_load : get_point_data_for_thread(thread_id, cache_level - 1));
-                cache_level--;
-            }
+            thread_load_history.push(this, work_load, thread_id);
         }
 
-        /// <summary>
-        /// Returns slot cache_level (1 newest to 30 oldest) of a thread's load history, or 0 for an
-        /// id or level that has no field.
-        /// </summary>
         private int get_point_data_for_thread(int thread_id, int cache_level)
         {
-            FieldInfo slot = typeof(Benchmark_form).GetField("thread_" + (thread_id - 1) + "_cachelvl_" + cache_level, BindingFlags.NonPublic | BindingFlags.Instance);
-
-            return slot == null ? 0 : (int)slot.GetValue(this);
+            return thread_load_history.read(this, thread_id, cache_level);
         }
 
         /// <summary>
