@@ -110,13 +110,14 @@ namespace System_meeter_ext.app_classes
         /// <summary>
         /// Thread start of uc_cpu's speed round: takes the requested thread id, confirms the request
         /// and stores that thread's current clock (max clock scaled by its processor performance)
-        /// in colletion_usage_numbers.cpu_core_thread_(id)_speed_current_public.
+        /// in colletion_usage_numbers.cpu_core_thread_(id)_speed_current_public. The max clock is
+        /// the one uc_cpu read once before it started its speed rounds.
         /// </summary>
         public static void get_CPUSpeed_current()
         {
             int thread_id = colletion_usage_numbers.get_current_thread_data_for_id_public;
             colletion_usage_numbers.thread_speed_request_flag_received_public = true;
-            double max_speed_cpu = get_CPUSpeed_max();
+            double max_speed_cpu = colletion_usage_numbers.cpu_tack_max_public;
             PerformanceCounter performance = new PerformanceCounter("Processor Information", "% Processor Performance", "0," + thread_id);
             // a rate needs two samples, so only the second reading is used
             double speed_cpu = performance.NextValue();
