@@ -51,10 +51,10 @@ namespace System_meeter_ext.tests
                     int slot = i + 1;
                     DriveInfo d = drives[i];
                     Assert.StartsWith(d.Name.Substring(0, Math.Min(d.Name.Length, 15)), field<Label>(hdd, "label_hdd_name_" + slot).Text);
-                    // free space as df's Avail, and the share of used to used plus available
-                    Assert.Equal((d.AvailableFreeSpace / GiB) + "/" + (d.TotalSize / GiB) + "GB", field<Label>(hdd, "label_hdd_" + slot + "_vol_value").Text);
+                    // free of total space, and the share of used to total space
+                    Assert.Equal((d.TotalFreeSpace / GiB) + "/" + (d.TotalSize / GiB) + "GB", field<Label>(hdd, "label_hdd_" + slot + "_vol_value").Text);
                     ProgressBar bar = field<ProgressBar>(hdd, "progressBar_hdd_" + slot);
-                    Assert.InRange(bar.Maximum, (int)((d.TotalSize - d.TotalFreeSpace + d.AvailableFreeSpace) / MiB) - 64, (int)((d.TotalSize - d.TotalFreeSpace + d.AvailableFreeSpace) / MiB) + 64);
+                    Assert.Equal((int)(d.TotalSize / MiB), bar.Maximum);
                     Assert.InRange(bar.Value, (int)((d.TotalSize - d.TotalFreeSpace) / MiB) - 64, (int)((d.TotalSize - d.TotalFreeSpace) / MiB) + 64);
                 }
                 // the control ends 30 px below the last drive's panel
@@ -88,7 +88,7 @@ namespace System_meeter_ext.tests
                     refresh(hdd, () => bar.Value - used_before >= 384);
                     Assert.True(bar.Value - used_before >= 384, "used MB before " + used_before + ", after " + bar.Value);
                     DriveInfo d = new DriveInfo(drives[index].Name);
-                    Assert.Equal((d.AvailableFreeSpace / GiB) + "/" + (d.TotalSize / GiB) + "GB", field<Label>(hdd, "label_hdd_" + (index + 1) + "_vol_value").Text);
+                    Assert.Equal((d.TotalFreeSpace / GiB) + "/" + (d.TotalSize / GiB) + "GB", field<Label>(hdd, "label_hdd_" + (index + 1) + "_vol_value").Text);
                 }
                 finally
                 {

@@ -54,12 +54,17 @@ namespace System_meeter_ext.tests
             field<Button>(form, "btn_start_benchmark").PerformClick();
         }
 
-        // "3.375.708 KB/s" at the end of a speed label, as a number.
+        // "3.375.708 KB/s" at the end of a speed label, as a number; the label's first half
+        // ("3.2 GB/s") names the same speed, to its one decimal place.
         private static long kb_per_s(Label label)
         {
             string text = label.Text;
             Assert.Contains(" | ", text);
-            return long.Parse(text.Substring(text.LastIndexOf(" | ") + 3).Replace(" KB/s", "").Replace(".", ""));
+            long kb = long.Parse(text.Substring(text.LastIndexOf(" | ") + 3).Replace(" KB/s", "").Replace(".", ""));
+            string[] first = text.Substring(0, text.IndexOf(" | ")).Replace("/s", "").Split(' ');
+            double shown = double.Parse(first[0]) * Math.Pow(1024, Array.IndexOf(new[] { "KB", "MB", "GB", "TB" }, first[1]));
+            Assert.InRange(kb, shown * 0.94 - 1, shown * 1.06 + 1);
+            return kb;
         }
 
         [Fact]

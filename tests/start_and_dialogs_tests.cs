@@ -34,7 +34,7 @@ namespace System_meeter_ext.tests
             visual_facts.show_cpu_monitor_public = visual_facts.show_gpu_monitor_public = true;
             visual_facts.show_hdd_monitor_public = visual_facts.show_usage_monitor_public = true;
             visual_facts.single_hdd_form_public = visual_facts.single_network_form_public = false;
-            visual_facts.SIC_mode_public = visual_facts.rejected_agb_public = false;
+            visual_facts.SIC_mode_public = visual_facts.SSC_mode_public = visual_facts.rejected_agb_public = false;
             if (Directory.Exists(folder)) { Directory.Delete(folder, true); }
         }
 
@@ -98,23 +98,40 @@ namespace System_meeter_ext.tests
             Assert.Contains("agb_accepted_public=False", File.ReadAllLines(functions.settings_file_path));
         }
 
-        // The terms dialog here is shown on its own: Mono never ends the modal loop of a dialog
-        // that is hidden and then closed, as the report mode does (see the README).
-        [Fact]
-        public void the_report_mode_shows_the_report_alone()
+        // Accept in the report or shortcut mode shows that window alone, and closing it ends the
+        // program: the terms dialog's modal loop ends and the bar's constructor returns without
+        // building the bar. A loop that never ends would hang the run, so it fails it instead.
+        private static void mode_shows_its_window_alone_and_closing_it_ends_the_program<T>(string mode_button) where T : Form
         {
-            bool report_shown = false;
-            using (when_open<System_report_form>(report => { report_shown = true; report.Close(); }))
-            using (Form_agb agb = new Form_agb())
+            bool shown = false;
+            using (when_open<Form_agb>(agb => { field<RadioButton>(agb, mode_button).Checked = true; field<Button>(agb, "btn_accept_agb").PerformClick(); }))
+            using (when_open<T>(window => { shown = Application.OpenForms.Cast<Form>().All(f => f == window || !f.Visible); window.Close(); }))
+            using (Timer watchdog = new Timer { Interval = 60000 })
             {
-                agb.Show();
-                field<RadioButton>(agb, "rB_SIC").Checked = true;
-                field<Button>(agb, "btn_accept_agb").PerformClick();
-                Assert.True(report_shown);
-                Assert.True(visual_facts.SIC_mode_public);
-                Assert.False(agb.Visible);
-                Assert.DoesNotContain(Application.OpenForms.Cast<Form>(), f => f is Form_cpu_meeter);
+                watchdog.Tick += (s, e) => Environment.FailFast("the terms dialog's modal loop did not end after " + typeof(T).Name + " closed");
+                watchdog.Start();
+                using (Form_cpu_meeter bar = new Form_cpu_meeter())
+                {
+                    Assert.True(shown);
+                    Assert.Null(field<Panel>(bar, "panel_system_titel"));
+                }
             }
+            Application.DoEvents(); // takes the quit message that Application.Exit left for a loop
+            Assert.Empty(Application.OpenForms);
+        }
+
+        [Fact]
+        public void the_report_mode_shows_the_report_alone_and_its_close_ends_the_program()
+        {
+            mode_shows_its_window_alone_and_closing_it_ends_the_program<System_report_form>("rB_SIC");
+            Assert.True(visual_facts.SIC_mode_public);
+        }
+
+        [Fact]
+        public void the_shortcut_mode_shows_the_shortcuts_alone_and_their_close_ends_the_program()
+        {
+            mode_shows_its_window_alone_and_closing_it_ends_the_program<System_Shortcuts_Form>("radioButton_ssc_mode");
+            Assert.True(visual_facts.SSC_mode_public);
         }
 
         [Fact]

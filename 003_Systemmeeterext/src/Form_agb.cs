@@ -134,6 +134,10 @@ namespace System_meeter_ext
                 Hide();
                 visual_facts.agb_accepted_public = true;
                 visual_facts.SIC_mode_public = true;
+                // Closed now, after the acceptance, so its own modal loop ends when the report's
+                // does: Mono's Application.Exit from the report would dispose the hidden form
+                // and leave that loop waiting for good.
+                Close();
                 System_report_form obj_sys_report_form = new System_report_form();
                 obj_sys_report_form.ShowDialog();
             }
@@ -144,6 +148,7 @@ namespace System_meeter_ext
                 Hide();
                 visual_facts.agb_accepted_public = true;
                 visual_facts.SSC_mode_public = true;
+                Close();
                 System_Shortcuts_Form obj_system_shortcuts_form = new System_Shortcuts_Form();
                 obj_system_shortcuts_form.ShowDialog();
             }

@@ -87,18 +87,15 @@ namespace System_meeter_ext.UC_models
                                 // throws, the bare root stays.
                                 hdd_info_001[0] = cut_hdd_name_label(data_01[0].Name.ToString() + data_01[0].VolumeLabel.ToString());
                                 // Integer division truncates each figure to whole gibibytes, and
-                                // free space (the space available for writing, as df shows it)
-                                // comes first. Example: 120,000,000,000 bytes free of
+                                // free space comes first. Example: 120,000,000,000 bytes free of
                                 // 500,107,862,016 gives 111 and 465, so the text is "111/465GB".
                                 // Anything under 1,073,741,824 bytes shows as 0.
-                                hdd_info_001[1] = (data_01[0].AvailableFreeSpace / 1024 / 1024 / 1024).ToString() + "/" + (data_01[0].TotalSize / 1024 / 1024 / 1024).ToString() + "GB";
+                                hdd_info_001[1] = (data_01[0].TotalFreeSpace / 1024 / 1024 / 1024).ToString() + "/" + (data_01[0].TotalSize / 1024 / 1024 / 1024).ToString() + "GB";
                                 // Total and used space go through the same helper, so whatever
                                 // scaling it applies affects both alike. Used space is TotalSize
                                 // minus TotalFreeSpace; with the numbers above that is
-                                // 380,107,862,016 bytes. The bar's whole is used plus available
-                                // space, so space reserved by the file system (Linux) is left out
-                                // as df leaves it out of its use share; on Windows it is TotalSize.
-                                hdd_info_001[2] = System_meeter_ext.app_classes.functions.optimize_int_for_hdd_progressbar(data_01[0].TotalSize - data_01[0].TotalFreeSpace + data_01[0].AvailableFreeSpace).ToString();
+                                // 380,107,862,016 bytes.
+                                hdd_info_001[2] = System_meeter_ext.app_classes.functions.optimize_int_for_hdd_progressbar(data_01[0].TotalSize).ToString();
                                 hdd_info_001[3] = System_meeter_ext.app_classes.functions.optimize_int_for_hdd_progressbar(data_01[0].TotalSize - data_01[0].TotalFreeSpace).ToString();
 
                                 // Both counters use the PhysicalDisk category; only the counter
@@ -175,8 +172,8 @@ namespace System_meeter_ext.UC_models
                             {
                                 counter_recall++;
                                 hdd_info_002[0] = cut_hdd_name_label(data_01[1].Name.ToString() + data_01[1].VolumeLabel.ToString());
-                                hdd_info_002[1] = (data_01[1].AvailableFreeSpace / 1024 / 1024 / 1024).ToString() + "/" + (data_01[1].TotalSize / 1024 / 1024 / 1024).ToString() + "GB";
-                                hdd_info_002[2] = System_meeter_ext.app_classes.functions.optimize_int_for_hdd_progressbar(data_01[1].TotalSize - data_01[1].TotalFreeSpace + data_01[1].AvailableFreeSpace).ToString();
+                                hdd_info_002[1] = (data_01[1].TotalFreeSpace / 1024 / 1024 / 1024).ToString() + "/" + (data_01[1].TotalSize / 1024 / 1024 / 1024).ToString() + "GB";
+                                hdd_info_002[2] = System_meeter_ext.app_classes.functions.optimize_int_for_hdd_progressbar(data_01[1].TotalSize).ToString();
                                 hdd_info_002[3] = System_meeter_ext.app_classes.functions.optimize_int_for_hdd_progressbar(data_01[1].TotalSize - data_01[1].TotalFreeSpace).ToString();
 
                                 diskRead_02.CategoryName = "PhysicalDisk";
@@ -232,8 +229,8 @@ namespace System_meeter_ext.UC_models
                             {
                                 counter_recall++;
                                 hdd_info_003[0] = cut_hdd_name_label(data_01[2].Name.ToString() + data_01[2].VolumeLabel.ToString());
-                                hdd_info_003[1] = (data_01[2].AvailableFreeSpace / 1024 / 1024 / 1024).ToString() + "/" + (data_01[2].TotalSize / 1024 / 1024 / 1024).ToString() + "GB";
-                                hdd_info_003[2] = System_meeter_ext.app_classes.functions.optimize_int_for_hdd_progressbar(data_01[2].TotalSize - data_01[2].TotalFreeSpace + data_01[2].AvailableFreeSpace).ToString();
+                                hdd_info_003[1] = (data_01[2].TotalFreeSpace / 1024 / 1024 / 1024).ToString() + "/" + (data_01[2].TotalSize / 1024 / 1024 / 1024).ToString() + "GB";
+                                hdd_info_003[2] = System_meeter_ext.app_classes.functions.optimize_int_for_hdd_progressbar(data_01[2].TotalSize).ToString();
                                 hdd_info_003[3] = System_meeter_ext.app_classes.functions.optimize_int_for_hdd_progressbar(data_01[2].TotalSize - data_01[2].TotalFreeSpace).ToString();
 
                                 diskRead_03.CategoryName = "PhysicalDisk";
@@ -291,8 +288,8 @@ namespace System_meeter_ext.UC_models
                             {
                                 counter_recall++;
                                 hdd_info_004[0] = cut_hdd_name_label(data_01[3].Name.ToString() + data_01[3].VolumeLabel.ToString());
-                                hdd_info_004[1] = (data_01[3].AvailableFreeSpace / 1024 / 1024 / 1024).ToString() + "/" + (data_01[3].TotalSize / 1024 / 1024 / 1024).ToString() + "GB";
-                                hdd_info_004[2] = System_meeter_ext.app_classes.functions.optimize_int_for_hdd_progressbar(data_01[3].TotalSize - data_01[3].TotalFreeSpace + data_01[3].AvailableFreeSpace).ToString();
+                                hdd_info_004[1] = (data_01[3].TotalFreeSpace / 1024 / 1024 / 1024).ToString() + "/" + (data_01[3].TotalSize / 1024 / 1024 / 1024).ToString() + "GB";
+                                hdd_info_004[2] = System_meeter_ext.app_classes.functions.optimize_int_for_hdd_progressbar(data_01[3].TotalSize).ToString();
                                 hdd_info_004[3] = System_meeter_ext.app_classes.functions.optimize_int_for_hdd_progressbar(data_01[3].TotalSize - data_01[3].TotalFreeSpace).ToString();
 
                                 diskRead_04.CategoryName = "PhysicalDisk";
@@ -352,8 +349,8 @@ namespace System_meeter_ext.UC_models
                                 // Example: a full drive of 2,000,398,934,016 bytes with 0 free
                                 // shows "0/1863GB", because 1863 times 1,073,741,824 is
                                 // 2,000,381,018,112 and the remainder is dropped.
-                                hdd_info_005[1] = (data_01[4].AvailableFreeSpace / 1024 / 1024 / 1024).ToString() + "/" + (data_01[4].TotalSize / 1024 / 1024 / 1024).ToString() + "GB";
-                                hdd_info_005[2] = System_meeter_ext.app_classes.functions.optimize_int_for_hdd_progressbar(data_01[4].TotalSize - data_01[4].TotalFreeSpace + data_01[4].AvailableFreeSpace).ToString();
+                                hdd_info_005[1] = (data_01[4].TotalFreeSpace / 1024 / 1024 / 1024).ToString() + "/" + (data_01[4].TotalSize / 1024 / 1024 / 1024).ToString() + "GB";
+                                hdd_info_005[2] = System_meeter_ext.app_classes.functions.optimize_int_for_hdd_progressbar(data_01[4].TotalSize).ToString();
                                 hdd_info_005[3] = System_meeter_ext.app_classes.functions.optimize_int_for_hdd_progressbar(data_01[4].TotalSize - data_01[4].TotalFreeSpace).ToString();
 
                                 diskRead_05.CategoryName = "PhysicalDisk";
@@ -410,8 +407,8 @@ namespace System_meeter_ext.UC_models
                             {
                                 counter_recall++;
                                 hdd_info_006[0] = cut_hdd_name_label(data_01[5].Name.ToString() + data_01[5].VolumeLabel.ToString());
-                                hdd_info_006[1] = (data_01[5].AvailableFreeSpace / 1024 / 1024 / 1024).ToString() + "/" + (data_01[5].TotalSize / 1024 / 1024 / 1024).ToString() + "GB";
-                                hdd_info_006[2] = System_meeter_ext.app_classes.functions.optimize_int_for_hdd_progressbar(data_01[5].TotalSize - data_01[5].TotalFreeSpace + data_01[5].AvailableFreeSpace).ToString();
+                                hdd_info_006[1] = (data_01[5].TotalFreeSpace / 1024 / 1024 / 1024).ToString() + "/" + (data_01[5].TotalSize / 1024 / 1024 / 1024).ToString() + "GB";
+                                hdd_info_006[2] = System_meeter_ext.app_classes.functions.optimize_int_for_hdd_progressbar(data_01[5].TotalSize).ToString();
                                 hdd_info_006[3] = System_meeter_ext.app_classes.functions.optimize_int_for_hdd_progressbar(data_01[5].TotalSize - data_01[5].TotalFreeSpace).ToString();
 
                                 diskRead_06.CategoryName = "PhysicalDisk";
@@ -468,8 +465,8 @@ namespace System_meeter_ext.UC_models
                             {
                                 counter_recall++;
                                 hdd_info_007[0] = cut_hdd_name_label(data_01[6].Name.ToString() + data_01[6].VolumeLabel.ToString());
-                                hdd_info_007[1] = (data_01[6].AvailableFreeSpace / 1024 / 1024 / 1024).ToString() + "/" + (data_01[6].TotalSize / 1024 / 1024 / 1024).ToString() + "GB";
-                                hdd_info_007[2] = System_meeter_ext.app_classes.functions.optimize_int_for_hdd_progressbar(data_01[6].TotalSize - data_01[6].TotalFreeSpace + data_01[6].AvailableFreeSpace).ToString();
+                                hdd_info_007[1] = (data_01[6].TotalFreeSpace / 1024 / 1024 / 1024).ToString() + "/" + (data_01[6].TotalSize / 1024 / 1024 / 1024).ToString() + "GB";
+                                hdd_info_007[2] = System_meeter_ext.app_classes.functions.optimize_int_for_hdd_progressbar(data_01[6].TotalSize).ToString();
                                 hdd_info_007[3] = System_meeter_ext.app_classes.functions.optimize_int_for_hdd_progressbar(data_01[6].TotalSize - data_01[6].TotalFreeSpace).ToString();
 
                                 diskRead_07.CategoryName = "PhysicalDisk";
@@ -526,8 +523,8 @@ namespace System_meeter_ext.UC_models
                             {
                                 counter_recall++;
                                 hdd_info_008[0] = cut_hdd_name_label(data_01[7].Name.ToString() + data_01[7].VolumeLabel.ToString());
-                                hdd_info_008[1] = (data_01[7].AvailableFreeSpace / 1024 / 1024 / 1024).ToString() + "/" + (data_01[7].TotalSize / 1024 / 1024 / 1024).ToString() + "GB";
-                                hdd_info_008[2] = System_meeter_ext.app_classes.functions.optimize_int_for_hdd_progressbar(data_01[7].TotalSize - data_01[7].TotalFreeSpace + data_01[7].AvailableFreeSpace).ToString();
+                                hdd_info_008[1] = (data_01[7].TotalFreeSpace / 1024 / 1024 / 1024).ToString() + "/" + (data_01[7].TotalSize / 1024 / 1024 / 1024).ToString() + "GB";
+                                hdd_info_008[2] = System_meeter_ext.app_classes.functions.optimize_int_for_hdd_progressbar(data_01[7].TotalSize).ToString();
                                 hdd_info_008[3] = System_meeter_ext.app_classes.functions.optimize_int_for_hdd_progressbar(data_01[7].TotalSize - data_01[7].TotalFreeSpace).ToString();
 
                                 diskRead_08.CategoryName = "PhysicalDisk";
@@ -584,8 +581,8 @@ namespace System_meeter_ext.UC_models
                             {
                                 counter_recall++;
                                 hdd_info_009[0] = cut_hdd_name_label(data_01[8].Name.ToString() + data_01[8].VolumeLabel.ToString());
-                                hdd_info_009[1] = (data_01[8].AvailableFreeSpace / 1024 / 1024 / 1024).ToString() + "/" + (data_01[8].TotalSize / 1024 / 1024 / 1024).ToString() + "GB";
-                                hdd_info_009[2] = System_meeter_ext.app_classes.functions.optimize_int_for_hdd_progressbar(data_01[8].TotalSize - data_01[8].TotalFreeSpace + data_01[8].AvailableFreeSpace).ToString();
+                                hdd_info_009[1] = (data_01[8].TotalFreeSpace / 1024 / 1024 / 1024).ToString() + "/" + (data_01[8].TotalSize / 1024 / 1024 / 1024).ToString() + "GB";
+                                hdd_info_009[2] = System_meeter_ext.app_classes.functions.optimize_int_for_hdd_progressbar(data_01[8].TotalSize).ToString();
                                 hdd_info_009[3] = System_meeter_ext.app_classes.functions.optimize_int_for_hdd_progressbar(data_01[8].TotalSize - data_01[8].TotalFreeSpace).ToString();
 
                                 diskRead_09.CategoryName = "PhysicalDisk";
@@ -645,8 +642,8 @@ namespace System_meeter_ext.UC_models
                                 // Example: 900,000,000 bytes free of 64,000,000,000 shows
                                 // "0/59GB". The free space is under one gibibyte, and 60 gibibytes
                                 // would be 64,424,509,440 bytes.
-                                hdd_info_010[1] = (data_01[9].AvailableFreeSpace / 1024 / 1024 / 1024).ToString() + "/" + (data_01[9].TotalSize / 1024 / 1024 / 1024).ToString() + "GB";
-                                hdd_info_010[2] = System_meeter_ext.app_classes.functions.optimize_int_for_hdd_progressbar(data_01[9].TotalSize - data_01[9].TotalFreeSpace + data_01[9].AvailableFreeSpace).ToString();
+                                hdd_info_010[1] = (data_01[9].TotalFreeSpace / 1024 / 1024 / 1024).ToString() + "/" + (data_01[9].TotalSize / 1024 / 1024 / 1024).ToString() + "GB";
+                                hdd_info_010[2] = System_meeter_ext.app_classes.functions.optimize_int_for_hdd_progressbar(data_01[9].TotalSize).ToString();
                                 hdd_info_010[3] = System_meeter_ext.app_classes.functions.optimize_int_for_hdd_progressbar(data_01[9].TotalSize - data_01[9].TotalFreeSpace).ToString();
 
                                 diskRead_10.CategoryName = "PhysicalDisk";
@@ -704,8 +701,8 @@ namespace System_meeter_ext.UC_models
                             {
                                 counter_recall++;
                                 hdd_info_011[0] = cut_hdd_name_label(data_01[10].Name.ToString() + data_01[10].VolumeLabel.ToString());
-                                hdd_info_011[1] = (data_01[10].AvailableFreeSpace / 1024 / 1024 / 1024).ToString() + "/" + (data_01[10].TotalSize / 1024 / 1024 / 1024).ToString() + "GB";
-                                hdd_info_011[2] = System_meeter_ext.app_classes.functions.optimize_int_for_hdd_progressbar(data_01[10].TotalSize - data_01[10].TotalFreeSpace + data_01[10].AvailableFreeSpace).ToString();
+                                hdd_info_011[1] = (data_01[10].TotalFreeSpace / 1024 / 1024 / 1024).ToString() + "/" + (data_01[10].TotalSize / 1024 / 1024 / 1024).ToString() + "GB";
+                                hdd_info_011[2] = System_meeter_ext.app_classes.functions.optimize_int_for_hdd_progressbar(data_01[10].TotalSize).ToString();
                                 hdd_info_011[3] = System_meeter_ext.app_classes.functions.optimize_int_for_hdd_progressbar(data_01[10].TotalSize - data_01[10].TotalFreeSpace).ToString();
 
                                 diskRead_11.CategoryName = "PhysicalDisk";
@@ -762,8 +759,8 @@ namespace System_meeter_ext.UC_models
                             {
                                 counter_recall++;
                                 hdd_info_012[0] = cut_hdd_name_label(data_01[11].Name.ToString() + data_01[11].VolumeLabel.ToString());
-                                hdd_info_012[1] = (data_01[11].AvailableFreeSpace / 1024 / 1024 / 1024).ToString() + "/" + (data_01[11].TotalSize / 1024 / 1024 / 1024).ToString() + "GB";
-                                hdd_info_012[2] = System_meeter_ext.app_classes.functions.optimize_int_for_hdd_progressbar(data_01[11].TotalSize - data_01[11].TotalFreeSpace + data_01[11].AvailableFreeSpace).ToString();
+                                hdd_info_012[1] = (data_01[11].TotalFreeSpace / 1024 / 1024 / 1024).ToString() + "/" + (data_01[11].TotalSize / 1024 / 1024 / 1024).ToString() + "GB";
+                                hdd_info_012[2] = System_meeter_ext.app_classes.functions.optimize_int_for_hdd_progressbar(data_01[11].TotalSize).ToString();
                                 hdd_info_012[3] = System_meeter_ext.app_classes.functions.optimize_int_for_hdd_progressbar(data_01[11].TotalSize - data_01[11].TotalFreeSpace).ToString();
 
                                 diskRead_12.CategoryName = "PhysicalDisk";
@@ -820,8 +817,8 @@ namespace System_meeter_ext.UC_models
                             {
                                 counter_recall++;
                                 hdd_info_013[0] = cut_hdd_name_label(data_01[12].Name.ToString() + data_01[12].VolumeLabel.ToString());
-                                hdd_info_013[1] = (data_01[12].AvailableFreeSpace / 1024 / 1024 / 1024).ToString() + "/" + (data_01[12].TotalSize / 1024 / 1024 / 1024).ToString() + "GB";
-                                hdd_info_013[2] = System_meeter_ext.app_classes.functions.optimize_int_for_hdd_progressbar(data_01[12].TotalSize - data_01[12].TotalFreeSpace + data_01[12].AvailableFreeSpace).ToString();
+                                hdd_info_013[1] = (data_01[12].TotalFreeSpace / 1024 / 1024 / 1024).ToString() + "/" + (data_01[12].TotalSize / 1024 / 1024 / 1024).ToString() + "GB";
+                                hdd_info_013[2] = System_meeter_ext.app_classes.functions.optimize_int_for_hdd_progressbar(data_01[12].TotalSize).ToString();
                                 hdd_info_013[3] = System_meeter_ext.app_classes.functions.optimize_int_for_hdd_progressbar(data_01[12].TotalSize - data_01[12].TotalFreeSpace).ToString();
 
                                 diskRead_13.CategoryName = "PhysicalDisk";
@@ -878,8 +875,8 @@ namespace System_meeter_ext.UC_models
                             {
                                 counter_recall++;
                                 hdd_info_014[0] = cut_hdd_name_label(data_01[13].Name.ToString() + data_01[13].VolumeLabel.ToString());
-                                hdd_info_014[1] = (data_01[13].AvailableFreeSpace / 1024 / 1024 / 1024).ToString() + "/" + (data_01[13].TotalSize / 1024 / 1024 / 1024).ToString() + "GB";
-                                hdd_info_014[2] = System_meeter_ext.app_classes.functions.optimize_int_for_hdd_progressbar(data_01[13].TotalSize - data_01[13].TotalFreeSpace + data_01[13].AvailableFreeSpace).ToString();
+                                hdd_info_014[1] = (data_01[13].TotalFreeSpace / 1024 / 1024 / 1024).ToString() + "/" + (data_01[13].TotalSize / 1024 / 1024 / 1024).ToString() + "GB";
+                                hdd_info_014[2] = System_meeter_ext.app_classes.functions.optimize_int_for_hdd_progressbar(data_01[13].TotalSize).ToString();
                                 hdd_info_014[3] = System_meeter_ext.app_classes.functions.optimize_int_for_hdd_progressbar(data_01[13].TotalSize - data_01[13].TotalFreeSpace).ToString();
 
                                 diskRead_14.CategoryName = "PhysicalDisk";
@@ -936,8 +933,8 @@ namespace System_meeter_ext.UC_models
                             {
                                 counter_recall++;
                                 hdd_info_015[0] = cut_hdd_name_label(data_01[14].Name.ToString() + data_01[14].VolumeLabel.ToString());
-                                hdd_info_015[1] = (data_01[14].AvailableFreeSpace / 1024 / 1024 / 1024).ToString() + "/" + (data_01[14].TotalSize / 1024 / 1024 / 1024).ToString() + "GB";
-                                hdd_info_015[2] = System_meeter_ext.app_classes.functions.optimize_int_for_hdd_progressbar(data_01[14].TotalSize - data_01[14].TotalFreeSpace + data_01[14].AvailableFreeSpace).ToString();
+                                hdd_info_015[1] = (data_01[14].TotalFreeSpace / 1024 / 1024 / 1024).ToString() + "/" + (data_01[14].TotalSize / 1024 / 1024 / 1024).ToString() + "GB";
+                                hdd_info_015[2] = System_meeter_ext.app_classes.functions.optimize_int_for_hdd_progressbar(data_01[14].TotalSize).ToString();
                                 hdd_info_015[3] = System_meeter_ext.app_classes.functions.optimize_int_for_hdd_progressbar(data_01[14].TotalSize - data_01[14].TotalFreeSpace).ToString();
 
                                 diskRead_15.CategoryName = "PhysicalDisk";
@@ -994,8 +991,8 @@ namespace System_meeter_ext.UC_models
                             {
                                 counter_recall++;
                                 hdd_info_016[0] = cut_hdd_name_label(data_01[15].Name.ToString() + data_01[15].VolumeLabel.ToString());
-                                hdd_info_016[1] = (data_01[15].AvailableFreeSpace / 1024 / 1024 / 1024).ToString() + "/" + (data_01[15].TotalSize / 1024 / 1024 / 1024).ToString() + "GB";
-                                hdd_info_016[2] = System_meeter_ext.app_classes.functions.optimize_int_for_hdd_progressbar(data_01[15].TotalSize - data_01[15].TotalFreeSpace + data_01[15].AvailableFreeSpace).ToString();
+                                hdd_info_016[1] = (data_01[15].TotalFreeSpace / 1024 / 1024 / 1024).ToString() + "/" + (data_01[15].TotalSize / 1024 / 1024 / 1024).ToString() + "GB";
+                                hdd_info_016[2] = System_meeter_ext.app_classes.functions.optimize_int_for_hdd_progressbar(data_01[15].TotalSize).ToString();
                                 hdd_info_016[3] = System_meeter_ext.app_classes.functions.optimize_int_for_hdd_progressbar(data_01[15].TotalSize - data_01[15].TotalFreeSpace).ToString();
 
                                 diskRead_16.CategoryName = "PhysicalDisk";
@@ -1052,8 +1049,8 @@ namespace System_meeter_ext.UC_models
                             {
                                 counter_recall++;
                                 hdd_info_017[0] = cut_hdd_name_label(data_01[16].Name.ToString() + data_01[16].VolumeLabel.ToString());
-                                hdd_info_017[1] = (data_01[16].AvailableFreeSpace / 1024 / 1024 / 1024).ToString() + "/" + (data_01[16].TotalSize / 1024 / 1024 / 1024).ToString() + "GB";
-                                hdd_info_017[2] = System_meeter_ext.app_classes.functions.optimize_int_for_hdd_progressbar(data_01[16].TotalSize - data_01[16].TotalFreeSpace + data_01[16].AvailableFreeSpace).ToString();
+                                hdd_info_017[1] = (data_01[16].TotalFreeSpace / 1024 / 1024 / 1024).ToString() + "/" + (data_01[16].TotalSize / 1024 / 1024 / 1024).ToString() + "GB";
+                                hdd_info_017[2] = System_meeter_ext.app_classes.functions.optimize_int_for_hdd_progressbar(data_01[16].TotalSize).ToString();
                                 hdd_info_017[3] = System_meeter_ext.app_classes.functions.optimize_int_for_hdd_progressbar(data_01[16].TotalSize - data_01[16].TotalFreeSpace).ToString();
 
                                 diskRead_17.CategoryName = "PhysicalDisk";
@@ -1110,8 +1107,8 @@ namespace System_meeter_ext.UC_models
                             {
                                 counter_recall++;
                                 hdd_info_018[0] = cut_hdd_name_label(data_01[17].Name.ToString() + data_01[17].VolumeLabel.ToString());
-                                hdd_info_018[1] = (data_01[17].AvailableFreeSpace / 1024 / 1024 / 1024).ToString() + "/" + (data_01[17].TotalSize / 1024 / 1024 / 1024).ToString() + "GB";
-                                hdd_info_018[2] = System_meeter_ext.app_classes.functions.optimize_int_for_hdd_progressbar(data_01[17].TotalSize - data_01[17].TotalFreeSpace + data_01[17].AvailableFreeSpace).ToString();
+                                hdd_info_018[1] = (data_01[17].TotalFreeSpace / 1024 / 1024 / 1024).ToString() + "/" + (data_01[17].TotalSize / 1024 / 1024 / 1024).ToString() + "GB";
+                                hdd_info_018[2] = System_meeter_ext.app_classes.functions.optimize_int_for_hdd_progressbar(data_01[17].TotalSize).ToString();
                                 hdd_info_018[3] = System_meeter_ext.app_classes.functions.optimize_int_for_hdd_progressbar(data_01[17].TotalSize - data_01[17].TotalFreeSpace).ToString();
 
                                 diskRead_18.CategoryName = "PhysicalDisk";
@@ -1168,8 +1165,8 @@ namespace System_meeter_ext.UC_models
                             {
                                 counter_recall++;
                                 hdd_info_019[0] = cut_hdd_name_label(data_01[18].Name.ToString() + data_01[18].VolumeLabel.ToString());
-                                hdd_info_019[1] = (data_01[18].AvailableFreeSpace / 1024 / 1024 / 1024).ToString() + "/" + (data_01[18].TotalSize / 1024 / 1024 / 1024).ToString() + "GB";
-                                hdd_info_019[2] = System_meeter_ext.app_classes.functions.optimize_int_for_hdd_progressbar(data_01[18].TotalSize - data_01[18].TotalFreeSpace + data_01[18].AvailableFreeSpace).ToString();
+                                hdd_info_019[1] = (data_01[18].TotalFreeSpace / 1024 / 1024 / 1024).ToString() + "/" + (data_01[18].TotalSize / 1024 / 1024 / 1024).ToString() + "GB";
+                                hdd_info_019[2] = System_meeter_ext.app_classes.functions.optimize_int_for_hdd_progressbar(data_01[18].TotalSize).ToString();
                                 hdd_info_019[3] = System_meeter_ext.app_classes.functions.optimize_int_for_hdd_progressbar(data_01[18].TotalSize - data_01[18].TotalFreeSpace).ToString();
 
                                 diskRead_19.CategoryName = "PhysicalDisk";
@@ -1229,8 +1226,8 @@ namespace System_meeter_ext.UC_models
                                 // Example: 53,687,091,200 bytes free of 256,060,514,304 shows
                                 // "50/238GB". The free figure is exactly 50 gibibytes, and the
                                 // total falls between 238 and 239.
-                                hdd_info_020[1] = (data_01[19].AvailableFreeSpace / 1024 / 1024 / 1024).ToString() + "/" + (data_01[19].TotalSize / 1024 / 1024 / 1024).ToString() + "GB";
-                                hdd_info_020[2] = System_meeter_ext.app_classes.functions.optimize_int_for_hdd_progressbar(data_01[19].TotalSize - data_01[19].TotalFreeSpace + data_01[19].AvailableFreeSpace).ToString();
+                                hdd_info_020[1] = (data_01[19].TotalFreeSpace / 1024 / 1024 / 1024).ToString() + "/" + (data_01[19].TotalSize / 1024 / 1024 / 1024).ToString() + "GB";
+                                hdd_info_020[2] = System_meeter_ext.app_classes.functions.optimize_int_for_hdd_progressbar(data_01[19].TotalSize).ToString();
                                 hdd_info_020[3] = System_meeter_ext.app_classes.functions.optimize_int_for_hdd_progressbar(data_01[19].TotalSize - data_01[19].TotalFreeSpace).ToString();
 
                                 diskRead_20.CategoryName = "PhysicalDisk";
@@ -1288,8 +1285,8 @@ namespace System_meeter_ext.UC_models
                             {
                                 counter_recall++;
                                 hdd_info_021[0] = cut_hdd_name_label(data_01[20].Name.ToString() + data_01[20].VolumeLabel.ToString());
-                                hdd_info_021[1] = (data_01[20].AvailableFreeSpace / 1024 / 1024 / 1024).ToString() + "/" + (data_01[20].TotalSize / 1024 / 1024 / 1024).ToString() + "GB";
-                                hdd_info_021[2] = System_meeter_ext.app_classes.functions.optimize_int_for_hdd_progressbar(data_01[20].TotalSize - data_01[20].TotalFreeSpace + data_01[20].AvailableFreeSpace).ToString();
+                                hdd_info_021[1] = (data_01[20].TotalFreeSpace / 1024 / 1024 / 1024).ToString() + "/" + (data_01[20].TotalSize / 1024 / 1024 / 1024).ToString() + "GB";
+                                hdd_info_021[2] = System_meeter_ext.app_classes.functions.optimize_int_for_hdd_progressbar(data_01[20].TotalSize).ToString();
                                 hdd_info_021[3] = System_meeter_ext.app_classes.functions.optimize_int_for_hdd_progressbar(data_01[20].TotalSize - data_01[20].TotalFreeSpace).ToString();
 
                                 diskRead_21.CategoryName = "PhysicalDisk";
@@ -1346,8 +1343,8 @@ namespace System_meeter_ext.UC_models
                             {
                                 counter_recall++;
                                 hdd_info_022[0] = cut_hdd_name_label(data_01[21].Name.ToString() + data_01[21].VolumeLabel.ToString());
-                                hdd_info_022[1] = (data_01[21].AvailableFreeSpace / 1024 / 1024 / 1024).ToString() + "/" + (data_01[21].TotalSize / 1024 / 1024 / 1024).ToString() + "GB";
-                                hdd_info_022[2] = System_meeter_ext.app_classes.functions.optimize_int_for_hdd_progressbar(data_01[21].TotalSize - data_01[21].TotalFreeSpace + data_01[21].AvailableFreeSpace).ToString();
+                                hdd_info_022[1] = (data_01[21].TotalFreeSpace / 1024 / 1024 / 1024).ToString() + "/" + (data_01[21].TotalSize / 1024 / 1024 / 1024).ToString() + "GB";
+                                hdd_info_022[2] = System_meeter_ext.app_classes.functions.optimize_int_for_hdd_progressbar(data_01[21].TotalSize).ToString();
                                 hdd_info_022[3] = System_meeter_ext.app_classes.functions.optimize_int_for_hdd_progressbar(data_01[21].TotalSize - data_01[21].TotalFreeSpace).ToString();
 
                                 diskRead_22.CategoryName = "PhysicalDisk";
@@ -1403,8 +1400,8 @@ namespace System_meeter_ext.UC_models
                             {
                                 counter_recall++;
                                 hdd_info_023[0] = cut_hdd_name_label(data_01[22].Name.ToString() + data_01[22].VolumeLabel.ToString());
-                                hdd_info_023[1] = (data_01[22].AvailableFreeSpace / 1024 / 1024 / 1024).ToString() + "/" + (data_01[22].TotalSize / 1024 / 1024 / 1024).ToString() + "GB";
-                                hdd_info_023[2] = System_meeter_ext.app_classes.functions.optimize_int_for_hdd_progressbar(data_01[22].TotalSize - data_01[22].TotalFreeSpace + data_01[22].AvailableFreeSpace).ToString();
+                                hdd_info_023[1] = (data_01[22].TotalFreeSpace / 1024 / 1024 / 1024).ToString() + "/" + (data_01[22].TotalSize / 1024 / 1024 / 1024).ToString() + "GB";
+                                hdd_info_023[2] = System_meeter_ext.app_classes.functions.optimize_int_for_hdd_progressbar(data_01[22].TotalSize).ToString();
                                 hdd_info_023[3] = System_meeter_ext.app_classes.functions.optimize_int_for_hdd_progressbar(data_01[22].TotalSize - data_01[22].TotalFreeSpace).ToString();
 
                                 diskRead_23.CategoryName = "PhysicalDisk";
@@ -1462,8 +1459,8 @@ namespace System_meeter_ext.UC_models
                             {
                                 counter_recall++;
                                 hdd_info_024[0] = cut_hdd_name_label(data_01[23].Name.ToString() + data_01[23].VolumeLabel.ToString());
-                                hdd_info_024[1] = (data_01[23].AvailableFreeSpace / 1024 / 1024 / 1024).ToString() + "/" + (data_01[23].TotalSize / 1024 / 1024 / 1024).ToString() + "GB";
-                                hdd_info_024[2] = System_meeter_ext.app_classes.functions.optimize_int_for_hdd_progressbar(data_01[23].TotalSize - data_01[23].TotalFreeSpace + data_01[23].AvailableFreeSpace).ToString();
+                                hdd_info_024[1] = (data_01[23].TotalFreeSpace / 1024 / 1024 / 1024).ToString() + "/" + (data_01[23].TotalSize / 1024 / 1024 / 1024).ToString() + "GB";
+                                hdd_info_024[2] = System_meeter_ext.app_classes.functions.optimize_int_for_hdd_progressbar(data_01[23].TotalSize).ToString();
                                 hdd_info_024[3] = System_meeter_ext.app_classes.functions.optimize_int_for_hdd_progressbar(data_01[23].TotalSize - data_01[23].TotalFreeSpace).ToString();
 
                                 diskRead_24.CategoryName = "PhysicalDisk";
@@ -1520,8 +1517,8 @@ namespace System_meeter_ext.UC_models
                             {
                                 counter_recall++;
                                 hdd_info_025[0] = cut_hdd_name_label(data_01[24].Name.ToString() + data_01[24].VolumeLabel.ToString());
-                                hdd_info_025[1] = (data_01[24].AvailableFreeSpace / 1024 / 1024 / 1024).ToString() + "/" + (data_01[24].TotalSize / 1024 / 1024 / 1024).ToString() + "GB";
-                                hdd_info_025[2] = System_meeter_ext.app_classes.functions.optimize_int_for_hdd_progressbar(data_01[24].TotalSize - data_01[24].TotalFreeSpace + data_01[24].AvailableFreeSpace).ToString();
+                                hdd_info_025[1] = (data_01[24].TotalFreeSpace / 1024 / 1024 / 1024).ToString() + "/" + (data_01[24].TotalSize / 1024 / 1024 / 1024).ToString() + "GB";
+                                hdd_info_025[2] = System_meeter_ext.app_classes.functions.optimize_int_for_hdd_progressbar(data_01[24].TotalSize).ToString();
                                 hdd_info_025[3] = System_meeter_ext.app_classes.functions.optimize_int_for_hdd_progressbar(data_01[24].TotalSize - data_01[24].TotalFreeSpace).ToString();
 
                                 diskRead_25.CategoryName = "PhysicalDisk";
@@ -1577,8 +1574,8 @@ namespace System_meeter_ext.UC_models
                             {
                                 counter_recall++;
                                 hdd_info_026[0] = cut_hdd_name_label(data_01[25].Name.ToString() + data_01[25].VolumeLabel.ToString());
-                                hdd_info_026[1] = (data_01[25].AvailableFreeSpace / 1024 / 1024 / 1024).ToString() + "/" + (data_01[25].TotalSize / 1024 / 1024 / 1024).ToString() + "GB";
-                                hdd_info_026[2] = System_meeter_ext.app_classes.functions.optimize_int_for_hdd_progressbar(data_01[25].TotalSize - data_01[25].TotalFreeSpace + data_01[25].AvailableFreeSpace).ToString();
+                                hdd_info_026[1] = (data_01[25].TotalFreeSpace / 1024 / 1024 / 1024).ToString() + "/" + (data_01[25].TotalSize / 1024 / 1024 / 1024).ToString() + "GB";
+                                hdd_info_026[2] = System_meeter_ext.app_classes.functions.optimize_int_for_hdd_progressbar(data_01[25].TotalSize).ToString();
                                 hdd_info_026[3] = System_meeter_ext.app_classes.functions.optimize_int_for_hdd_progressbar(data_01[25].TotalSize - data_01[25].TotalFreeSpace).ToString();
 
                                 diskRead_26.CategoryName = "PhysicalDisk";
@@ -1635,8 +1632,8 @@ namespace System_meeter_ext.UC_models
                             {
                                 counter_recall++;
                                 hdd_info_027[0] = cut_hdd_name_label(data_01[26].Name.ToString() + data_01[26].VolumeLabel.ToString());
-                                hdd_info_027[1] = (data_01[26].AvailableFreeSpace / 1024 / 1024 / 1024).ToString() + "/" + (data_01[26].TotalSize / 1024 / 1024 / 1024).ToString() + "GB";
-                                hdd_info_027[2] = System_meeter_ext.app_classes.functions.optimize_int_for_hdd_progressbar(data_01[26].TotalSize - data_01[26].TotalFreeSpace + data_01[26].AvailableFreeSpace).ToString();
+                                hdd_info_027[1] = (data_01[26].TotalFreeSpace / 1024 / 1024 / 1024).ToString() + "/" + (data_01[26].TotalSize / 1024 / 1024 / 1024).ToString() + "GB";
+                                hdd_info_027[2] = System_meeter_ext.app_classes.functions.optimize_int_for_hdd_progressbar(data_01[26].TotalSize).ToString();
                                 hdd_info_027[3] = System_meeter_ext.app_classes.functions.optimize_int_for_hdd_progressbar(data_01[26].TotalSize - data_01[26].TotalFreeSpace).ToString();
 
                                 diskRead_27.CategoryName = "PhysicalDisk";
@@ -1693,8 +1690,8 @@ namespace System_meeter_ext.UC_models
                             {
                                 counter_recall++;
                                 hdd_info_028[0] = cut_hdd_name_label(data_01[27].Name.ToString() + data_01[27].VolumeLabel.ToString());
-                                hdd_info_028[1] = (data_01[27].AvailableFreeSpace / 1024 / 1024 / 1024).ToString() + "/" + (data_01[27].TotalSize / 1024 / 1024 / 1024).ToString() + "GB";
-                                hdd_info_028[2] = System_meeter_ext.app_classes.functions.optimize_int_for_hdd_progressbar(data_01[27].TotalSize - data_01[27].TotalFreeSpace + data_01[27].AvailableFreeSpace).ToString();
+                                hdd_info_028[1] = (data_01[27].TotalFreeSpace / 1024 / 1024 / 1024).ToString() + "/" + (data_01[27].TotalSize / 1024 / 1024 / 1024).ToString() + "GB";
+                                hdd_info_028[2] = System_meeter_ext.app_classes.functions.optimize_int_for_hdd_progressbar(data_01[27].TotalSize).ToString();
                                 hdd_info_028[3] = System_meeter_ext.app_classes.functions.optimize_int_for_hdd_progressbar(data_01[27].TotalSize - data_01[27].TotalFreeSpace).ToString();
 
                                 diskRead_28.CategoryName = "PhysicalDisk";
@@ -1751,8 +1748,8 @@ namespace System_meeter_ext.UC_models
                             {
                                 counter_recall++;
                                 hdd_info_029[0] = cut_hdd_name_label(data_01[28].Name.ToString() + data_01[28].VolumeLabel.ToString());
-                                hdd_info_029[1] = (data_01[28].AvailableFreeSpace / 1024 / 1024 / 1024).ToString() + "/" + (data_01[28].TotalSize / 1024 / 1024 / 1024).ToString() + "GB";
-                                hdd_info_029[2] = System_meeter_ext.app_classes.functions.optimize_int_for_hdd_progressbar(data_01[28].TotalSize - data_01[28].TotalFreeSpace + data_01[28].AvailableFreeSpace).ToString();
+                                hdd_info_029[1] = (data_01[28].TotalFreeSpace / 1024 / 1024 / 1024).ToString() + "/" + (data_01[28].TotalSize / 1024 / 1024 / 1024).ToString() + "GB";
+                                hdd_info_029[2] = System_meeter_ext.app_classes.functions.optimize_int_for_hdd_progressbar(data_01[28].TotalSize).ToString();
                                 hdd_info_029[3] = System_meeter_ext.app_classes.functions.optimize_int_for_hdd_progressbar(data_01[28].TotalSize - data_01[28].TotalFreeSpace).ToString();
 
                                 diskRead_29.CategoryName = "PhysicalDisk";
@@ -1809,8 +1806,8 @@ namespace System_meeter_ext.UC_models
                             {
                                 counter_recall++;
                                 hdd_info_030[0] = cut_hdd_name_label(data_01[29].Name.ToString() + data_01[29].VolumeLabel.ToString());
-                                hdd_info_030[1] = (data_01[29].AvailableFreeSpace / 1024 / 1024 / 1024).ToString() + "/" + (data_01[29].TotalSize / 1024 / 1024 / 1024).ToString() + "GB";
-                                hdd_info_030[2] = System_meeter_ext.app_classes.functions.optimize_int_for_hdd_progressbar(data_01[29].TotalSize - data_01[29].TotalFreeSpace + data_01[29].AvailableFreeSpace).ToString();
+                                hdd_info_030[1] = (data_01[29].TotalFreeSpace / 1024 / 1024 / 1024).ToString() + "/" + (data_01[29].TotalSize / 1024 / 1024 / 1024).ToString() + "GB";
+                                hdd_info_030[2] = System_meeter_ext.app_classes.functions.optimize_int_for_hdd_progressbar(data_01[29].TotalSize).ToString();
                                 hdd_info_030[3] = System_meeter_ext.app_classes.functions.optimize_int_for_hdd_progressbar(data_01[29].TotalSize - data_01[29].TotalFreeSpace).ToString();
 
                                 diskRead_30.CategoryName = "PhysicalDisk";

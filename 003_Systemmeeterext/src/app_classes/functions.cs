@@ -207,9 +207,9 @@ namespace System_meeter_ext.app_classes
             return (int)(bytes / 1024 / 1024);
         }
 
-        private static readonly string[] size_suffixes = { "bytes", "KB", "MB", "GB", "TB", "PB", "EB", "ZB", "YB" };
+        private static readonly string[] size_suffixes = { "KB", "MB", "GB", "TB", "PB", "EB", "ZB", "YB" };
 
-        // e.g. 1536 with 1 decimal place -> "1.5 KB"
+        // kilobytes, e.g. 1536 with 1 decimal place -> "1.5 MB"
         public static string SizeSuffix_storages(long value, int decimal_places)
         {
             int i = 0;

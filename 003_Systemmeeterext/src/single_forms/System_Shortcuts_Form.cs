@@ -35,8 +35,9 @@ namespace System_meeter_ext.single_forms
         private void System_Shortcuts_Form_FormClosing(object sender, System.Windows.Forms.FormClosingEventArgs e)
         {
             // When SSC_mode_public is true, closing this window ends the whole application, not
-            // only this form.
-            if (visual_facts.SSC_mode_public == true)
+            // only this form. Application.Exit raises FormClosing again (Mono does not guard
+            // against that), so only a close that did not come from it exits the application.
+            if (visual_facts.SSC_mode_public == true && e.CloseReason != System.Windows.Forms.CloseReason.ApplicationExitCall)
             {
                 System.Windows.Forms.Application.Exit();
             }
