@@ -129,22 +129,21 @@ namespace System_meeter_ext
             }
             if (rB_SIC.Checked)
             {
-                // Hiding rather than closing leaves this form open while the modal report runs, so
-                // FormClosed does not treat the choice as a rejection.
+                // Closed only after the acceptance is set, so FormClosed does not treat the choice
+                // as a rejection; closed before the modal report runs, so this form's own modal
+                // loop ends with the report's (Mono's Application.Exit from the report would
+                // dispose the hidden form and leave that loop waiting for good).
                 Hide();
                 visual_facts.agb_accepted_public = true;
                 visual_facts.SIC_mode_public = true;
-                // Closed now, after the acceptance, so its own modal loop ends when the report's
-                // does: Mono's Application.Exit from the report would dispose the hidden form
-                // and leave that loop waiting for good.
                 Close();
                 System_report_form obj_sys_report_form = new System_report_form();
                 obj_sys_report_form.ShowDialog();
             }
             if(radioButton_ssc_mode.Checked)
             {
-                // Same as the report mode: the form stays hidden while the modal shortcut window
-                // is open.
+                // Same as the report mode: the form is hidden and closed before the modal shortcut
+                // window opens.
                 Hide();
                 visual_facts.agb_accepted_public = true;
                 visual_facts.SSC_mode_public = true;
