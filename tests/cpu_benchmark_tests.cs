@@ -16,15 +16,6 @@ namespace System_meeter_ext.tests
             pump_while(() => ext_data_collection.benchmark_is_running, max_milliseconds);
         }
 
-        private static Benchmark_form open()
-        {
-            SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
-            var form = new Benchmark_form();
-            form.Show();
-            pump(700);
-            return form;
-        }
-
         // Ends a run left going by a failed assertion, and waits out the timer worker's one-second
         // sleep, so the next test can start its workers again.
         private static void close(Benchmark_form form)
@@ -44,7 +35,7 @@ namespace System_meeter_ext.tests
         [Fact]
         public void single_thread_run_counts_growing_points_until_the_stop_button_and_keeps_the_result()
         {
-            var form = open();
+            var form = open<Benchmark_form>();
             try
             {
                 Assert.Equal(functions.get_cpu_name(), field<Label>(form, "lab_cpu_name").Text);
@@ -82,7 +73,7 @@ namespace System_meeter_ext.tests
         [Fact]
         public void multi_thread_run_counts_points_and_ends_when_its_time_is_up()
         {
-            var form = open();
+            var form = open<Benchmark_form>();
             try
             {
                 start(form, 3);
@@ -115,7 +106,7 @@ namespace System_meeter_ext.tests
         [Fact]
         public void unlimited_mode_is_not_ended_by_the_timer()
         {
-            var form = open();
+            var form = open<Benchmark_form>();
             try
             {
                 start(form, 5);
@@ -133,7 +124,7 @@ namespace System_meeter_ext.tests
         [Fact]
         public void points_above_1000_are_shown_with_a_dot_every_three_digits()
         {
-            var form = open();
+            var form = open<Benchmark_form>();
             try
             {
                 ext_data_collection.benchmark_points = 1234567;
@@ -155,7 +146,7 @@ namespace System_meeter_ext.tests
         public void load_chart_keeps_the_newest_30_readings_of_each_thread_newest_at_the_right()
         {
             ext_data_collection.cpu_data_collection_running_public = false;
-            var form = open();
+            var form = open<Benchmark_form>();
             try
             {
                 MethodInfo tick = form.GetType().GetMethod("timer_update_visual_data_Tick", inst);

@@ -1,7 +1,6 @@
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Threading;
 using System_meeter_ext.app_classes;
 using System_meeter_ext.single_forms;
@@ -11,23 +10,9 @@ namespace System_meeter_ext.tests
 {
     public class hdd_benchmark_tests
     {
-        private static object call(object form, string name, params object[] args)
-        {
-            return typeof(Benchmark_HDD).GetMethod(name, inst).Invoke(form, args);
-        }
-
         private static bool busy()
         {
             return ext_data_collection.benchmark_hdd_is_running || ext_data_collection.benchmark_hdd_preperation_flag || ext_data_collection.benchmark_hdd_rest_processing_flag;
-        }
-
-        private static Benchmark_HDD open()
-        {
-            SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
-            var form = new Benchmark_HDD();
-            form.Show();
-            pump(700);
-            return form;
         }
 
         // Ends a run left going by a failed assertion and waits for its cleanup.
@@ -70,7 +55,7 @@ namespace System_meeter_ext.tests
         [Fact]
         public void window_lists_the_drives_of_this_machine_and_shows_the_chosen_one()
         {
-            var form = open();
+            var form = open<Benchmark_HDD>();
             try
             {
                 DriveInfo[] drives = DriveInfo.GetDrives();
@@ -96,7 +81,7 @@ namespace System_meeter_ext.tests
         [Fact]
         public void timed_run_reads_and_writes_its_file_shows_speeds_and_removes_the_file()
         {
-            var form = open();
+            var form = open<Benchmark_HDD>();
             int drive = writable_drive();
             string file = DriveInfo.GetDrives()[drive].Name + "bench.dat";
             try
@@ -133,7 +118,7 @@ namespace System_meeter_ext.tests
         [Fact]
         public void endless_run_ends_at_the_stop_button_and_removes_its_file()
         {
-            var form = open();
+            var form = open<Benchmark_HDD>();
             int drive = writable_drive();
             string file = DriveInfo.GetDrives()[drive].Name + "bench.dat";
             try
@@ -162,7 +147,7 @@ namespace System_meeter_ext.tests
         [Fact]
         public void speed_history_moves_one_level_per_sample_for_its_own_slot_only()
         {
-            var form = open();
+            var form = open<Benchmark_HDD>();
             try
             {
                 for (long sample = 1; sample <= 31; sample++)
@@ -187,7 +172,7 @@ namespace System_meeter_ext.tests
         [Fact]
         public void drive_check_refuses_a_test_larger_than_the_free_space()
         {
-            var form = open();
+            var form = open<Benchmark_HDD>();
             try
             {
                 int drive = writable_drive();

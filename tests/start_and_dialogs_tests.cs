@@ -1,6 +1,5 @@
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System_meeter_ext.app_classes;
 using System_meeter_ext.single_forms;
 using System_meeter_ext.UC_models;
@@ -36,11 +35,6 @@ namespace System_meeter_ext.tests
             visual_facts.single_hdd_form_public = visual_facts.single_network_form_public = false;
             visual_facts.SIC_mode_public = visual_facts.SSC_mode_public = visual_facts.rejected_agb_public = false;
             if (Directory.Exists(folder)) { Directory.Delete(folder, true); }
-        }
-
-        private static void call(object owner, string name, params object[] args)
-        {
-            owner.GetType().GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(owner, args);
         }
 
         // Runs `act` once on the first shown form of type T, from inside the modal loop that shows it.

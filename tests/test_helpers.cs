@@ -15,6 +15,22 @@ namespace System_meeter_ext.tests
             return (T)owner.GetType().GetField(name, inst).GetValue(owner);
         }
 
+        internal static object call(object owner, string name, params object[] args)
+        {
+            return owner.GetType().GetMethod(name, inst).Invoke(owner, args);
+        }
+
+        // Shows a benchmark window as the bar's menu does, with the WinForms context its
+        // workers report to.
+        internal static T open<T>() where T : Form, new()
+        {
+            SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
+            var form = new T();
+            form.Show();
+            pump(700);
+            return form;
+        }
+
         internal static void tick(object control, string handler)
         {
             control.GetType().GetMethod(handler, inst).Invoke(control, new object[] { null, EventArgs.Empty });
