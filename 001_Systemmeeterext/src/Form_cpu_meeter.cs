@@ -441,7 +441,7 @@ namespace System_meeter_ext
                 if (visual_facts.show_cpu_monitor_public != cpu_show_cache)
                 {
                     // This branch reacts to the meter being turned on or off. The mode block below
-                    // reacts to docked versus detached, and both can run in the same tick.
+                    // reacts to docked versus detached only while the meter stays switched on.
                     if (visual_facts.show_cpu_monitor_public)
                     {
                         if (visual_facts.single_cpu_form_public)
@@ -475,7 +475,7 @@ namespace System_meeter_ext
                     }
                     else
                     {
-                        if (visual_facts.single_cpu_form_public)
+                        if (cpu_form_mode_cache)
                         {
                             // The detached window is not held here. Setting this flag is the only
                             // way shown to ask it to close.
@@ -494,10 +494,9 @@ namespace System_meeter_ext
                     }
                 }
 
-                // A change in mode while the meter is off still runs this block. A detached window
-                // or docked control can therefore be created even though the show setting is
-                // false.
-                if (cpu_form_mode_cache != visual_facts.single_cpu_form_public)
+                // This block runs only while the meter was on and stays on. A change in mode while
+                // the meter is off, or in the tick it is switched, is left to the show block.
+                if (cpu_form_mode_cache != visual_facts.single_cpu_form_public && visual_facts.show_cpu_monitor_public && cpu_show_cache)
                 {
                     if (visual_facts.single_cpu_form_public)
                     {
@@ -581,7 +580,7 @@ namespace System_meeter_ext
                     }
                     else
                     {
-                        if (visual_facts.single_gpu_form_public)
+                        if (gpu_form_mode_cache)
                         {
                             visual_facts.remote_kill_gpu_public = true;
                         }
@@ -597,7 +596,7 @@ namespace System_meeter_ext
                     }
                 }
 
-                if (gpu_form_mode_cache != visual_facts.single_gpu_form_public)
+                if (gpu_form_mode_cache != visual_facts.single_gpu_form_public && visual_facts.show_gpu_monitor_public && gpu_show_cache)
                 {
                     if (visual_facts.single_gpu_form_public)
                     {
@@ -676,7 +675,7 @@ namespace System_meeter_ext
                     }
                     else
                     {
-                        if (visual_facts.single_hdd_form_public)
+                        if (hdd_form_mode_cache)
                         {
                             visual_facts.remote_kill_hdd_public = true;
                         }
@@ -692,7 +691,7 @@ namespace System_meeter_ext
                     }
                 }
 
-                if (hdd_form_mode_cache != visual_facts.single_hdd_form_public)
+                if (hdd_form_mode_cache != visual_facts.single_hdd_form_public && visual_facts.show_hdd_monitor_public && hdd_show_cache)
                 {
                     if (visual_facts.single_hdd_form_public)
                     {
@@ -774,7 +773,7 @@ namespace System_meeter_ext
                     }
                     else
                     {
-                        if (visual_facts.single_network_form_public)
+                        if (net_form_mode_cache)
                         {
                             visual_facts.remote_kill_net_public = true;
                         }
@@ -790,7 +789,7 @@ namespace System_meeter_ext
                     }
                 }
 
-                if (net_form_mode_cache != visual_facts.single_network_form_public)
+                if (net_form_mode_cache != visual_facts.single_network_form_public && visual_facts.show_usage_monitor_public && net_show_cache)
                 {
                     if (visual_facts.single_network_form_public)
                     {

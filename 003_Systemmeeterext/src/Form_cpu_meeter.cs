@@ -472,7 +472,7 @@ namespace System_meeter_ext
                     {
                         // A module in separate mode has no docked control to remove. Hiding it
                         // only sets the kill flag for its own window.
-                        if (visual_facts.single_cpu_form_public)
+                        if (cpu_form_mode_cache)
                         {
                             visual_facts.remote_kill_cpu_public = true;
                         }
@@ -487,7 +487,7 @@ namespace System_meeter_ext
                     }
                 }
 
-                if (cpu_form_mode_cache != visual_facts.single_cpu_form_public)
+                if (cpu_form_mode_cache != visual_facts.single_cpu_form_public && visual_facts.show_cpu_monitor_public && cpu_show_cache)
                 {
                     if (visual_facts.single_cpu_form_public)
                     {
@@ -588,7 +588,7 @@ namespace System_meeter_ext
                     }
                     else
                     {
-                        if (visual_facts.single_gpu_form_public)
+                        if (gpu_form_mode_cache)
                         {
                             visual_facts.remote_kill_gpu_public = true;
                         }
@@ -603,7 +603,7 @@ namespace System_meeter_ext
                     }
                 }
 
-                if (gpu_form_mode_cache != visual_facts.single_gpu_form_public)
+                if (gpu_form_mode_cache != visual_facts.single_gpu_form_public && visual_facts.show_gpu_monitor_public && gpu_show_cache)
                 {
                     if (visual_facts.single_gpu_form_public)
                     {
@@ -666,7 +666,7 @@ namespace System_meeter_ext
                     }
                     else
                     {
-                        if (visual_facts.single_hdd_form_public)
+                        if (hdd_form_mode_cache)
                         {
                             visual_facts.remote_kill_hdd_public = true;
                         }
@@ -681,7 +681,7 @@ namespace System_meeter_ext
                     }
                 }
 
-                if (hdd_form_mode_cache != visual_facts.single_hdd_form_public)
+                if (hdd_form_mode_cache != visual_facts.single_hdd_form_public && visual_facts.show_hdd_monitor_public && hdd_show_cache)
                 {
                     if (visual_facts.single_hdd_form_public)
                     {
@@ -763,7 +763,7 @@ namespace System_meeter_ext
                     }
                     else
                     {
-                        if (visual_facts.single_network_form_public)
+                        if (net_form_mode_cache)
                         {
                             visual_facts.remote_kill_net_public = true;
                         }
@@ -778,7 +778,7 @@ namespace System_meeter_ext
                     }
                 }
 
-                if (net_form_mode_cache != visual_facts.single_network_form_public)
+                if (net_form_mode_cache != visual_facts.single_network_form_public && visual_facts.show_usage_monitor_public && net_show_cache)
                 {
                     if (visual_facts.single_network_form_public)
                     {
