@@ -57,9 +57,12 @@ namespace System_meeter_ext.UC_models
 
             // Initialize up-down speed counter
             // Get value for each
-            upload1 = new PerformanceCounter("Network Interface", "Bytes Sent/sec", category.GetInstanceNames()[0], true);
-            download1 = new PerformanceCounter("Network Interface", "Bytes Received/sec", category.GetInstanceNames()[0], true);
-            colletion_usage_numbers.number_of_network_interfaces_public = 1;
+            if (category.GetInstanceNames().Length > 0)
+            {
+                upload1 = new PerformanceCounter("Network Interface", "Bytes Sent/sec", category.GetInstanceNames()[0], true);
+                download1 = new PerformanceCounter("Network Interface", "Bytes Received/sec", category.GetInstanceNames()[0], true);
+                colletion_usage_numbers.number_of_network_interfaces_public = 1;
+            }
 
             if (category.GetInstanceNames().Length > 1)
             {

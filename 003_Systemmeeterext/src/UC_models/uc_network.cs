@@ -117,9 +117,12 @@ namespace System_meeter_ext.UC_models
             //  Upload Watcher
             //*******************************************************
 
-            upload1 = new PerformanceCounter("Network Interface", "Bytes Sent/sec", performanceCounterCategory_network.GetInstanceNames()[0], true);
-            download1 = new PerformanceCounter("Network Interface", "Bytes Received/sec", performanceCounterCategory_network.GetInstanceNames()[0], true);
-            colletion_usage_numbers.number_of_network_interfaces_public = 1;
+            if (performanceCounterCategory_network.GetInstanceNames().Length > 0)
+            {
+                upload1 = new PerformanceCounter("Network Interface", "Bytes Sent/sec", performanceCounterCategory_network.GetInstanceNames()[0], true);
+                download1 = new PerformanceCounter("Network Interface", "Bytes Received/sec", performanceCounterCategory_network.GetInstanceNames()[0], true);
+                colletion_usage_numbers.number_of_network_interfaces_public = 1;
+            }
 
             // Each block runs only when one more instance exists. The count ends at the smaller of
             // the instance count and 10, and further adapters are never read. Each block calls
