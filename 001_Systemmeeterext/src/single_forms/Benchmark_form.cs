@@ -2022,6 +2022,9 @@ namespace System_meeter_ext.single_forms
         ////////////////////////////////////////////////////////////
         private void Benchmark_form_Load(object sender, EventArgs e)
         {
+            // Clear any charing data that is still around
+            chart_network_traffic.Series["CPU_levels"].Points.Clear();
+
             // Make sure all Background workers are NOT busy
             backgroundWorker_total_cpu_performence.CancelAsync();
             // A worker that is not busy ignores CancelAsync, so these calls are harmless on first
@@ -2060,7 +2063,7 @@ namespace System_meeter_ext.single_forms
         {
             // Clears the scores and the elapsed time before timing starts. Because of this, a
             // score of 0 means "no result yet" while the run is in progress.
-            ResetBenchmarkScore();
+            Invoke((MethodInvoker)ResetBenchmarkScore);
 
             // The stopwatch wraps only the native call, so the time shown does not include the
             // reset or any UI work.
@@ -2079,7 +2082,7 @@ namespace System_meeter_ext.single_forms
         {
             // Same reset as in single-thread mode, so a score left over from an earlier run is
             // never shown next to the new timing.
-            ResetBenchmarkScore();
+            Invoke((MethodInvoker)ResetBenchmarkScore);
 
             // Times only the native all-core call.
             Stopwatch stopwatch = Stopwatch.StartNew();
@@ -2131,9 +2134,6 @@ namespace System_meeter_ext.single_forms
             // The interval is set again on every tick, so from the first tick on, each chart point
             // is one second apart.
             timer_update_visual_data.Interval = 1000;
-
-            // Clear any charing data that is still around
-            chart_network_traffic.Series["CPU_levels"].Points.Clear();
 
             // The cast truncates: a load of 37.8 is shown and plotted as 37.
             int load_cpu = (int)GetCurrentCpuLoad();
@@ -2222,9 +2222,9 @@ namespace System_meeter_ext.single_forms
 
             if (cB_benchmark_mode.SelectedIndex == 0)
             {
-                // The label changes only while the worker is busy and a time above 0 has been
-                // stored. Between the start of a run and its end, the label keeps showing "0 Sec".
-                if (BW_singlethread_test.IsBusy && current_run_time > 0)
+                // The label changes only once a time above 0 has been stored. Between the start
+                // of a run and its end, the label keeps showing "0 Sec".
+                if (current_run_time > 0)
                 {
                     // Shows whole seconds, as truncated in DoWork.
                     label_runtime.Text = current_run_time.ToString() + " sec";
@@ -2234,10 +2234,10 @@ namespace System_meeter_ext.single_forms
             {
                 // Multithread operations
 
-                if(BW_Multithread_test.IsBusy && current_run_time > 0)
+                if(current_run_time > 0)
                 {
                     // Same rule as in single-thread mode: the label is updated only when the
-                    // worker is busy and the runtime is above 0.
+                    // runtime is above 0.
                     label_runtime.Text = current_run_time.ToString() + " sec";
                 }
             }
