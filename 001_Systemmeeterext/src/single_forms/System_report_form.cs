@@ -115,6 +115,7 @@ namespace System_meeter_ext.single_forms
                     // compare with and returns 0, so it is thrown away and the second reading is
                     // used.
                     _ = performanceCounter.NextValue();
+                    System.Threading.Thread.Sleep(1000);
                     double num3 = performanceCounter.NextValue();
                     // The performance percentage scales the maximum clock. Example: 3600 MHz at
                     // 112 % gives 3600 * 112 / 100 = 4032 MHz. Convert.ToInt16 rounds and throws
@@ -302,8 +303,8 @@ namespace System_meeter_ext.single_forms
             ext_data_collection.bgW_system_data_collection_progress = 0;
             // Setting this here on the worker thread is what lets the timer see that the run has
             // ended.
-            is_worker_running = false;
             collector_is_finished = true;
+            is_worker_running = false;
         }
 
         /// <summary>
@@ -328,9 +329,11 @@ namespace System_meeter_ext.single_forms
             {
                 ext_data_collection.bgW_system_data_collection_progress = 0;
                 progressBar1.Value = 0;
-                // RunWorkerAsync throws InvalidOperationException if the worker is still busy,
-                // which can happen when the user restarts right after a cancel while DoWork is
-                // still running.
+                // A restart right after a cancel, while DoWork is still running, does nothing.
+                if (backgroundWorker_get_data.IsBusy)
+                {
+                    return;
+                }
                 backgroundWorker_get_data.RunWorkerAsync();
                 is_worker_running = true;
                 button_start_and_create.Text = "Cancel Process";
