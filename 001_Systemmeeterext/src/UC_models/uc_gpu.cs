@@ -97,7 +97,7 @@ namespace System_meeter_ext.UC_models
             }
             else
             {
-                this.progressBar_vram.Value = Convert.ToInt32(value_for_proz);
+                this.progressBar_vram.Value = Convert.ToInt32(Math.Min(this.progressBar_vram.Maximum, value_for_proz));
             }
 
             // The flag is shared by both workers, so it reflects whichever worker finished last,

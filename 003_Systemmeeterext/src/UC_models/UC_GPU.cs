@@ -79,7 +79,7 @@ namespace System_meeter_ext.UC_models
                     }
                     else
                     {
-                        this.progressBar_vram.Value = Convert.ToInt32(vram_value);
+                        this.progressBar_vram.Value = Convert.ToInt32(Math.Min(this.progressBar_vram.Maximum, vram_value));
                     }
 
                     if (this.failed_to_request_data == false)
@@ -215,7 +215,7 @@ namespace System_meeter_ext.UC_models
                 }
                 else
                 {
-                    this.progressBar_vram.Value = Convert.ToInt32(vram_value);
+                    this.progressBar_vram.Value = Convert.ToInt32(Math.Min(this.progressBar_vram.Maximum, vram_value));
                 }
 
 
@@ -271,7 +271,16 @@ namespace System_meeter_ext.UC_models
                     // The counter sum can exceed 100 because several 3D engine instances are added
                     // together; the value is capped so the progress bar (range 0..100) and the
                     // full-load check stay in range.
-                    int value = Convert.ToInt32(GetGPUUsage(GetGPUCounters()));
+                    List<PerformanceCounter> gpu_counters = GetGPUCounters();
+                    int value;
+                    try
+                    {
+                        value = Convert.ToInt32(GetGPUUsage(gpu_counters));
+                    }
+                    finally
+                    {
+                        gpu_counters.ForEach(x => x.Dispose());
+                    }
                     if (value > 100)
                     {
                         value = 100;
@@ -340,13 +349,24 @@ namespace System_meeter_ext.UC_models
 
                         gpu_memory_usage_performace_counters.Add(item);
                     }
+                    else
+                    {
+                        item.Dispose();
+                    }
                 }
             }
 
             // First pass primes the counters; the values that are added up come from the second
             // pass.
-            gpu_memory_usage_performace_counters.ForEach(x => x.NextValue());
-            gpu_memory_usage_performace_counters.ForEach(x => Result += x.NextValue());
+            try
+            {
+                gpu_memory_usage_performace_counters.ForEach(x => x.NextValue());
+                gpu_memory_usage_performace_counters.ForEach(x => Result += x.NextValue());
+            }
+            finally
+            {
+                gpu_memory_usage_performace_counters.ForEach(x => x.Dispose());
+            }
 
 
             // Dedicated Usage is in bytes; dividing twice by 1024 gives MB, e.g. 4294967296 bytes
