@@ -24,7 +24,7 @@ namespace System.Windows.Forms.DataVisualization.Charting
 
         public ChartNamedElementCollection<ChartArea> ChartAreas { get; } = new ChartNamedElementCollection<ChartArea>();
         public SeriesCollection Series { get; } = new SeriesCollection();
-        public ChartNamedElementCollection<Legend> Legends { get; } = new ChartNamedElementCollection<Legend>();
+        public LegendCollection Legends { get; } = new LegendCollection();
         public ChartNamedElementCollection<Annotation> Annotations { get; } = new ChartNamedElementCollection<Annotation>();
         public ChartColorPalette Palette { get; set; } = ChartColorPalette.BrightPastel;
         public AntiAliasingStyles AntiAliasing { get; set; } = AntiAliasingStyles.All;

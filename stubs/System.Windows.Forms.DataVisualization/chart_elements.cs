@@ -131,6 +131,11 @@ namespace System.Windows.Forms.DataVisualization.Charting
     /// <summary>The program's legends are all switched off, so none is drawn.</summary>
     public class Legend : ChartNamedElement { public bool Enabled { get; set; } = true; }
 
+    public class LegendCollection : ChartNamedElementCollection<Legend>
+    {
+        public Legend Add(string name) { var l = new Legend { Name = name }; Add(l); return l; }
+    }
+
     /// <summary>The program sets no position for its annotations, so they draw nothing.</summary>
     public abstract class Annotation : ChartNamedElement
     {

@@ -559,6 +559,7 @@ namespace System_meeter_ext.UC_models
             this.chart_network_traffic.Location = new System.Drawing.Point(0, 8);
             this.chart_network_traffic.Name = "chart_network_traffic";
             this.chart_network_traffic.Palette = System.Windows.Forms.DataVisualization.Charting.ChartColorPalette.Fire;
+            this.chart_network_traffic.Legends.Add("Legend1").Enabled = false;
             series1.ChartArea = "ChartArea1";
             series1.ChartType = System.Windows.Forms.DataVisualization.Charting.SeriesChartType.Line;
             series1.Color = System.Drawing.Color.Yellow;

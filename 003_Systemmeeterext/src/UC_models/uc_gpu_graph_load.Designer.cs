@@ -76,6 +76,7 @@ namespace System_meeter_ext.UC_models {
             chart_gpu_load.Location = new System.Drawing.Point(0, 12);
             chart_gpu_load.Name = "chart_gpu_load";
             chart_gpu_load.Palette = System.Windows.Forms.DataVisualization.Charting.ChartColorPalette.Fire;
+            chart_gpu_load.Legends.Add("Legend1").Enabled = false;
             series1.ChartArea = "ChartArea1";
             series1.ChartType = System.Windows.Forms.DataVisualization.Charting.SeriesChartType.Line;
             series1.Color = System.Drawing.Color.Yellow;
