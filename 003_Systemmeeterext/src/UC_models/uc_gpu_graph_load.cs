@@ -67,16 +67,14 @@ namespace System_meeter_ext.UC_models {
                 // was read.
                 double temp = 0;
 
-                // A used-VRAM reading of exactly 0 is treated as failed data, so both labels show
-                // N/A and the bar drops to 0.
-                if (app_classes.colletion_usage_numbers.gpu_0_vram_usage_current_public != 0) {
+                // A used-VRAM reading of exactly 0, or a total of 0, is treated as failed data, so
+                // both labels show N/A and the bar drops to 0.
+                if (app_classes.colletion_usage_numbers.gpu_0_vram_usage_current_public != 0 && total > 0) {
                     // total / 100 is one percent of the largest VRAM size, so used / that gives a
-                    // percentage. Example: 6000 MB used of 12000 MB gives 6000 / 120 = 50. If
-                    // total is 0 the division yields infinity and Convert.ToInt32 throws; a result
-                    // above 100 makes the ProgressBar setter throw, since its default Maximum is
-                    // 100.
+                    // percentage. Example: 6000 MB used of 12000 MB gives 6000 / 120 = 50. A
+                    // result above the ProgressBar Maximum is capped for the bar only.
                     temp = app_classes.colletion_usage_numbers.gpu_0_vram_usage_current_public / (Convert.ToDouble(total) / 100);
-                    progressBar_vram.Value = Convert.ToInt32(temp);
+                    progressBar_vram.Value = Convert.ToInt32(Math.Min(temp, progressBar_vram.Maximum));
                 } else {
                     progressBar_vram.Value = 0;
                     failed_to_request_data = true;
