@@ -427,7 +427,7 @@ namespace System_meeter_ext.UC_models
 
         private void button_windowsupdate_restartoptions_Click(object sender, EventArgs e)
         {
-            call_command = " \tms-settings:windowsupdate-restartoptions";
+            call_command = "ms-settings:windowsupdate-restartoptions";
             execute_call_command(call_command);
         }
 

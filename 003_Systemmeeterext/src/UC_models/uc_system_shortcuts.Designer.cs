@@ -426,7 +426,7 @@ namespace System_meeter_ext.UC_models {
         }
 
         private void button_gaming_gamemode_Click(object sender, System.EventArgs e) {
-            call_command = " \tms-settings:gaming-gamemode";
+            call_command = "ms-settings:gaming-gamemode";
             execute_call_command(call_command);
         }
 
@@ -536,7 +536,7 @@ namespace System_meeter_ext.UC_models {
         }
 
         private void button_personalization_background_Click(object sender, System.EventArgs e) {
-            call_command = " \tms-settings:personalization-background";
+            call_command = "ms-settings:personalization-background";
             execute_call_command(call_command);
         }
 
@@ -681,7 +681,7 @@ namespace System_meeter_ext.UC_models {
         }
 
         private void button_privacy_callhistory_Click(object sender, System.EventArgs e) {
-            call_command = " \tms-settings:privacy-callhistory";
+            call_command = "ms-settings:privacy-callhistory";
             execute_call_command(call_command);
         }
 
