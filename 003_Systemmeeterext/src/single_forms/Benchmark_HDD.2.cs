@@ -124,22 +124,29 @@ namespace System_meeter_ext.single_forms
                 // drive_test_id indexes the fresh DriveInfo array directly. It is the same
                 // position used to fill the combo box, because every drive up to hdd_number_public
                 // adds exactly one entry, "N/A" included.
-                lab_storage_name.Text = drives[drive_test_id].VolumeLabel.ToString();
-                lab_storage_letter.Text = drives[drive_test_id].Name.ToString();
-                // drive_test_id is 0-based while slot ids are 1-based, so drive index 2 reads slot
-                // (2+1)*2-1 = 5 here and slot 6 on the next line. This must stay in step with the
-                // pairing used in the refresh loop above.
-                lab_current_read_speed.Text = functions.SizeSuffix_storages(get_current_storage_load_out_of_database((drive_test_id + 1) * 2 - 1), 1) + "/s";
-                lab_current_write_speed.Text = functions.SizeSuffix_storages(get_current_storage_load_out_of_database((drive_test_id + 1) * 2), 1) + "/s";
-                // Three divisions by 1024 turn bytes into whole GiB and drop the remainder, so 1.9
-                // GiB shows as "1 GB".
-                lab_free_capacity_gb.Text = ((drives[drive_test_id].TotalFreeSpace / 1024) / 1024 / 1024).ToString() + " GB";
-                // Integer division by one hundredth of the size gives a whole percentage, e.g. 250
-                // GB free of 1000 GB gives 25%. A drive whose total size is under 100 bytes makes
-                // the divisor zero and throws.
-                lab_free_capacity_procent.Text = (drives[drive_test_id].TotalFreeSpace / (drives[drive_test_id].TotalSize / 100)).ToString() + "%";
-                lab_storage_fat_type.Text = drives[drive_test_id].DriveFormat.ToString() + " " + drives[drive_test_id].DriveType.ToString();
-                lab_storage_capacity.Text = ((drives[drive_test_id].TotalSize / 1024) / 1024 / 1024).ToString() + " GB";
+                try
+                {
+                    lab_storage_name.Text = drives[drive_test_id].VolumeLabel.ToString();
+                    lab_storage_letter.Text = drives[drive_test_id].Name.ToString();
+                    // drive_test_id is 0-based while slot ids are 1-based, so drive index 2 reads slot
+                    // (2+1)*2-1 = 5 here and slot 6 on the next line. This must stay in step with the
+                    // pairing used in the refresh loop above.
+                    lab_current_read_speed.Text = functions.SizeSuffix_storages(get_current_storage_load_out_of_database((drive_test_id + 1) * 2 - 1), 1) + "/s";
+                    lab_current_write_speed.Text = functions.SizeSuffix_storages(get_current_storage_load_out_of_database((drive_test_id + 1) * 2), 1) + "/s";
+                    // Three divisions by 1024 turn bytes into whole GiB and drop the remainder, so 1.9
+                    // GiB shows as "1 GB".
+                    lab_free_capacity_gb.Text = ((drives[drive_test_id].TotalFreeSpace / 1024) / 1024 / 1024).ToString() + " GB";
+                    // Integer division by one hundredth of the size gives a whole percentage, e.g. 250
+                    // GB free of 1000 GB gives 25%. A drive whose total size is under 100 bytes makes
+                    // the divisor zero and throws.
+                    lab_free_capacity_procent.Text = (drives[drive_test_id].TotalFreeSpace / (drives[drive_test_id].TotalSize / 100)).ToString() + "%";
+                    lab_storage_fat_type.Text = drives[drive_test_id].DriveFormat.ToString() + " " + drives[drive_test_id].DriveType.ToString();
+                    lab_storage_capacity.Text = ((drives[drive_test_id].TotalSize / 1024) / 1024 / 1024).ToString() + " GB";
+                }
+                catch (IOException)
+                {
+                    // The selected drive is not ready, so its details are not shown on this tick.
+                }
             }
         }
 
