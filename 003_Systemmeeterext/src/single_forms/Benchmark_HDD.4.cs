@@ -1076,6 +1076,9 @@ namespace System_meeter_ext.single_forms
             }
             catch (Exception ex)
             {
+                app_classes.ext_data_collection.benchmark_hdd_is_running = false;
+                app_classes.ext_data_collection.benchmark_hdd_preperation_flag = false;
+                app_classes.ext_data_collection.benchmark_hdd_rest_processing_flag = false;
                 MessageBox.Show(ex.ToString());
             }
         }
