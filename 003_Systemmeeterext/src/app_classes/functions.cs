@@ -1,3 +1,4 @@
+using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.Diagnostics;
 using System.Globalization;
@@ -107,6 +108,8 @@ namespace System_meeter_ext.app_classes
             return cpu_information;
         }
 
+        private static readonly ConcurrentDictionary<int, PerformanceCounter> thread_performance_counters = new ConcurrentDictionary<int, PerformanceCounter>();
+
         /// <summary>
         /// Thread start of uc_cpu's speed round: takes the requested thread id, confirms the request
         /// and stores that thread's current clock (max clock scaled by its processor performance)
@@ -118,11 +121,10 @@ namespace System_meeter_ext.app_classes
             int thread_id = colletion_usage_numbers.get_current_thread_data_for_id_public;
             colletion_usage_numbers.thread_speed_request_flag_received_public = true;
             double max_speed_cpu = colletion_usage_numbers.cpu_tack_max_public;
-            PerformanceCounter performance = new PerformanceCounter("Processor Information", "% Processor Performance", "0," + thread_id);
-            // a rate needs two samples, so only the second reading is used
+            // A rate needs two samples some time apart: each thread's counter is kept, so a reading
+            // covers the time since that thread's last round (the first one reads 0).
+            PerformanceCounter performance = thread_performance_counters.GetOrAdd(thread_id, id => new PerformanceCounter("Processor Information", "% Processor Performance", "0," + id));
             double speed_cpu = performance.NextValue();
-            speed_cpu = performance.NextValue();
-            performance.Dispose();
             typeof(colletion_usage_numbers).GetProperty("cpu_core_thread_" + thread_id + "_speed_current_public")?.SetValue(null, max_speed_cpu * speed_cpu / 100);
         }
 

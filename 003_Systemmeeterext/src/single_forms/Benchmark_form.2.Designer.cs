@@ -44,11 +44,10 @@ public partial class Benchmark_form : Form
 
             var counter = new PerformanceCounter("Processor Information", "% Processor Performance", "_Total");
             current_tick_ratio = counter.NextValue();
+            Thread.Sleep(1000);
             current_tick_ratio = counter.NextValue();
 
             colletion_usage_numbers.cpu_tack_current_public = Convert.ToInt16(maxClockSpeed * current_tick_ratio / 100);
-
-            Thread.Sleep(1000);
         }
     }
 
