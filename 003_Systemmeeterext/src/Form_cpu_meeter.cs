@@ -395,6 +395,7 @@ namespace System_meeter_ext
                 {
                     trayIcon.Visible = false;
                     trayIcon.Dispose();
+                    trayIcon = null;
                 }
             }
         }
@@ -410,6 +411,7 @@ namespace System_meeter_ext
             // Settings are saved on every close path that raises FormClosing, including
             // Application.Exit from the menu.
             functions.save_settings();
+            setup_tray_menu(false);
             // Application.Exit raises FormClosing again (Mono does not guard against that), so
             // only a close that did not come from it exits the application.
             if (e.CloseReason != CloseReason.ApplicationExitCall) { Application.Exit(); }

@@ -130,8 +130,16 @@ namespace System_meeter_ext.single_forms
                 {
                     this.trayIcon.Visible = false;
                     this.trayIcon.Dispose();
+                    this.trayIcon = null;
                 }
             }
+        }
+
+        protected override void OnFormClosed(FormClosedEventArgs e)
+        {
+            // Removes the tray icon however the window was closed.
+            this.setup_tray_menu(false);
+            base.OnFormClosed(e);
         }
 
         protected override void Dispose(bool disposing)

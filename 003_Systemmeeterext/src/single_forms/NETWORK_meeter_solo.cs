@@ -105,6 +105,7 @@ namespace System_meeter_ext.single_forms
                 {
                     this.trayIcon.Visible = false;
                     this.trayIcon.Dispose();
+                    this.trayIcon = null;
                 }
             }
         }
@@ -121,6 +122,13 @@ namespace System_meeter_ext.single_forms
         {
             this.setup_tray_menu(false);
             this.Close();
+        }
+
+        protected override void OnFormClosed(FormClosedEventArgs e)
+        {
+            // Removes the tray icon however the window was closed.
+            this.setup_tray_menu(false);
+            base.OnFormClosed(e);
         }
     }
 }
