@@ -113,6 +113,7 @@ namespace System_meeter_ext.single_forms
                     // The first NextValue on a new PerformanceCounter returns 0 because a rate
                     // needs two samples, so only the second reading is used.
                     speed_cpu = pf.NextValue();
+                    System.Threading.Thread.Sleep(1000);
                     speed_cpu = pf.NextValue();
                     // Scales the max clock by the performance percentage, e.g. 3600 MHz at 112 %
                     // gives 4032 MHz. Convert.ToInt16 throws above 32767, which lands in the catch
@@ -358,8 +359,8 @@ namespace System_meeter_ext.single_forms
             // The timer polls these two flags from the UI thread. collector_is_finished is what
             // triggers the save dialog, so it must be set only after the whole report string is
             // built.
-            is_worker_running = false;
             collector_is_finished = true;
+            is_worker_running = false;
         }
 
         private void button_start_and_create_Click(object sender, EventArgs e)
@@ -384,8 +385,14 @@ namespace System_meeter_ext.single_forms
                 progressBar1.Value = 0;
                 // Start the timer after RunWorkerAsync; the timer is the only path that later
                 // saves the report, since no RunWorkerCompleted handler is wired.
-                backgroundWorker_get_data.RunWorkerAsync();
+                if (!backgroundWorker_get_data.IsBusy)
+                {
+                    collector_is_finished = false;
+                    backgroundWorker_get_data.RunWorkerAsync();
+                }
                 is_worker_running = true;
+                if (collector_is_finished)
+                    is_worker_running = false;
                 button_start_and_create.Text = "Cancel Process";
                 tm_bgw_data_check.Enabled = true;
             }
@@ -393,7 +400,7 @@ namespace System_meeter_ext.single_forms
             {
                 // CancelAsync only raises a flag. Clearing is_worker_running here makes the timer
                 // stop polling, but the worker keeps going and later sets collector_is_finished,
-                // which is then never acted on by this timer.
+                // which this timer acts on only after a new start click.
                 backgroundWorker_get_data.CancelAsync();
                 is_worker_running = false;
                 button_start_and_create.Text = "Create System-Report";
