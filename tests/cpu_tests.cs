@@ -247,11 +247,14 @@ namespace System_meeter_ext.tests
                 var solo = new CPU_meeter_solo();
                 Assert.False(solo.ShowInTaskbar);
                 Assert.Single(solo.Controls.Find("progressBar_cpu_0", true));
+                NotifyIcon tray = field<NotifyIcon>(solo, "trayIcon");
+                Assert.True(tray.Visible);
                 solo.Show();
                 pump(300);
                 visual_facts.remote_kill_cpu_public = true;
                 pump(500);
                 Assert.True(solo.IsDisposed);
+                Assert.False(tray.Visible);
                 Assert.False(visual_facts.remote_kill_cpu_public);
             }
             finally

@@ -179,6 +179,12 @@ namespace System_meeter_ext.tests
                     Assert.Equal(50, field<ProgressBar>(graph, "progressBar_vram").Value);
                     Assert.Equal(40, y_values(series_of(graph, "chart_gpu_load")[1])[29]);
 
+                    // More in use than the largest size (shared memory counted) fills the bar.
+                    colletion_usage_numbers.gpu_0_vram_usage_current_public = 9000;
+                    tick(graph, "timer_graoh_data_update_Tick");
+                    Assert.Equal("9000 / 6000 MB [ 150% ]", field<Label>(graph, "label_vram_usage").Text);
+                    Assert.Equal(100, field<ProgressBar>(graph, "progressBar_vram").Value);
+
                     // A used-VRAM reading of 0 counts as no data.
                     colletion_usage_numbers.gpu_0_vram_usage_current_public = 0;
                     tick(graph, "timer_graoh_data_update_Tick");

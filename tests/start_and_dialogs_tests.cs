@@ -170,6 +170,27 @@ namespace System_meeter_ext.tests
         }
 
         [Fact]
+        public void a_hidden_meter_opens_no_window_and_one_turned_on_in_its_own_window_opens_one()
+        {
+            visual_facts.agb_accepted_public = true;
+            visual_facts.show_usage_monitor_public = false;
+            using (Form_cpu_meeter bar = new Form_cpu_meeter())
+            {
+                visual_facts.single_network_form_public = true;
+                call(bar, "timer_auto_resize_Tick", bar, EventArgs.Empty);
+                Assert.DoesNotContain(Application.OpenForms.Cast<Form>(), f => f is NETWORK_meeter_solo);
+
+                visual_facts.single_network_form_public = false;
+                call(bar, "timer_auto_resize_Tick", bar, EventArgs.Empty);
+                Assert.Null(field<UserControl[]>(bar, "uc_collection")[2]);
+
+                visual_facts.show_usage_monitor_public = visual_facts.single_network_form_public = true;
+                call(bar, "timer_auto_resize_Tick", bar, EventArgs.Empty);
+                Assert.Single(Application.OpenForms.Cast<Form>(), f => f is NETWORK_meeter_solo);
+            }
+        }
+
+        [Fact]
         public void options_cancel_leaves_the_settings_as_they_were()
         {
             int pos_x = visual_facts.pos_x_public;

@@ -1,8 +1,10 @@
 using System.Diagnostics;
 using System.IO;
 using System.Reflection;
+using System.Threading;
 using System_meeter_ext.app_classes;
 using System_meeter_ext.single_forms;
+using static System_meeter_ext.tests.test_helpers;
 
 namespace System_meeter_ext.tests
 {
@@ -73,6 +75,23 @@ namespace System_meeter_ext.tests
             Assert.Contains("\r\nDrive: " + DriveInfo.GetDrives()[0].Name, report);
             Process me = Process.GetCurrentProcess();
             Assert.Contains(me.ProcessName + " (PID " + me.Id + ")", report);
+        }
+
+        [Fact]
+        public void a_start_after_a_cancel_while_the_run_goes_on_waits_for_that_run()
+        {
+            choose_sections(true, false, false, false, false);
+            using (System_report_form form = new System_report_form())
+            {
+                // Start, cancel, and start again while the first run is still collecting.
+                for (int click = 0; click < 3; click++)
+                {
+                    call(form, "button_start_and_create_Click", form, EventArgs.Empty);
+                }
+                Assert.Equal("Cancel Process", field<Button>(form, "button_start_and_create").Text);
+                Assert.True(SpinWait.SpinUntil(() => field<bool>(form, "collector_is_finished"), 30000));
+                Assert.False(field<bool>(form, "is_worker_running"));
+            }
         }
 
         [Fact]
