@@ -371,17 +371,16 @@ public partial class uc_cpu : UserControl
             colletion_usage_numbers.using_memsize_public = Convert.ToInt64(colletion_usage_numbers.memsize_public - RAMCounter.NextValue());
 
 
-            // The variable names do not match the colours they hold. "red" is Orange, "blue" is
-            // Cyan and "green" is LimeGreen. The branches below refer to the variable names, so
-            // changing a colour here changes it for every clock label.
-            var blue = Color.Cyan;
-            var green = Color.LimeGreen;
-            var red = Color.Orange;
+            // The branches below refer to these variables, so changing a colour here changes it
+            // for every clock label.
+            var below_half_color = Color.Cyan;
+            var in_range_color = Color.LimeGreen;
+            var above_max_color = Color.Orange;
             // Each clock label is coloured in three bands against cpu_tack_max_public. Above the
-            // maximum it uses red. Below half the maximum it uses blue. From half up to and
-            // including the maximum it uses green. For example, with a maximum of 4200: 4500 is
-            // red, 2000 is blue, and 2100 and 4200 are both green. With a maximum of 0, any speed
-            // above 0 is red and a speed of 0 is green.
+            // maximum it uses Orange. Below half the maximum it uses Cyan. From half up to and
+            // including the maximum it uses LimeGreen. For example, with a maximum of 4200: 4500
+            // is Orange, 2000 is Cyan, and 2100 and 4200 are both LimeGreen. With a maximum of 0,
+            // any speed above 0 is Orange and a speed of 0 is LimeGreen.
             if (!visual_facts.cpu_total_usage_display_on_main_public && !visual_facts.total_cpu_detail_view_mode_public)
             {
                 // Clock fields are numbered from 0, like the labels, so clock label N reads thread
@@ -393,1673 +392,1673 @@ public partial class uc_cpu : UserControl
                 // against the half-way band.
                 if (colletion_usage_numbers.cpu_tack_max_public < colletion_usage_numbers.cpu_core_thread_0_speed_current_public)
                 {
-                    label_cpu_0_current_tack_val.ForeColor = red;
+                    label_cpu_0_current_tack_val.ForeColor = above_max_color;
                 }
                 else if (colletion_usage_numbers.cpu_tack_max_public / 2 > colletion_usage_numbers.cpu_core_thread_0_speed_current_public)
                 {
-                    label_cpu_0_current_tack_val.ForeColor = blue;
+                    label_cpu_0_current_tack_val.ForeColor = below_half_color;
                 }
                 else
                 {
-                    label_cpu_0_current_tack_val.ForeColor = green;
+                    label_cpu_0_current_tack_val.ForeColor = in_range_color;
                 }
                 
                 label_cpu_1_current_tack_val.Text = limit_string(colletion_usage_numbers.cpu_core_thread_1_speed_current_public.ToString(), 6);
                 if (colletion_usage_numbers.cpu_tack_max_public < colletion_usage_numbers.cpu_core_thread_1_speed_current_public)
                 {
-                    label_cpu_1_current_tack_val.ForeColor = red;
+                    label_cpu_1_current_tack_val.ForeColor = above_max_color;
                 }
                 else if (colletion_usage_numbers.cpu_tack_max_public / 2 > colletion_usage_numbers.cpu_core_thread_1_speed_current_public)
                 {
-                    label_cpu_1_current_tack_val.ForeColor = blue;
+                    label_cpu_1_current_tack_val.ForeColor = below_half_color;
                 }
                 else
                 {
-                    label_cpu_1_current_tack_val.ForeColor = green;
+                    label_cpu_1_current_tack_val.ForeColor = in_range_color;
                 }
                 label_cpu_2_current_tack_val.Text = limit_string(colletion_usage_numbers.cpu_core_thread_2_speed_current_public.ToString(), 6);
                 if (colletion_usage_numbers.cpu_tack_max_public < colletion_usage_numbers.cpu_core_thread_2_speed_current_public)
                 {
-                    label_cpu_2_current_tack_val.ForeColor = red;
+                    label_cpu_2_current_tack_val.ForeColor = above_max_color;
                 }
                 else if (colletion_usage_numbers.cpu_tack_max_public / 2 > colletion_usage_numbers.cpu_core_thread_2_speed_current_public)
                 {
-                    label_cpu_2_current_tack_val.ForeColor = blue;
+                    label_cpu_2_current_tack_val.ForeColor = below_half_color;
                 }
                 else
                 {
-                    label_cpu_2_current_tack_val.ForeColor = green;
+                    label_cpu_2_current_tack_val.ForeColor = in_range_color;
                 }
                 label_cpu_3_current_tack_val.Text = limit_string(colletion_usage_numbers.cpu_core_thread_3_speed_current_public.ToString(), 6);
                 if (colletion_usage_numbers.cpu_tack_max_public < colletion_usage_numbers.cpu_core_thread_3_speed_current_public)
                 {
-                    label_cpu_3_current_tack_val.ForeColor = red;
+                    label_cpu_3_current_tack_val.ForeColor = above_max_color;
                 }
                 else if (colletion_usage_numbers.cpu_tack_max_public / 2 > colletion_usage_numbers.cpu_core_thread_3_speed_current_public)
                 {
-                    label_cpu_3_current_tack_val.ForeColor = blue;
+                    label_cpu_3_current_tack_val.ForeColor = below_half_color;
                 }
                 else
                 {
-                    label_cpu_3_current_tack_val.ForeColor = green;
+                    label_cpu_3_current_tack_val.ForeColor = in_range_color;
                 }
                 label_cpu_4_current_tack_val.Text = limit_string(colletion_usage_numbers.cpu_core_thread_4_speed_current_public.ToString(), 6);
                 if (colletion_usage_numbers.cpu_tack_max_public < colletion_usage_numbers.cpu_core_thread_4_speed_current_public)
                 {
-                    label_cpu_4_current_tack_val.ForeColor = red;
+                    label_cpu_4_current_tack_val.ForeColor = above_max_color;
                 }
                 else if (colletion_usage_numbers.cpu_tack_max_public / 2 > colletion_usage_numbers.cpu_core_thread_4_speed_current_public)
                 {
-                    label_cpu_4_current_tack_val.ForeColor = blue;
+                    label_cpu_4_current_tack_val.ForeColor = below_half_color;
                 }
                 else
                 {
-                    label_cpu_4_current_tack_val.ForeColor = green;
+                    label_cpu_4_current_tack_val.ForeColor = in_range_color;
                 }
                 label_cpu_5_current_tack_val.Text = limit_string(colletion_usage_numbers.cpu_core_thread_5_speed_current_public.ToString(), 6);
                 if (colletion_usage_numbers.cpu_tack_max_public < colletion_usage_numbers.cpu_core_thread_5_speed_current_public)
                 {
-                    label_cpu_5_current_tack_val.ForeColor = red;
+                    label_cpu_5_current_tack_val.ForeColor = above_max_color;
                 }
                 else if (colletion_usage_numbers.cpu_tack_max_public / 2 > colletion_usage_numbers.cpu_core_thread_5_speed_current_public)
                 {
-                    label_cpu_5_current_tack_val.ForeColor = blue;
+                    label_cpu_5_current_tack_val.ForeColor = below_half_color;
                 }
                 else
                 {
-                    label_cpu_5_current_tack_val.ForeColor = green;
+                    label_cpu_5_current_tack_val.ForeColor = in_range_color;
                 }
                 label_cpu_6_current_tack_val.Text =limit_string( colletion_usage_numbers.cpu_core_thread_6_speed_current_public.ToString(), 6);
                 if (colletion_usage_numbers.cpu_tack_max_public < colletion_usage_numbers.cpu_core_thread_6_speed_current_public)
                 {
-                    label_cpu_6_current_tack_val.ForeColor = red;
+                    label_cpu_6_current_tack_val.ForeColor = above_max_color;
                 }
                 else if (colletion_usage_numbers.cpu_tack_max_public / 2 > colletion_usage_numbers.cpu_core_thread_6_speed_current_public)
                 {
-                    label_cpu_6_current_tack_val.ForeColor = blue;
+                    label_cpu_6_current_tack_val.ForeColor = below_half_color;
                 }
                 else
                 {
-                    label_cpu_6_current_tack_val.ForeColor = green;
+                    label_cpu_6_current_tack_val.ForeColor = in_range_color;
                 }
                 label_cpu_7_current_tack_val.Text = limit_string(colletion_usage_numbers.cpu_core_thread_7_speed_current_public.ToString(), 6);
                 if (colletion_usage_numbers.cpu_tack_max_public < colletion_usage_numbers.cpu_core_thread_7_speed_current_public)
                 {
-                    label_cpu_7_current_tack_val.ForeColor = red;
+                    label_cpu_7_current_tack_val.ForeColor = above_max_color;
                 }
                 else if (colletion_usage_numbers.cpu_tack_max_public / 2 > colletion_usage_numbers.cpu_core_thread_7_speed_current_public)
                 {
-                    label_cpu_7_current_tack_val.ForeColor = blue;
+                    label_cpu_7_current_tack_val.ForeColor = below_half_color;
                 }
                 else
                 {
-                    label_cpu_7_current_tack_val.ForeColor = green;
+                    label_cpu_7_current_tack_val.ForeColor = in_range_color;
                 }
                 label_cpu_8_current_tack_val.Text = limit_string(colletion_usage_numbers.cpu_core_thread_8_speed_current_public.ToString(), 6);
                 if (colletion_usage_numbers.cpu_tack_max_public < colletion_usage_numbers.cpu_core_thread_8_speed_current_public)
                 {
-                    label_cpu_8_current_tack_val.ForeColor = red;
+                    label_cpu_8_current_tack_val.ForeColor = above_max_color;
                 }
                 else if (colletion_usage_numbers.cpu_tack_max_public / 2 > colletion_usage_numbers.cpu_core_thread_8_speed_current_public)
                 {
-                    label_cpu_8_current_tack_val.ForeColor = blue;
+                    label_cpu_8_current_tack_val.ForeColor = below_half_color;
                 }
                 else
                 {
-                    label_cpu_8_current_tack_val.ForeColor = green;
+                    label_cpu_8_current_tack_val.ForeColor = in_range_color;
                 }
                 label_cpu_9_current_tack_val.Text = limit_string(colletion_usage_numbers.cpu_core_thread_9_speed_current_public.ToString(), 6);
                 if (colletion_usage_numbers.cpu_tack_max_public < colletion_usage_numbers.cpu_core_thread_9_speed_current_public)
                 {
-                    label_cpu_9_current_tack_val.ForeColor = red;
+                    label_cpu_9_current_tack_val.ForeColor = above_max_color;
                 }
                 else if (colletion_usage_numbers.cpu_tack_max_public / 2 > colletion_usage_numbers.cpu_core_thread_9_speed_current_public)
                 {
-                    label_cpu_9_current_tack_val.ForeColor = blue;
+                    label_cpu_9_current_tack_val.ForeColor = below_half_color;
                 }
                 else
                 {
-                    label_cpu_9_current_tack_val.ForeColor = green;
+                    label_cpu_9_current_tack_val.ForeColor = in_range_color;
                 }
                 label_cpu_10_current_tack_val.Text = limit_string(colletion_usage_numbers.cpu_core_thread_10_speed_current_public.ToString(), 6);
                 if (colletion_usage_numbers.cpu_tack_max_public < colletion_usage_numbers.cpu_core_thread_10_speed_current_public)
                 {
-                    label_cpu_10_current_tack_val.ForeColor = red;
+                    label_cpu_10_current_tack_val.ForeColor = above_max_color;
                 }
                 else if (colletion_usage_numbers.cpu_tack_max_public / 2 > colletion_usage_numbers.cpu_core_thread_10_speed_current_public)
                 {
-                    label_cpu_10_current_tack_val.ForeColor = blue;
+                    label_cpu_10_current_tack_val.ForeColor = below_half_color;
                 }
                 else
                 {
-                    label_cpu_10_current_tack_val.ForeColor = green;
+                    label_cpu_10_current_tack_val.ForeColor = in_range_color;
                 }
                 label_cpu_11_current_tack_val.Text = limit_string(colletion_usage_numbers.cpu_core_thread_11_speed_current_public.ToString(), 6);
                 if (colletion_usage_numbers.cpu_tack_max_public < colletion_usage_numbers.cpu_core_thread_11_speed_current_public)
                 {
-                    label_cpu_11_current_tack_val.ForeColor = red;
+                    label_cpu_11_current_tack_val.ForeColor = above_max_color;
                 }
                 else if (colletion_usage_numbers.cpu_tack_max_public / 2 > colletion_usage_numbers.cpu_core_thread_11_speed_current_public)
                 {
-                    label_cpu_11_current_tack_val.ForeColor = blue;
+                    label_cpu_11_current_tack_val.ForeColor = below_half_color;
                 }
                 else
                 {
-                    label_cpu_11_current_tack_val.ForeColor = green;
+                    label_cpu_11_current_tack_val.ForeColor = in_range_color;
                 }
                 label_cpu_12_current_tack_val.Text = limit_string(colletion_usage_numbers.cpu_core_thread_12_speed_current_public.ToString(), 6);
                 if (colletion_usage_numbers.cpu_tack_max_public < colletion_usage_numbers.cpu_core_thread_12_speed_current_public)
                 {
-                    label_cpu_12_current_tack_val.ForeColor = red;
+                    label_cpu_12_current_tack_val.ForeColor = above_max_color;
                 }
                 else if (colletion_usage_numbers.cpu_tack_max_public / 2 > colletion_usage_numbers.cpu_core_thread_12_speed_current_public)
                 {
-                    label_cpu_12_current_tack_val.ForeColor = blue;
+                    label_cpu_12_current_tack_val.ForeColor = below_half_color;
                 }
                 else
                 {
-                    label_cpu_12_current_tack_val.ForeColor = green;
+                    label_cpu_12_current_tack_val.ForeColor = in_range_color;
                 }
                 label_cpu_13_current_tack_val.Text = limit_string(colletion_usage_numbers.cpu_core_thread_13_speed_current_public.ToString(), 6);
                 if (colletion_usage_numbers.cpu_tack_max_public < colletion_usage_numbers.cpu_core_thread_13_speed_current_public)
                 {
-                    label_cpu_13_current_tack_val.ForeColor = red;
+                    label_cpu_13_current_tack_val.ForeColor = above_max_color;
                 }
                 else if (colletion_usage_numbers.cpu_tack_max_public / 2 > colletion_usage_numbers.cpu_core_thread_13_speed_current_public)
                 {
-                    label_cpu_13_current_tack_val.ForeColor = blue;
+                    label_cpu_13_current_tack_val.ForeColor = below_half_color;
                 }
                 else
                 {
-                    label_cpu_13_current_tack_val.ForeColor = green;
+                    label_cpu_13_current_tack_val.ForeColor = in_range_color;
                 }
                 label_cpu_14_current_tack_val.Text = limit_string(colletion_usage_numbers.cpu_core_thread_14_speed_current_public.ToString(), 6);
                 if (colletion_usage_numbers.cpu_tack_max_public < colletion_usage_numbers.cpu_core_thread_14_speed_current_public)
                 {
-                    label_cpu_14_current_tack_val.ForeColor = red;
+                    label_cpu_14_current_tack_val.ForeColor = above_max_color;
                 }
                 else if (colletion_usage_numbers.cpu_tack_max_public / 2 > colletion_usage_numbers.cpu_core_thread_14_speed_current_public)
                 {
-                    label_cpu_14_current_tack_val.ForeColor = blue;
+                    label_cpu_14_current_tack_val.ForeColor = below_half_color;
                 }
                 else
                 {
-                    label_cpu_14_current_tack_val.ForeColor = green;
+                    label_cpu_14_current_tack_val.ForeColor = in_range_color;
                 }
                 label_cpu_15_current_tack_val.Text = limit_string(colletion_usage_numbers.cpu_core_thread_15_speed_current_public.ToString(), 6);
                 if (colletion_usage_numbers.cpu_tack_max_public < colletion_usage_numbers.cpu_core_thread_15_speed_current_public)
                 {
-                    label_cpu_15_current_tack_val.ForeColor = red;
+                    label_cpu_15_current_tack_val.ForeColor = above_max_color;
                 }
                 else if (colletion_usage_numbers.cpu_tack_max_public / 2 > colletion_usage_numbers.cpu_core_thread_15_speed_current_public)
                 {
-                    label_cpu_15_current_tack_val.ForeColor = blue;
+                    label_cpu_15_current_tack_val.ForeColor = below_half_color;
                 }
                 else
                 {
-                    label_cpu_15_current_tack_val.ForeColor = green;
+                    label_cpu_15_current_tack_val.ForeColor = in_range_color;
                 }
                 label_cpu_16_current_tack_val.Text = limit_string(colletion_usage_numbers.cpu_core_thread_16_speed_current_public.ToString(), 6);
                 if (colletion_usage_numbers.cpu_tack_max_public < colletion_usage_numbers.cpu_core_thread_16_speed_current_public)
                 {
-                    label_cpu_16_current_tack_val.ForeColor = red;
+                    label_cpu_16_current_tack_val.ForeColor = above_max_color;
                 }
                 else if (colletion_usage_numbers.cpu_tack_max_public / 2 > colletion_usage_numbers.cpu_core_thread_16_speed_current_public)
                 {
-                    label_cpu_16_current_tack_val.ForeColor = blue;
+                    label_cpu_16_current_tack_val.ForeColor = below_half_color;
                 }
                 else
                 {
-                    label_cpu_16_current_tack_val.ForeColor = green;
+                    label_cpu_16_current_tack_val.ForeColor = in_range_color;
                 }
                 // Clock label 17 shows thread 17 only in normal mode. In the alternate modes the
                 // else branch below fills it with thread 0.
                 label_cpu_17_current_tack_val.Text =limit_string( colletion_usage_numbers.cpu_core_thread_17_speed_current_public.ToString(), 6);
                 if (colletion_usage_numbers.cpu_tack_max_public < colletion_usage_numbers.cpu_core_thread_17_speed_current_public)
                 {
-                    label_cpu_17_current_tack_val.ForeColor = red; 
+                    label_cpu_17_current_tack_val.ForeColor = above_max_color; 
                 }
                 else if (colletion_usage_numbers.cpu_tack_max_public / 2 > colletion_usage_numbers.cpu_core_thread_17_speed_current_public)
                 {
-                    label_cpu_17_current_tack_val.ForeColor = blue;
+                    label_cpu_17_current_tack_val.ForeColor = below_half_color;
                 }
                 else
                 {
-                    label_cpu_17_current_tack_val.ForeColor = green;
+                    label_cpu_17_current_tack_val.ForeColor = in_range_color;
                 }
                 label_cpu_18_current_tack_val.Text = limit_string(colletion_usage_numbers.cpu_core_thread_18_speed_current_public.ToString(), 6);
                 if (colletion_usage_numbers.cpu_tack_max_public < colletion_usage_numbers.cpu_core_thread_18_speed_current_public)
                 {
-                    label_cpu_18_current_tack_val.ForeColor = red;
+                    label_cpu_18_current_tack_val.ForeColor = above_max_color;
                 }
                 else if (colletion_usage_numbers.cpu_tack_max_public / 2 > colletion_usage_numbers.cpu_core_thread_18_speed_current_public)
                 {
-                    label_cpu_18_current_tack_val.ForeColor = blue;
+                    label_cpu_18_current_tack_val.ForeColor = below_half_color;
                 }
                 else
                 {
-                    label_cpu_18_current_tack_val.ForeColor = green;
+                    label_cpu_18_current_tack_val.ForeColor = in_range_color;
                 }
                 label_cpu_19_current_tack_val.Text = limit_string(colletion_usage_numbers.cpu_core_thread_19_speed_current_public.ToString(), 6);
                 if (colletion_usage_numbers.cpu_tack_max_public < colletion_usage_numbers.cpu_core_thread_19_speed_current_public)
                 {
-                    label_cpu_19_current_tack_val.ForeColor = red;
+                    label_cpu_19_current_tack_val.ForeColor = above_max_color;
                 }
                 else if (colletion_usage_numbers.cpu_tack_max_public / 2 > colletion_usage_numbers.cpu_core_thread_19_speed_current_public)
                 {
-                    label_cpu_19_current_tack_val.ForeColor = blue;
+                    label_cpu_19_current_tack_val.ForeColor = below_half_color;
                 }
                 else
                 {
-                    label_cpu_19_current_tack_val.ForeColor = green;
+                    label_cpu_19_current_tack_val.ForeColor = in_range_color;
                 }
                 label_cpu_20_current_tack_val.Text = limit_string(colletion_usage_numbers.cpu_core_thread_20_speed_current_public.ToString(), 6);
                 if (colletion_usage_numbers.cpu_tack_max_public < colletion_usage_numbers.cpu_core_thread_20_speed_current_public)
                 {
-                    label_cpu_20_current_tack_val.ForeColor = red;
+                    label_cpu_20_current_tack_val.ForeColor = above_max_color;
                 }
                 else if (colletion_usage_numbers.cpu_tack_max_public / 2 > colletion_usage_numbers.cpu_core_thread_20_speed_current_public)
                 {
-                    label_cpu_20_current_tack_val.ForeColor = blue;
+                    label_cpu_20_current_tack_val.ForeColor = below_half_color;
                 }
                 else
                 {
-                    label_cpu_20_current_tack_val.ForeColor = green;
+                    label_cpu_20_current_tack_val.ForeColor = in_range_color;
                 }
                 label_cpu_21_current_tack_val.Text = limit_string(colletion_usage_numbers.cpu_core_thread_21_speed_current_public.ToString(), 6);
                 if (colletion_usage_numbers.cpu_tack_max_public < colletion_usage_numbers.cpu_core_thread_21_speed_current_public)
                 {
-                    label_cpu_21_current_tack_val.ForeColor = red;
+                    label_cpu_21_current_tack_val.ForeColor = above_max_color;
                 }
                 else if (colletion_usage_numbers.cpu_tack_max_public / 2 > colletion_usage_numbers.cpu_core_thread_21_speed_current_public)
                 {
-                    label_cpu_21_current_tack_val.ForeColor = blue;
+                    label_cpu_21_current_tack_val.ForeColor = below_half_color;
                 }
                 else
                 {
-                    label_cpu_21_current_tack_val.ForeColor = green;
+                    label_cpu_21_current_tack_val.ForeColor = in_range_color;
                 }
                 label_cpu_22_current_tack_val.Text = limit_string(colletion_usage_numbers.cpu_core_thread_22_speed_current_public.ToString(), 6);
                 if (colletion_usage_numbers.cpu_tack_max_public < colletion_usage_numbers.cpu_core_thread_22_speed_current_public)
                 {
-                    label_cpu_22_current_tack_val.ForeColor = red;
+                    label_cpu_22_current_tack_val.ForeColor = above_max_color;
                 }
                 else if (colletion_usage_numbers.cpu_tack_max_public / 2 > colletion_usage_numbers.cpu_core_thread_22_speed_current_public)
                 {
-                    label_cpu_22_current_tack_val.ForeColor = blue;
+                    label_cpu_22_current_tack_val.ForeColor = below_half_color;
                 }
                 else
                 {
-                    label_cpu_22_current_tack_val.ForeColor = green;
+                    label_cpu_22_current_tack_val.ForeColor = in_range_color;
                 }
                 label_cpu_23_current_tack_val.Text =limit_string( colletion_usage_numbers.cpu_core_thread_23_speed_current_public.ToString(), 6);
                 if (colletion_usage_numbers.cpu_tack_max_public < colletion_usage_numbers.cpu_core_thread_23_speed_current_public)
                 {
-                    label_cpu_23_current_tack_val.ForeColor = red;
+                    label_cpu_23_current_tack_val.ForeColor = above_max_color;
                 }
                 else if (colletion_usage_numbers.cpu_tack_max_public / 2 > colletion_usage_numbers.cpu_core_thread_23_speed_current_public)
                 {
-                    label_cpu_23_current_tack_val.ForeColor = blue;
+                    label_cpu_23_current_tack_val.ForeColor = below_half_color;
                 }
                 else
                 {
-                    label_cpu_23_current_tack_val.ForeColor = green;
+                    label_cpu_23_current_tack_val.ForeColor = in_range_color;
                 }
                 label_cpu_24_current_tack_val.Text =limit_string(colletion_usage_numbers.cpu_core_thread_24_speed_current_public.ToString(), 6);
                 if (colletion_usage_numbers.cpu_tack_max_public < colletion_usage_numbers.cpu_core_thread_24_speed_current_public)
                 {
-                    label_cpu_24_current_tack_val.ForeColor = red;
+                    label_cpu_24_current_tack_val.ForeColor = above_max_color;
                 }
                 else if (colletion_usage_numbers.cpu_tack_max_public / 2 > colletion_usage_numbers.cpu_core_thread_24_speed_current_public)
                 {
-                    label_cpu_24_current_tack_val.ForeColor = blue;
+                    label_cpu_24_current_tack_val.ForeColor = below_half_color;
                 }
                 else
                 {
-                    label_cpu_24_current_tack_val.ForeColor = green;
+                    label_cpu_24_current_tack_val.ForeColor = in_range_color;
                 }
                 label_cpu_25_current_tack_val.Text = limit_string(colletion_usage_numbers.cpu_core_thread_25_speed_current_public.ToString(), 6);
                 if (colletion_usage_numbers.cpu_tack_max_public < colletion_usage_numbers.cpu_core_thread_25_speed_current_public)
                 {
-                    label_cpu_25_current_tack_val.ForeColor = red;
+                    label_cpu_25_current_tack_val.ForeColor = above_max_color;
                 }
                 else if (colletion_usage_numbers.cpu_tack_max_public / 2 > colletion_usage_numbers.cpu_core_thread_25_speed_current_public)
                 {
-                    label_cpu_25_current_tack_val.ForeColor = blue;
+                    label_cpu_25_current_tack_val.ForeColor = below_half_color;
                 }
                 else
                 {
-                    label_cpu_25_current_tack_val.ForeColor = green;
+                    label_cpu_25_current_tack_val.ForeColor = in_range_color;
                 }
                 label_cpu_26_current_tack_val.Text = limit_string(colletion_usage_numbers.cpu_core_thread_26_speed_current_public.ToString(), 6);
                 if (colletion_usage_numbers.cpu_tack_max_public < colletion_usage_numbers.cpu_core_thread_26_speed_current_public)
                 {
-                    label_cpu_26_current_tack_val.ForeColor = red;
+                    label_cpu_26_current_tack_val.ForeColor = above_max_color;
                 }
                 else if (colletion_usage_numbers.cpu_tack_max_public / 2 > colletion_usage_numbers.cpu_core_thread_26_speed_current_public)
                 {
-                    label_cpu_26_current_tack_val.ForeColor = blue;
+                    label_cpu_26_current_tack_val.ForeColor = below_half_color;
                 }
                 else
                 {
-                    label_cpu_26_current_tack_val.ForeColor = green;
+                    label_cpu_26_current_tack_val.ForeColor = in_range_color;
                 }
                 label_cpu_27_current_tack_val.Text =limit_string(colletion_usage_numbers.cpu_core_thread_27_speed_current_public.ToString(), 6);
                 if (colletion_usage_numbers.cpu_tack_max_public < colletion_usage_numbers.cpu_core_thread_27_speed_current_public)
                 {
-                    label_cpu_27_current_tack_val.ForeColor = red;
+                    label_cpu_27_current_tack_val.ForeColor = above_max_color;
                 }
                 else if (colletion_usage_numbers.cpu_tack_max_public / 2 > colletion_usage_numbers.cpu_core_thread_27_speed_current_public)
                 {
-                    label_cpu_27_current_tack_val.ForeColor = blue;
+                    label_cpu_27_current_tack_val.ForeColor = below_half_color;
                 }
                 else
                 {
-                    label_cpu_27_current_tack_val.ForeColor = green;
+                    label_cpu_27_current_tack_val.ForeColor = in_range_color;
                 }
                 label_cpu_28_current_tack_val.Text =limit_string( colletion_usage_numbers.cpu_core_thread_28_speed_current_public.ToString(), 6);
                 if (colletion_usage_numbers.cpu_tack_max_public < colletion_usage_numbers.cpu_core_thread_28_speed_current_public)
                 {
-                    label_cpu_28_current_tack_val.ForeColor = red;
+                    label_cpu_28_current_tack_val.ForeColor = above_max_color;
                 }
                 else if (colletion_usage_numbers.cpu_tack_max_public / 2 > colletion_usage_numbers.cpu_core_thread_28_speed_current_public)
                 {
-                    label_cpu_28_current_tack_val.ForeColor = blue;
+                    label_cpu_28_current_tack_val.ForeColor = below_half_color;
                 }
                 else
                 {
-                    label_cpu_28_current_tack_val.ForeColor = green;
+                    label_cpu_28_current_tack_val.ForeColor = in_range_color;
                 }
                 label_cpu_29_current_tack_val.Text = limit_string(colletion_usage_numbers.cpu_core_thread_29_speed_current_public.ToString(), 6);
                 if (colletion_usage_numbers.cpu_tack_max_public < colletion_usage_numbers.cpu_core_thread_29_speed_current_public)
                 {
-                    label_cpu_29_current_tack_val.ForeColor = red;
+                    label_cpu_29_current_tack_val.ForeColor = above_max_color;
                 }
                 else if (colletion_usage_numbers.cpu_tack_max_public / 2 > colletion_usage_numbers.cpu_core_thread_29_speed_current_public)
                 {
-                    label_cpu_29_current_tack_val.ForeColor = blue;
+                    label_cpu_29_current_tack_val.ForeColor = below_half_color;
                 }
                 else
                 {
-                    label_cpu_29_current_tack_val.ForeColor = green;
+                    label_cpu_29_current_tack_val.ForeColor = in_range_color;
                 }
                 label_cpu_30_current_tack_val.Text = limit_string(colletion_usage_numbers.cpu_core_thread_30_speed_current_public.ToString(), 6);
                 if (colletion_usage_numbers.cpu_tack_max_public < colletion_usage_numbers.cpu_core_thread_30_speed_current_public)
                 {
-                    label_cpu_30_current_tack_val.ForeColor = red;
+                    label_cpu_30_current_tack_val.ForeColor = above_max_color;
                 }
                 else if (colletion_usage_numbers.cpu_tack_max_public / 2 > colletion_usage_numbers.cpu_core_thread_30_speed_current_public)
                 {
-                    label_cpu_30_current_tack_val.ForeColor = blue;
+                    label_cpu_30_current_tack_val.ForeColor = below_half_color;
                 }
                 else
                 {
-                    label_cpu_30_current_tack_val.ForeColor = green;
+                    label_cpu_30_current_tack_val.ForeColor = in_range_color;
                 }
                 label_cpu_31_current_tack_val.Text = limit_string(colletion_usage_numbers.cpu_core_thread_31_speed_current_public.ToString(), 6);
                 if (colletion_usage_numbers.cpu_tack_max_public < colletion_usage_numbers.cpu_core_thread_31_speed_current_public)
                 {
-                    label_cpu_31_current_tack_val.ForeColor = red;
+                    label_cpu_31_current_tack_val.ForeColor = above_max_color;
                 }
                 else if (colletion_usage_numbers.cpu_tack_max_public / 2 > colletion_usage_numbers.cpu_core_thread_31_speed_current_public)
                 {
-                    label_cpu_31_current_tack_val.ForeColor = blue;
+                    label_cpu_31_current_tack_val.ForeColor = below_half_color;
                 }
                 else
                 {
-                    label_cpu_31_current_tack_val.ForeColor = green;
+                    label_cpu_31_current_tack_val.ForeColor = in_range_color;
                 }
                 label_cpu_32_current_tack_val.Text = limit_string(colletion_usage_numbers.cpu_core_thread_32_speed_current_public.ToString(), 6);
                 if (colletion_usage_numbers.cpu_tack_max_public < colletion_usage_numbers.cpu_core_thread_32_speed_current_public)
                 {
-                    label_cpu_32_current_tack_val.ForeColor = red;
+                    label_cpu_32_current_tack_val.ForeColor = above_max_color;
                 }
                 else if (colletion_usage_numbers.cpu_tack_max_public / 2 > colletion_usage_numbers.cpu_core_thread_32_speed_current_public)
                 {
-                    label_cpu_32_current_tack_val.ForeColor = blue;
+                    label_cpu_32_current_tack_val.ForeColor = below_half_color;
                 }
                 else
                 {
-                    label_cpu_32_current_tack_val.ForeColor = green;
+                    label_cpu_32_current_tack_val.ForeColor = in_range_color;
                 }
                 label_cpu_33_current_tack_val.Text = limit_string(colletion_usage_numbers.cpu_core_thread_33_speed_current_public.ToString(), 6);
                 if (colletion_usage_numbers.cpu_tack_max_public < colletion_usage_numbers.cpu_core_thread_33_speed_current_public)
                 {
-                    label_cpu_33_current_tack_val.ForeColor = red;
+                    label_cpu_33_current_tack_val.ForeColor = above_max_color;
                 }
                 else if (colletion_usage_numbers.cpu_tack_max_public / 2 > colletion_usage_numbers.cpu_core_thread_33_speed_current_public)
                 {
-                    label_cpu_33_current_tack_val.ForeColor = blue;
+                    label_cpu_33_current_tack_val.ForeColor = below_half_color;
                 }
                 else
                 {
-                    label_cpu_33_current_tack_val.ForeColor = green;
+                    label_cpu_33_current_tack_val.ForeColor = in_range_color;
                 }
                 label_cpu_34_current_tack_val.Text = limit_string(colletion_usage_numbers.cpu_core_thread_34_speed_current_public.ToString(), 6);
                 if (colletion_usage_numbers.cpu_tack_max_public < colletion_usage_numbers.cpu_core_thread_34_speed_current_public)
                 {
-                    label_cpu_34_current_tack_val.ForeColor = red;
+                    label_cpu_34_current_tack_val.ForeColor = above_max_color;
                 }
                 else if (colletion_usage_numbers.cpu_tack_max_public / 2 > colletion_usage_numbers.cpu_core_thread_34_speed_current_public)
                 {
-                    label_cpu_34_current_tack_val.ForeColor = blue;
+                    label_cpu_34_current_tack_val.ForeColor = below_half_color;
                 }
                 else
                 {
-                    label_cpu_34_current_tack_val.ForeColor = green;
+                    label_cpu_34_current_tack_val.ForeColor = in_range_color;
                 }
                 label_cpu_35_current_tack_val.Text =limit_string( colletion_usage_numbers.cpu_core_thread_35_speed_current_public.ToString(), 6);
                 if (colletion_usage_numbers.cpu_tack_max_public < colletion_usage_numbers.cpu_core_thread_35_speed_current_public)
                 {
-                    label_cpu_35_current_tack_val.ForeColor = red;
+                    label_cpu_35_current_tack_val.ForeColor = above_max_color;
                 }
                 else if (colletion_usage_numbers.cpu_tack_max_public / 2 > colletion_usage_numbers.cpu_core_thread_35_speed_current_public)
                 {
-                    label_cpu_35_current_tack_val.ForeColor = blue;
+                    label_cpu_35_current_tack_val.ForeColor = below_half_color;
                 }
                 else
                 {
-                    label_cpu_35_current_tack_val.ForeColor = green;
+                    label_cpu_35_current_tack_val.ForeColor = in_range_color;
                 }
                 label_cpu_36_current_tack_val.Text = limit_string(colletion_usage_numbers.cpu_core_thread_36_speed_current_public.ToString(), 6);
                 if (colletion_usage_numbers.cpu_tack_max_public < colletion_usage_numbers.cpu_core_thread_36_speed_current_public)
                 {
-                    label_cpu_36_current_tack_val.ForeColor = red;
+                    label_cpu_36_current_tack_val.ForeColor = above_max_color;
                 }
                 else if (colletion_usage_numbers.cpu_tack_max_public / 2 > colletion_usage_numbers.cpu_core_thread_36_speed_current_public)
                 {
-                    label_cpu_36_current_tack_val.ForeColor = blue;
+                    label_cpu_36_current_tack_val.ForeColor = below_half_color;
                 }
                 else
                 {
-                    label_cpu_36_current_tack_val.ForeColor = green;
+                    label_cpu_36_current_tack_val.ForeColor = in_range_color;
                 }
                 label_cpu_37_current_tack_val.Text = limit_string(colletion_usage_numbers.cpu_core_thread_37_speed_current_public.ToString(), 6);
                 if (colletion_usage_numbers.cpu_tack_max_public < colletion_usage_numbers.cpu_core_thread_37_speed_current_public)
                 {
-                    label_cpu_37_current_tack_val.ForeColor = red;
+                    label_cpu_37_current_tack_val.ForeColor = above_max_color;
                 }
                 else if (colletion_usage_numbers.cpu_tack_max_public / 2 > colletion_usage_numbers.cpu_core_thread_37_speed_current_public)
                 {
-                    label_cpu_37_current_tack_val.ForeColor = blue;
+                    label_cpu_37_current_tack_val.ForeColor = below_half_color;
                 }
                 else
                 {
-                    label_cpu_37_current_tack_val.ForeColor = green;
+                    label_cpu_37_current_tack_val.ForeColor = in_range_color;
                 }
                 label_cpu_38_current_tack_val.Text = limit_string(colletion_usage_numbers.cpu_core_thread_38_speed_current_public.ToString(), 6);
                 if (colletion_usage_numbers.cpu_tack_max_public < colletion_usage_numbers.cpu_core_thread_38_speed_current_public)
                 {
-                    label_cpu_38_current_tack_val.ForeColor = red;
+                    label_cpu_38_current_tack_val.ForeColor = above_max_color;
                 }
                 else if (colletion_usage_numbers.cpu_tack_max_public / 2 > colletion_usage_numbers.cpu_core_thread_38_speed_current_public)
                 {
-                    label_cpu_38_current_tack_val.ForeColor = blue;
+                    label_cpu_38_current_tack_val.ForeColor = below_half_color;
                 }
                 else
                 {
-                    label_cpu_38_current_tack_val.ForeColor = green;
+                    label_cpu_38_current_tack_val.ForeColor = in_range_color;
                 }
                 label_cpu_39_current_tack_val.Text = limit_string(colletion_usage_numbers.cpu_core_thread_39_speed_current_public.ToString(), 6);
                 if (colletion_usage_numbers.cpu_tack_max_public < colletion_usage_numbers.cpu_core_thread_39_speed_current_public)
                 {
-                    label_cpu_39_current_tack_val.ForeColor = red;
+                    label_cpu_39_current_tack_val.ForeColor = above_max_color;
                 }
                 else if (colletion_usage_numbers.cpu_tack_max_public / 2 > colletion_usage_numbers.cpu_core_thread_39_speed_current_public)
                 {
-                    label_cpu_39_current_tack_val.ForeColor = blue;
+                    label_cpu_39_current_tack_val.ForeColor = below_half_color;
                 }
                 else
                 {
-                    label_cpu_39_current_tack_val.ForeColor = green;
+                    label_cpu_39_current_tack_val.ForeColor = in_range_color;
                 }
                 label_cpu_40_current_tack_val.Text = limit_string(colletion_usage_numbers.cpu_core_thread_40_speed_current_public.ToString(), 6);
                 if (colletion_usage_numbers.cpu_tack_max_public < colletion_usage_numbers.cpu_core_thread_40_speed_current_public)
                 {
-                    label_cpu_40_current_tack_val.ForeColor = red;
+                    label_cpu_40_current_tack_val.ForeColor = above_max_color;
                 }
                 else if (colletion_usage_numbers.cpu_tack_max_public / 2 > colletion_usage_numbers.cpu_core_thread_40_speed_current_public)
                 {
-                    label_cpu_40_current_tack_val.ForeColor = blue;
+                    label_cpu_40_current_tack_val.ForeColor = below_half_color;
                 }
                 else
                 {
-                    label_cpu_40_current_tack_val.ForeColor = green;
+                    label_cpu_40_current_tack_val.ForeColor = in_range_color;
                 }
                 label_cpu_41_current_tack_val.Text = limit_string(colletion_usage_numbers.cpu_core_thread_41_speed_current_public.ToString(), 6);
                 if (colletion_usage_numbers.cpu_tack_max_public < colletion_usage_numbers.cpu_core_thread_41_speed_current_public)
                 {
-                    label_cpu_41_current_tack_val.ForeColor = red;
+                    label_cpu_41_current_tack_val.ForeColor = above_max_color;
                 }
                 else if (colletion_usage_numbers.cpu_tack_max_public / 2 > colletion_usage_numbers.cpu_core_thread_41_speed_current_public)
                 {
-                    label_cpu_41_current_tack_val.ForeColor = blue;
+                    label_cpu_41_current_tack_val.ForeColor = below_half_color;
                 }
                 else
                 {
-                    label_cpu_41_current_tack_val.ForeColor = green;
+                    label_cpu_41_current_tack_val.ForeColor = in_range_color;
                 }
                 label_cpu_42_current_tack_val.Text = limit_string(colletion_usage_numbers.cpu_core_thread_42_speed_current_public.ToString(), 6);
                 if (colletion_usage_numbers.cpu_tack_max_public < colletion_usage_numbers.cpu_core_thread_42_speed_current_public)
                 {
-                    label_cpu_42_current_tack_val.ForeColor = red;
+                    label_cpu_42_current_tack_val.ForeColor = above_max_color;
                 }
                 else if (colletion_usage_numbers.cpu_tack_max_public / 2 > colletion_usage_numbers.cpu_core_thread_42_speed_current_public)
                 {
-                    label_cpu_42_current_tack_val.ForeColor = blue;
+                    label_cpu_42_current_tack_val.ForeColor = below_half_color;
                 }
                 else
                 {
-                    label_cpu_42_current_tack_val.ForeColor = green;
+                    label_cpu_42_current_tack_val.ForeColor = in_range_color;
                 }
                 label_cpu_43_current_tack_val.Text = limit_string(colletion_usage_numbers.cpu_core_thread_43_speed_current_public.ToString(), 6);
                 if (colletion_usage_numbers.cpu_tack_max_public < colletion_usage_numbers.cpu_core_thread_43_speed_current_public)
                 {
-                    label_cpu_43_current_tack_val.ForeColor = red;
+                    label_cpu_43_current_tack_val.ForeColor = above_max_color;
                 }
                 else if (colletion_usage_numbers.cpu_tack_max_public / 2 > colletion_usage_numbers.cpu_core_thread_43_speed_current_public)
                 {
-                    label_cpu_43_current_tack_val.ForeColor = blue;
+                    label_cpu_43_current_tack_val.ForeColor = below_half_color;
                 }
                 else
                 {
-                    label_cpu_43_current_tack_val.ForeColor = green;
+                    label_cpu_43_current_tack_val.ForeColor = in_range_color;
                 }
                 label_cpu_44_current_tack_val.Text = limit_string(colletion_usage_numbers.cpu_core_thread_44_speed_current_public.ToString(), 6);
                 if (colletion_usage_numbers.cpu_tack_max_public < colletion_usage_numbers.cpu_core_thread_44_speed_current_public)
                 {
-                    label_cpu_44_current_tack_val.ForeColor = red;
+                    label_cpu_44_current_tack_val.ForeColor = above_max_color;
                 }
                 else if (colletion_usage_numbers.cpu_tack_max_public / 2 > colletion_usage_numbers.cpu_core_thread_44_speed_current_public)
                 {
-                    label_cpu_44_current_tack_val.ForeColor = blue;
+                    label_cpu_44_current_tack_val.ForeColor = below_half_color;
                 }
                 else
                 {
-                    label_cpu_44_current_tack_val.ForeColor = green;
+                    label_cpu_44_current_tack_val.ForeColor = in_range_color;
                 }
 
                 label_cpu_45_current_tack_val.Text = limit_string(colletion_usage_numbers.cpu_core_thread_45_speed_current_public.ToString(), 6);
                 if (colletion_usage_numbers.cpu_tack_max_public < colletion_usage_numbers.cpu_core_thread_45_speed_current_public)
                 {
-                    label_cpu_45_current_tack_val.ForeColor = red;
+                    label_cpu_45_current_tack_val.ForeColor = above_max_color;
                 }
                 else if (colletion_usage_numbers.cpu_tack_max_public / 2 > colletion_usage_numbers.cpu_core_thread_45_speed_current_public)
                 {
-                    label_cpu_45_current_tack_val.ForeColor = blue;
+                    label_cpu_45_current_tack_val.ForeColor = below_half_color;
                 }
                 else
                 {
-                    label_cpu_45_current_tack_val.ForeColor = green;
+                    label_cpu_45_current_tack_val.ForeColor = in_range_color;
                 }
                 label_cpu_46_current_tack_val.Text = limit_string(colletion_usage_numbers.cpu_core_thread_46_speed_current_public.ToString(), 6);
                 if (colletion_usage_numbers.cpu_tack_max_public < colletion_usage_numbers.cpu_core_thread_46_speed_current_public)
                 {
-                    label_cpu_46_current_tack_val.ForeColor = red;
+                    label_cpu_46_current_tack_val.ForeColor = above_max_color;
                 }
                 else if (colletion_usage_numbers.cpu_tack_max_public / 2 > colletion_usage_numbers.cpu_core_thread_46_speed_current_public)
                 {
-                    label_cpu_46_current_tack_val.ForeColor = blue;
+                    label_cpu_46_current_tack_val.ForeColor = below_half_color;
                 }
                 else
                 {
-                    label_cpu_46_current_tack_val.ForeColor = green;
+                    label_cpu_46_current_tack_val.ForeColor = in_range_color;
                 }
                 label_cpu_47_current_tack_val.Text = limit_string(colletion_usage_numbers.cpu_core_thread_47_speed_current_public.ToString(), 6);
                 if (colletion_usage_numbers.cpu_tack_max_public < colletion_usage_numbers.cpu_core_thread_47_speed_current_public)
                 {
-                    label_cpu_47_current_tack_val.ForeColor = red;
+                    label_cpu_47_current_tack_val.ForeColor = above_max_color;
                 }
                 else if (colletion_usage_numbers.cpu_tack_max_public / 2 > colletion_usage_numbers.cpu_core_thread_47_speed_current_public)
                 {
-                    label_cpu_47_current_tack_val.ForeColor = blue;
+                    label_cpu_47_current_tack_val.ForeColor = below_half_color;
                 }
                 else
                 {
-                    label_cpu_47_current_tack_val.ForeColor = green;
+                    label_cpu_47_current_tack_val.ForeColor = in_range_color;
                 }
                 label_cpu_48_current_tack_val.Text = limit_string(colletion_usage_numbers.cpu_core_thread_48_speed_current_public.ToString(), 6);
                 if (colletion_usage_numbers.cpu_tack_max_public < colletion_usage_numbers.cpu_core_thread_48_speed_current_public)
                 {
-                    label_cpu_48_current_tack_val.ForeColor = red;
+                    label_cpu_48_current_tack_val.ForeColor = above_max_color;
                 }
                 else if (colletion_usage_numbers.cpu_tack_max_public / 2 > colletion_usage_numbers.cpu_core_thread_48_speed_current_public)
                 {
-                    label_cpu_48_current_tack_val.ForeColor = blue;
+                    label_cpu_48_current_tack_val.ForeColor = below_half_color;
                 }
                 else
                 {
-                    label_cpu_48_current_tack_val.ForeColor = green;
+                    label_cpu_48_current_tack_val.ForeColor = in_range_color;
                 }
 
                 label_cpu_49_current_tack_val.Text = limit_string(colletion_usage_numbers.cpu_core_thread_49_speed_current_public.ToString(), 6);
                 if (colletion_usage_numbers.cpu_tack_max_public < colletion_usage_numbers.cpu_core_thread_49_speed_current_public)
                 {
-                    label_cpu_49_current_tack_val.ForeColor = red;
+                    label_cpu_49_current_tack_val.ForeColor = above_max_color;
                 }
                 else if (colletion_usage_numbers.cpu_tack_max_public / 2 > colletion_usage_numbers.cpu_core_thread_49_speed_current_public)
                 {
-                    label_cpu_49_current_tack_val.ForeColor = blue;
+                    label_cpu_49_current_tack_val.ForeColor = below_half_color;
                 }
                 else
                 {
-                    label_cpu_49_current_tack_val.ForeColor = green;
+                    label_cpu_49_current_tack_val.ForeColor = in_range_color;
                 }
                 label_cpu_50_current_tack_val.Text = limit_string(colletion_usage_numbers.cpu_core_thread_50_speed_current_public.ToString(), 6);
                 if (colletion_usage_numbers.cpu_tack_max_public < colletion_usage_numbers.cpu_core_thread_50_speed_current_public)
                 {
-                    label_cpu_50_current_tack_val.ForeColor = red;
+                    label_cpu_50_current_tack_val.ForeColor = above_max_color;
                 }
                 else if (colletion_usage_numbers.cpu_tack_max_public / 2 > colletion_usage_numbers.cpu_core_thread_50_speed_current_public)
                 {
-                    label_cpu_50_current_tack_val.ForeColor = blue;
+                    label_cpu_50_current_tack_val.ForeColor = below_half_color;
                 }
                 else
                 {
-                    label_cpu_50_current_tack_val.ForeColor = green;
+                    label_cpu_50_current_tack_val.ForeColor = in_range_color;
                 }
                 label_cpu_51_current_tack_val.Text = limit_string(colletion_usage_numbers.cpu_core_thread_51_speed_current_public.ToString(), 6);
                 if (colletion_usage_numbers.cpu_tack_max_public < colletion_usage_numbers.cpu_core_thread_51_speed_current_public)
                 {
-                    label_cpu_51_current_tack_val.ForeColor = red;
+                    label_cpu_51_current_tack_val.ForeColor = above_max_color;
                 }
                 else if (colletion_usage_numbers.cpu_tack_max_public / 2 > colletion_usage_numbers.cpu_core_thread_51_speed_current_public)
                 {
-                    label_cpu_51_current_tack_val.ForeColor = blue;
+                    label_cpu_51_current_tack_val.ForeColor = below_half_color;
                 }
                 else
                 {
-                    label_cpu_51_current_tack_val.ForeColor = green;
+                    label_cpu_51_current_tack_val.ForeColor = in_range_color;
                 }
                 label_cpu_52_current_tack_val.Text = limit_string(colletion_usage_numbers.cpu_core_thread_52_speed_current_public.ToString(), 6);
                 if (colletion_usage_numbers.cpu_tack_max_public < colletion_usage_numbers.cpu_core_thread_52_speed_current_public)
                 {
-                    label_cpu_52_current_tack_val.ForeColor = red;
+                    label_cpu_52_current_tack_val.ForeColor = above_max_color;
                 }
                 else if (colletion_usage_numbers.cpu_tack_max_public / 2 > colletion_usage_numbers.cpu_core_thread_52_speed_current_public)
                 {
-                    label_cpu_52_current_tack_val.ForeColor = blue;
+                    label_cpu_52_current_tack_val.ForeColor = below_half_color;
                 }
                 else
                 {
-                    label_cpu_52_current_tack_val.ForeColor = green;
+                    label_cpu_52_current_tack_val.ForeColor = in_range_color;
                 }
                 label_cpu_53_current_tack_val.Text =limit_string( colletion_usage_numbers.cpu_core_thread_53_speed_current_public.ToString(), 6);
                 if (colletion_usage_numbers.cpu_tack_max_public < colletion_usage_numbers.cpu_core_thread_53_speed_current_public)
                 {
-                    label_cpu_53_current_tack_val.ForeColor = red;
+                    label_cpu_53_current_tack_val.ForeColor = above_max_color;
                 }
                 else if (colletion_usage_numbers.cpu_tack_max_public / 2 > colletion_usage_numbers.cpu_core_thread_53_speed_current_public)
                 {
-                    label_cpu_53_current_tack_val.ForeColor = blue;
+                    label_cpu_53_current_tack_val.ForeColor = below_half_color;
                 }
                 else
                 {
-                    label_cpu_53_current_tack_val.ForeColor = green;
+                    label_cpu_53_current_tack_val.ForeColor = in_range_color;
                 }
                 label_cpu_54_current_tack_val.Text =limit_string(colletion_usage_numbers.cpu_core_thread_54_speed_current_public.ToString(), 6);
                 if (colletion_usage_numbers.cpu_tack_max_public < colletion_usage_numbers.cpu_core_thread_54_speed_current_public)
                 {
-                    label_cpu_54_current_tack_val.ForeColor = red;
+                    label_cpu_54_current_tack_val.ForeColor = above_max_color;
                 }
                 else if (colletion_usage_numbers.cpu_tack_max_public / 2 > colletion_usage_numbers.cpu_core_thread_54_speed_current_public)
                 {
-                    label_cpu_54_current_tack_val.ForeColor = blue;
+                    label_cpu_54_current_tack_val.ForeColor = below_half_color;
                 }
                 else
                 {
-                    label_cpu_54_current_tack_val.ForeColor = green;
+                    label_cpu_54_current_tack_val.ForeColor = in_range_color;
                 }
                 label_cpu_55_current_tack_val.Text =limit_string( colletion_usage_numbers.cpu_core_thread_55_speed_current_public.ToString(), 6);
                 if (colletion_usage_numbers.cpu_tack_max_public < colletion_usage_numbers.cpu_core_thread_55_speed_current_public)
                 {
-                    label_cpu_55_current_tack_val.ForeColor = red;
+                    label_cpu_55_current_tack_val.ForeColor = above_max_color;
                 }
                 else if (colletion_usage_numbers.cpu_tack_max_public / 2 > colletion_usage_numbers.cpu_core_thread_55_speed_current_public)
                 {
-                    label_cpu_55_current_tack_val.ForeColor = blue;
+                    label_cpu_55_current_tack_val.ForeColor = below_half_color;
                 }
                 else
                 {
-                    label_cpu_55_current_tack_val.ForeColor = green;
+                    label_cpu_55_current_tack_val.ForeColor = in_range_color;
                 }
                 label_cpu_56_current_tack_val.Text = limit_string(colletion_usage_numbers.cpu_core_thread_56_speed_current_public.ToString(), 6);
                 if (colletion_usage_numbers.cpu_tack_max_public < colletion_usage_numbers.cpu_core_thread_56_speed_current_public)
                 {
-                    label_cpu_56_current_tack_val.ForeColor = red;
+                    label_cpu_56_current_tack_val.ForeColor = above_max_color;
                 }
                 else if (colletion_usage_numbers.cpu_tack_max_public / 2 > colletion_usage_numbers.cpu_core_thread_56_speed_current_public)
                 {
-                    label_cpu_56_current_tack_val.ForeColor = blue;
+                    label_cpu_56_current_tack_val.ForeColor = below_half_color;
                 }
                 else
                 {
-                    label_cpu_56_current_tack_val.ForeColor = green;
+                    label_cpu_56_current_tack_val.ForeColor = in_range_color;
                 }
                 label_cpu_57_current_tack_val.Text = limit_string(colletion_usage_numbers.cpu_core_thread_57_speed_current_public.ToString(), 6);
                 if (colletion_usage_numbers.cpu_tack_max_public < colletion_usage_numbers.cpu_core_thread_57_speed_current_public)
                 {
-                    label_cpu_57_current_tack_val.ForeColor = red;
+                    label_cpu_57_current_tack_val.ForeColor = above_max_color;
                 }
                 else if (colletion_usage_numbers.cpu_tack_max_public / 2 > colletion_usage_numbers.cpu_core_thread_57_speed_current_public)
                 {
-                    label_cpu_57_current_tack_val.ForeColor = blue;
+                    label_cpu_57_current_tack_val.ForeColor = below_half_color;
                 }
                 else
                 {
-                    label_cpu_57_current_tack_val.ForeColor = green;
+                    label_cpu_57_current_tack_val.ForeColor = in_range_color;
                 }
                 label_cpu_58_current_tack_val.Text = limit_string(colletion_usage_numbers.cpu_core_thread_58_speed_current_public.ToString(), 6);
                 if (colletion_usage_numbers.cpu_tack_max_public < colletion_usage_numbers.cpu_core_thread_58_speed_current_public)
                 {
-                    label_cpu_58_current_tack_val.ForeColor = red;
+                    label_cpu_58_current_tack_val.ForeColor = above_max_color;
                 }
                 else if (colletion_usage_numbers.cpu_tack_max_public / 2 > colletion_usage_numbers.cpu_core_thread_58_speed_current_public)
                 {
-                    label_cpu_58_current_tack_val.ForeColor = blue;
+                    label_cpu_58_current_tack_val.ForeColor = below_half_color;
                 }
                 else
                 {
-                    label_cpu_58_current_tack_val.ForeColor = green;
+                    label_cpu_58_current_tack_val.ForeColor = in_range_color;
                 }
                 label_cpu_59_current_tack_val.Text =limit_string( colletion_usage_numbers.cpu_core_thread_59_speed_current_public.ToString(), 6);
                 if (colletion_usage_numbers.cpu_tack_max_public < colletion_usage_numbers.cpu_core_thread_59_speed_current_public)
                 {
-                    label_cpu_59_current_tack_val.ForeColor = red;
+                    label_cpu_59_current_tack_val.ForeColor = above_max_color;
                 }
                 else if (colletion_usage_numbers.cpu_tack_max_public / 2 > colletion_usage_numbers.cpu_core_thread_59_speed_current_public)
                 {
-                    label_cpu_59_current_tack_val.ForeColor = blue;
+                    label_cpu_59_current_tack_val.ForeColor = below_half_color;
                 }
                 else
                 {
-                    label_cpu_59_current_tack_val.ForeColor = green;
+                    label_cpu_59_current_tack_val.ForeColor = in_range_color;
                 }
                 label_cpu_60_current_tack_val.Text = limit_string(colletion_usage_numbers.cpu_core_thread_60_speed_current_public.ToString(), 6);
                 if (colletion_usage_numbers.cpu_tack_max_public < colletion_usage_numbers.cpu_core_thread_60_speed_current_public)
                 {
-                    label_cpu_60_current_tack_val.ForeColor = red;
+                    label_cpu_60_current_tack_val.ForeColor = above_max_color;
                 }
                 else if (colletion_usage_numbers.cpu_tack_max_public / 2 > colletion_usage_numbers.cpu_core_thread_60_speed_current_public)
                 {
-                    label_cpu_60_current_tack_val.ForeColor = blue;
+                    label_cpu_60_current_tack_val.ForeColor = below_half_color;
                 }
                 else
                 {
-                    label_cpu_60_current_tack_val.ForeColor = green;
+                    label_cpu_60_current_tack_val.ForeColor = in_range_color;
                 }
                 label_cpu_61_current_tack_val.Text =limit_string( colletion_usage_numbers.cpu_core_thread_61_speed_current_public.ToString(), 6);
                 if (colletion_usage_numbers.cpu_tack_max_public < colletion_usage_numbers.cpu_core_thread_61_speed_current_public)
                 {
-                    label_cpu_61_current_tack_val.ForeColor = red;
+                    label_cpu_61_current_tack_val.ForeColor = above_max_color;
                 }
                 else if (colletion_usage_numbers.cpu_tack_max_public / 2 > colletion_usage_numbers.cpu_core_thread_61_speed_current_public)
                 {
-                    label_cpu_61_current_tack_val.ForeColor = blue;
+                    label_cpu_61_current_tack_val.ForeColor = below_half_color;
                 }
                 else
                 {
-                    label_cpu_61_current_tack_val.ForeColor = green;
+                    label_cpu_61_current_tack_val.ForeColor = in_range_color;
                 }
                 label_cpu_62_current_tack_val.Text =limit_string( colletion_usage_numbers.cpu_core_thread_62_speed_current_public.ToString(), 6);
                 if (colletion_usage_numbers.cpu_tack_max_public < colletion_usage_numbers.cpu_core_thread_62_speed_current_public)
                 {
-                    label_cpu_62_current_tack_val.ForeColor = red;
+                    label_cpu_62_current_tack_val.ForeColor = above_max_color;
                 }
                 else if (colletion_usage_numbers.cpu_tack_max_public / 2 > colletion_usage_numbers.cpu_core_thread_62_speed_current_public)
                 {
-                    label_cpu_62_current_tack_val.ForeColor = blue;
+                    label_cpu_62_current_tack_val.ForeColor = below_half_color;
                 }
                 else
                 {
-                    label_cpu_62_current_tack_val.ForeColor = green;
+                    label_cpu_62_current_tack_val.ForeColor = in_range_color;
                 }
                 label_cpu_63_current_tack_val.Text =limit_string( colletion_usage_numbers.cpu_core_thread_63_speed_current_public.ToString(), 6);
                 if (colletion_usage_numbers.cpu_tack_max_public < colletion_usage_numbers.cpu_core_thread_63_speed_current_public)
                 {
-                    label_cpu_63_current_tack_val.ForeColor = red;
+                    label_cpu_63_current_tack_val.ForeColor = above_max_color;
                 }
                 else if (colletion_usage_numbers.cpu_tack_max_public / 2 > colletion_usage_numbers.cpu_core_thread_63_speed_current_public)
                 {
-                    label_cpu_63_current_tack_val.ForeColor = blue;
+                    label_cpu_63_current_tack_val.ForeColor = below_half_color;
                 }
                 else
                 {
-                    label_cpu_63_current_tack_val.ForeColor = green;
+                    label_cpu_63_current_tack_val.ForeColor = in_range_color;
                 }
                 label_cpu_64_current_tack_val.Text = limit_string(colletion_usage_numbers.cpu_core_thread_64_speed_current_public.ToString(), 6);
                 if (colletion_usage_numbers.cpu_tack_max_public < colletion_usage_numbers.cpu_core_thread_64_speed_current_public)
                 {
-                    label_cpu_64_current_tack_val.ForeColor = red;
+                    label_cpu_64_current_tack_val.ForeColor = above_max_color;
                 }
                 else if (colletion_usage_numbers.cpu_tack_max_public / 2 > colletion_usage_numbers.cpu_core_thread_64_speed_current_public)
                 {
-                    label_cpu_64_current_tack_val.ForeColor = blue;
+                    label_cpu_64_current_tack_val.ForeColor = below_half_color;
                 }
                 else
                 {
-                    label_cpu_64_current_tack_val.ForeColor = green;
+                    label_cpu_64_current_tack_val.ForeColor = in_range_color;
                 }
                 label_cpu_65_current_tack_val.Text =limit_string( colletion_usage_numbers.cpu_core_thread_65_speed_current_public.ToString(), 6);
                 if (colletion_usage_numbers.cpu_tack_max_public < colletion_usage_numbers.cpu_core_thread_65_speed_current_public)
                 {
-                    label_cpu_65_current_tack_val.ForeColor = red;
+                    label_cpu_65_current_tack_val.ForeColor = above_max_color;
                 }
                 else if (colletion_usage_numbers.cpu_tack_max_public / 2 > colletion_usage_numbers.cpu_core_thread_65_speed_current_public)
                 {
-                    label_cpu_65_current_tack_val.ForeColor = blue;
+                    label_cpu_65_current_tack_val.ForeColor = below_half_color;
                 }
                 else
                 {
-                    label_cpu_65_current_tack_val.ForeColor = green;
+                    label_cpu_65_current_tack_val.ForeColor = in_range_color;
                 }
                 label_cpu_66_current_tack_val.Text = limit_string(colletion_usage_numbers.cpu_core_thread_66_speed_current_public.ToString(), 6);
                 if (colletion_usage_numbers.cpu_tack_max_public < colletion_usage_numbers.cpu_core_thread_66_speed_current_public)
                 {
-                    label_cpu_66_current_tack_val.ForeColor = red;
+                    label_cpu_66_current_tack_val.ForeColor = above_max_color;
                 }
                 else if (colletion_usage_numbers.cpu_tack_max_public / 2 > colletion_usage_numbers.cpu_core_thread_66_speed_current_public)
                 {
-                    label_cpu_66_current_tack_val.ForeColor = blue;
+                    label_cpu_66_current_tack_val.ForeColor = below_half_color;
                 }
                 else
                 {
-                    label_cpu_66_current_tack_val.ForeColor = green;
+                    label_cpu_66_current_tack_val.ForeColor = in_range_color;
                 }
                 label_cpu_67_current_tack_val.Text = limit_string(colletion_usage_numbers.cpu_core_thread_67_speed_current_public.ToString(), 6);
                 if (colletion_usage_numbers.cpu_tack_max_public < colletion_usage_numbers.cpu_core_thread_67_speed_current_public)
                 {
-                    label_cpu_67_current_tack_val.ForeColor = red;
+                    label_cpu_67_current_tack_val.ForeColor = above_max_color;
                 }
                 else if (colletion_usage_numbers.cpu_tack_max_public / 2 > colletion_usage_numbers.cpu_core_thread_67_speed_current_public)
                 {
-                    label_cpu_67_current_tack_val.ForeColor = blue;
+                    label_cpu_67_current_tack_val.ForeColor = below_half_color;
                 }
                 else
                 {
-                    label_cpu_67_current_tack_val.ForeColor = green;
+                    label_cpu_67_current_tack_val.ForeColor = in_range_color;
                 }
                 label_cpu_68_current_tack_val.Text = limit_string(colletion_usage_numbers.cpu_core_thread_68_speed_current_public.ToString(), 6);
                 if (colletion_usage_numbers.cpu_tack_max_public < colletion_usage_numbers.cpu_core_thread_68_speed_current_public)
                 {
-                    label_cpu_68_current_tack_val.ForeColor = red;
+                    label_cpu_68_current_tack_val.ForeColor = above_max_color;
                 }
                 else if (colletion_usage_numbers.cpu_tack_max_public / 2 > colletion_usage_numbers.cpu_core_thread_68_speed_current_public)
                 {
-                    label_cpu_68_current_tack_val.ForeColor = blue;
+                    label_cpu_68_current_tack_val.ForeColor = below_half_color;
                 }
                 else
                 {
-                    label_cpu_68_current_tack_val.ForeColor = green;
+                    label_cpu_68_current_tack_val.ForeColor = in_range_color;
                 }
                 label_cpu_69_current_tack_val.Text =limit_string( colletion_usage_numbers.cpu_core_thread_69_speed_current_public.ToString(), 6);
                 if (colletion_usage_numbers.cpu_tack_max_public < colletion_usage_numbers.cpu_core_thread_69_speed_current_public)
                 {
-                    label_cpu_69_current_tack_val.ForeColor = red;
+                    label_cpu_69_current_tack_val.ForeColor = above_max_color;
                 }
                 else if (colletion_usage_numbers.cpu_tack_max_public / 2 > colletion_usage_numbers.cpu_core_thread_69_speed_current_public)
                 {
-                    label_cpu_69_current_tack_val.ForeColor = blue;
+                    label_cpu_69_current_tack_val.ForeColor = below_half_color;
                 }
                 else
                 {
-                    label_cpu_69_current_tack_val.ForeColor = green;
+                    label_cpu_69_current_tack_val.ForeColor = in_range_color;
                 }
                 label_cpu_70_current_tack_val.Text =limit_string( colletion_usage_numbers.cpu_core_thread_70_speed_current_public.ToString(), 6);
                 if (colletion_usage_numbers.cpu_tack_max_public < colletion_usage_numbers.cpu_core_thread_70_speed_current_public)
                 {
-                    label_cpu_70_current_tack_val.ForeColor = red;
+                    label_cpu_70_current_tack_val.ForeColor = above_max_color;
                 }
                 else if (colletion_usage_numbers.cpu_tack_max_public / 2 > colletion_usage_numbers.cpu_core_thread_70_speed_current_public)
                 {
-                    label_cpu_70_current_tack_val.ForeColor = blue;
+                    label_cpu_70_current_tack_val.ForeColor = below_half_color;
                 }
                 else
                 {
-                    label_cpu_70_current_tack_val.ForeColor = green;
+                    label_cpu_70_current_tack_val.ForeColor = in_range_color;
                 }
                 label_cpu_71_current_tack_val.Text =limit_string( colletion_usage_numbers.cpu_core_thread_71_speed_current_public.ToString(), 6);
                 if (colletion_usage_numbers.cpu_tack_max_public < colletion_usage_numbers.cpu_core_thread_71_speed_current_public)
                 {
-                    label_cpu_71_current_tack_val.ForeColor = red;
+                    label_cpu_71_current_tack_val.ForeColor = above_max_color;
                 }
                 else if (colletion_usage_numbers.cpu_tack_max_public / 2 > colletion_usage_numbers.cpu_core_thread_71_speed_current_public)
                 {
-                    label_cpu_71_current_tack_val.ForeColor = blue;
+                    label_cpu_71_current_tack_val.ForeColor = below_half_color;
                 }
                 else
                 {
-                    label_cpu_71_current_tack_val.ForeColor = green;
+                    label_cpu_71_current_tack_val.ForeColor = in_range_color;
                 }
                 label_cpu_72_current_tack_val.Text = limit_string(colletion_usage_numbers.cpu_core_thread_72_speed_current_public.ToString(), 6);
                 if (colletion_usage_numbers.cpu_tack_max_public < colletion_usage_numbers.cpu_core_thread_72_speed_current_public)
                 {
-                    label_cpu_72_current_tack_val.ForeColor = red;
+                    label_cpu_72_current_tack_val.ForeColor = above_max_color;
                 }
                 else if (colletion_usage_numbers.cpu_tack_max_public / 2 > colletion_usage_numbers.cpu_core_thread_72_speed_current_public)
                 {
-                    label_cpu_72_current_tack_val.ForeColor = blue;
+                    label_cpu_72_current_tack_val.ForeColor = below_half_color;
                 }
                 else
                 {
-                    label_cpu_72_current_tack_val.ForeColor = green;
+                    label_cpu_72_current_tack_val.ForeColor = in_range_color;
                 }
                 label_cpu_73_current_tack_val.Text =limit_string( colletion_usage_numbers.cpu_core_thread_73_speed_current_public.ToString(), 6);
                 if (colletion_usage_numbers.cpu_tack_max_public < colletion_usage_numbers.cpu_core_thread_73_speed_current_public)
                 {
-                    label_cpu_73_current_tack_val.ForeColor = red;
+                    label_cpu_73_current_tack_val.ForeColor = above_max_color;
                 }
                 else if (colletion_usage_numbers.cpu_tack_max_public / 2 > colletion_usage_numbers.cpu_core_thread_73_speed_current_public)
                 {
-                    label_cpu_73_current_tack_val.ForeColor = blue;
+                    label_cpu_73_current_tack_val.ForeColor = below_half_color;
                 }
                 else
                 {
-                    label_cpu_73_current_tack_val.ForeColor = green;
+                    label_cpu_73_current_tack_val.ForeColor = in_range_color;
                 }
                 label_cpu_74_current_tack_val.Text =limit_string( colletion_usage_numbers.cpu_core_thread_74_speed_current_public.ToString(), 6);
                 if (colletion_usage_numbers.cpu_tack_max_public < colletion_usage_numbers.cpu_core_thread_74_speed_current_public)
                 {
-                    label_cpu_74_current_tack_val.ForeColor = red;
+                    label_cpu_74_current_tack_val.ForeColor = above_max_color;
                 }
                 else if (colletion_usage_numbers.cpu_tack_max_public / 2 > colletion_usage_numbers.cpu_core_thread_74_speed_current_public)
                 {
-                    label_cpu_74_current_tack_val.ForeColor = blue;
+                    label_cpu_74_current_tack_val.ForeColor = below_half_color;
                 }
                 else
                 {
-                    label_cpu_74_current_tack_val.ForeColor = green;
+                    label_cpu_74_current_tack_val.ForeColor = in_range_color;
                 }
                 label_cpu_75_current_tack_val.Text = limit_string(colletion_usage_numbers.cpu_core_thread_75_speed_current_public.ToString(), 6);
                 if (colletion_usage_numbers.cpu_tack_max_public < colletion_usage_numbers.cpu_core_thread_75_speed_current_public)
                 {
-                    label_cpu_75_current_tack_val.ForeColor = red;
+                    label_cpu_75_current_tack_val.ForeColor = above_max_color;
                 }
                 else if (colletion_usage_numbers.cpu_tack_max_public / 2 > colletion_usage_numbers.cpu_core_thread_75_speed_current_public)
                 {
-                    label_cpu_75_current_tack_val.ForeColor = blue;
+                    label_cpu_75_current_tack_val.ForeColor = below_half_color;
                 }
                 else
                 {
-                    label_cpu_75_current_tack_val.ForeColor = green;
+                    label_cpu_75_current_tack_val.ForeColor = in_range_color;
                 }
                 label_cpu_76_current_tack_val.Text =limit_string( colletion_usage_numbers.cpu_core_thread_76_speed_current_public.ToString(), 6);
                 if (colletion_usage_numbers.cpu_tack_max_public < colletion_usage_numbers.cpu_core_thread_76_speed_current_public)
                 {
-                    label_cpu_76_current_tack_val.ForeColor = red;
+                    label_cpu_76_current_tack_val.ForeColor = above_max_color;
                 }
                 else if (colletion_usage_numbers.cpu_tack_max_public / 2 > colletion_usage_numbers.cpu_core_thread_76_speed_current_public)
                 {
-                    label_cpu_76_current_tack_val.ForeColor = blue;
+                    label_cpu_76_current_tack_val.ForeColor = below_half_color;
                 }
                 else
                 {
-                    label_cpu_76_current_tack_val.ForeColor = green;
+                    label_cpu_76_current_tack_val.ForeColor = in_range_color;
                 }
                 label_cpu_77_current_tack_val.Text = limit_string(colletion_usage_numbers.cpu_core_thread_77_speed_current_public.ToString(), 6);
                 if (colletion_usage_numbers.cpu_tack_max_public < colletion_usage_numbers.cpu_core_thread_77_speed_current_public)
                 {
-                    label_cpu_77_current_tack_val.ForeColor = red;
+                    label_cpu_77_current_tack_val.ForeColor = above_max_color;
                 }
                 else if (colletion_usage_numbers.cpu_tack_max_public / 2 > colletion_usage_numbers.cpu_core_thread_77_speed_current_public)
                 {
-                    label_cpu_77_current_tack_val.ForeColor = blue;
+                    label_cpu_77_current_tack_val.ForeColor = below_half_color;
                 }
                 else
                 {
-                    label_cpu_77_current_tack_val.ForeColor = green;
+                    label_cpu_77_current_tack_val.ForeColor = in_range_color;
                 }
                 label_cpu_78_current_tack_val.Text =limit_string( colletion_usage_numbers.cpu_core_thread_78_speed_current_public.ToString(), 6);
                 if (colletion_usage_numbers.cpu_tack_max_public < colletion_usage_numbers.cpu_core_thread_78_speed_current_public)
                 {
-                    label_cpu_78_current_tack_val.ForeColor = red;
+                    label_cpu_78_current_tack_val.ForeColor = above_max_color;
                 }
                 else if (colletion_usage_numbers.cpu_tack_max_public / 2 > colletion_usage_numbers.cpu_core_thread_78_speed_current_public)
                 {
-                    label_cpu_78_current_tack_val.ForeColor = blue;
+                    label_cpu_78_current_tack_val.ForeColor = below_half_color;
                 }
                 else
                 {
-                    label_cpu_78_current_tack_val.ForeColor = green;
+                    label_cpu_78_current_tack_val.ForeColor = in_range_color;
                 }
                 label_cpu_79_current_tack_val.Text = limit_string(colletion_usage_numbers.cpu_core_thread_79_speed_current_public.ToString(), 6);
                 if (colletion_usage_numbers.cpu_tack_max_public < colletion_usage_numbers.cpu_core_thread_79_speed_current_public)
                 {
-                    label_cpu_79_current_tack_val.ForeColor = red;
+                    label_cpu_79_current_tack_val.ForeColor = above_max_color;
                 }
                 else if (colletion_usage_numbers.cpu_tack_max_public / 2 > colletion_usage_numbers.cpu_core_thread_79_speed_current_public)
                 {
-                    label_cpu_79_current_tack_val.ForeColor = blue;
+                    label_cpu_79_current_tack_val.ForeColor = below_half_color;
                 }
                 else
                 {
-                    label_cpu_79_current_tack_val.ForeColor = green;
+                    label_cpu_79_current_tack_val.ForeColor = in_range_color;
                 }
                 label_cpu_80_current_tack_val.Text = limit_string(colletion_usage_numbers.cpu_core_thread_80_speed_current_public.ToString(), 6);
                 if (colletion_usage_numbers.cpu_tack_max_public < colletion_usage_numbers.cpu_core_thread_80_speed_current_public)
                 {
-                    label_cpu_80_current_tack_val.ForeColor = red;
+                    label_cpu_80_current_tack_val.ForeColor = above_max_color;
                 }
                 else if (colletion_usage_numbers.cpu_tack_max_public / 2 > colletion_usage_numbers.cpu_core_thread_80_speed_current_public)
                 {
-                    label_cpu_80_current_tack_val.ForeColor = blue;
+                    label_cpu_80_current_tack_val.ForeColor = below_half_color;
                 }
                 else
                 {
-                    label_cpu_80_current_tack_val.ForeColor = green;
+                    label_cpu_80_current_tack_val.ForeColor = in_range_color;
                 }
                 label_cpu_81_current_tack_val.Text =limit_string( colletion_usage_numbers.cpu_core_thread_81_speed_current_public.ToString(), 6);
                 if (colletion_usage_numbers.cpu_tack_max_public < colletion_usage_numbers.cpu_core_thread_81_speed_current_public)
                 {
-                    label_cpu_81_current_tack_val.ForeColor = red;
+                    label_cpu_81_current_tack_val.ForeColor = above_max_color;
                 }
                 else if (colletion_usage_numbers.cpu_tack_max_public / 2 > colletion_usage_numbers.cpu_core_thread_81_speed_current_public)
                 {
-                    label_cpu_81_current_tack_val.ForeColor = blue;
+                    label_cpu_81_current_tack_val.ForeColor = below_half_color;
                 }
                 else
                 {
-                    label_cpu_81_current_tack_val.ForeColor = green;
+                    label_cpu_81_current_tack_val.ForeColor = in_range_color;
                 }
                 label_cpu_82_current_tack_val.Text =limit_string( colletion_usage_numbers.cpu_core_thread_82_speed_current_public.ToString(), 6);
                 if (colletion_usage_numbers.cpu_tack_max_public < colletion_usage_numbers.cpu_core_thread_82_speed_current_public)
                 {
-                    label_cpu_82_current_tack_val.ForeColor = red;
+                    label_cpu_82_current_tack_val.ForeColor = above_max_color;
                 }
                 else if (colletion_usage_numbers.cpu_tack_max_public / 2 > colletion_usage_numbers.cpu_core_thread_82_speed_current_public)
                 {
-                    label_cpu_82_current_tack_val.ForeColor = blue;
+                    label_cpu_82_current_tack_val.ForeColor = below_half_color;
                 }
                 else
                 {
-                    label_cpu_82_current_tack_val.ForeColor = green;
+                    label_cpu_82_current_tack_val.ForeColor = in_range_color;
                 }
                 label_cpu_83_current_tack_val.Text = limit_string(colletion_usage_numbers.cpu_core_thread_83_speed_current_public.ToString(), 6);
                 if (colletion_usage_numbers.cpu_tack_max_public < colletion_usage_numbers.cpu_core_thread_83_speed_current_public)
                 {
-                    label_cpu_83_current_tack_val.ForeColor = red;
+                    label_cpu_83_current_tack_val.ForeColor = above_max_color;
                 }
                 else if (colletion_usage_numbers.cpu_tack_max_public / 2 > colletion_usage_numbers.cpu_core_thread_83_speed_current_public)
                 {
-                    label_cpu_83_current_tack_val.ForeColor = blue;
+                    label_cpu_83_current_tack_val.ForeColor = below_half_color;
                 }
                 else
                 {
-                    label_cpu_83_current_tack_val.ForeColor = green;
+                    label_cpu_83_current_tack_val.ForeColor = in_range_color;
                 }
                 label_cpu_84_current_tack_val.Text = limit_string(colletion_usage_numbers.cpu_core_thread_84_speed_current_public.ToString(), 6);
                 if (colletion_usage_numbers.cpu_tack_max_public < colletion_usage_numbers.cpu_core_thread_84_speed_current_public)
                 {
-                    label_cpu_84_current_tack_val.ForeColor = red;
+                    label_cpu_84_current_tack_val.ForeColor = above_max_color;
                 }
                 else if (colletion_usage_numbers.cpu_tack_max_public / 2 > colletion_usage_numbers.cpu_core_thread_84_speed_current_public)
                 {
-                    label_cpu_84_current_tack_val.ForeColor = blue;
+                    label_cpu_84_current_tack_val.ForeColor = below_half_color;
                 }
                 else
                 {
-                    label_cpu_84_current_tack_val.ForeColor = green;
+                    label_cpu_84_current_tack_val.ForeColor = in_range_color;
                 }
                 label_cpu_85_current_tack_val.Text =limit_string( colletion_usage_numbers.cpu_core_thread_85_speed_current_public.ToString(), 6);
                 if (colletion_usage_numbers.cpu_tack_max_public < colletion_usage_numbers.cpu_core_thread_85_speed_current_public)
                 {
-                    label_cpu_85_current_tack_val.ForeColor = red;
+                    label_cpu_85_current_tack_val.ForeColor = above_max_color;
                 }
                 else if (colletion_usage_numbers.cpu_tack_max_public / 2 > colletion_usage_numbers.cpu_core_thread_85_speed_current_public)
                 {
-                    label_cpu_85_current_tack_val.ForeColor = blue;
+                    label_cpu_85_current_tack_val.ForeColor = below_half_color;
                 }
                 else
                 {
-                    label_cpu_85_current_tack_val.ForeColor = green;
+                    label_cpu_85_current_tack_val.ForeColor = in_range_color;
                 }
                 label_cpu_86_current_tack_val.Text = limit_string(colletion_usage_numbers.cpu_core_thread_86_speed_current_public.ToString(), 6);
                 if (colletion_usage_numbers.cpu_tack_max_public < colletion_usage_numbers.cpu_core_thread_86_speed_current_public)
                 {
-                    label_cpu_86_current_tack_val.ForeColor = red;
+                    label_cpu_86_current_tack_val.ForeColor = above_max_color;
                 }
                 else if (colletion_usage_numbers.cpu_tack_max_public / 2 > colletion_usage_numbers.cpu_core_thread_86_speed_current_public)
                 {
-                    label_cpu_86_current_tack_val.ForeColor = blue;
+                    label_cpu_86_current_tack_val.ForeColor = below_half_color;
                 }
                 else
                 {
-                    label_cpu_86_current_tack_val.ForeColor = green;
+                    label_cpu_86_current_tack_val.ForeColor = in_range_color;
                 }
                 label_cpu_87_current_tack_val.Text = limit_string(colletion_usage_numbers.cpu_core_thread_87_speed_current_public.ToString(), 6);
                 if (colletion_usage_numbers.cpu_tack_max_public < colletion_usage_numbers.cpu_core_thread_87_speed_current_public)
                 {
-                    label_cpu_87_current_tack_val.ForeColor = red;
+                    label_cpu_87_current_tack_val.ForeColor = above_max_color;
                 }
                 else if (colletion_usage_numbers.cpu_tack_max_public / 2 > colletion_usage_numbers.cpu_core_thread_87_speed_current_public)
                 {
-                    label_cpu_87_current_tack_val.ForeColor = blue;
+                    label_cpu_87_current_tack_val.ForeColor = below_half_color;
                 }
                 else
                 {
-                    label_cpu_87_current_tack_val.ForeColor = green;
+                    label_cpu_87_current_tack_val.ForeColor = in_range_color;
                 }
                 label_cpu_88_current_tack_val.Text = limit_string(colletion_usage_numbers.cpu_core_thread_88_speed_current_public.ToString(), 6);
                 if (colletion_usage_numbers.cpu_tack_max_public < colletion_usage_numbers.cpu_core_thread_88_speed_current_public)
                 {
-                    label_cpu_88_current_tack_val.ForeColor = red;
+                    label_cpu_88_current_tack_val.ForeColor = above_max_color;
                 }
                 else if (colletion_usage_numbers.cpu_tack_max_public / 2 > colletion_usage_numbers.cpu_core_thread_88_speed_current_public)
                 {
-                    label_cpu_88_current_tack_val.ForeColor = blue;
+                    label_cpu_88_current_tack_val.ForeColor = below_half_color;
                 }
                 else
                 {
-                    label_cpu_88_current_tack_val.ForeColor = green;
+                    label_cpu_88_current_tack_val.ForeColor = in_range_color;
                 }
                 label_cpu_89_current_tack_val.Text = limit_string(colletion_usage_numbers.cpu_core_thread_89_speed_current_public.ToString(), 6);
                 if (colletion_usage_numbers.cpu_tack_max_public < colletion_usage_numbers.cpu_core_thread_89_speed_current_public)
                 {
-                    label_cpu_89_current_tack_val.ForeColor = red;
+                    label_cpu_89_current_tack_val.ForeColor = above_max_color;
                 }
                 else if (colletion_usage_numbers.cpu_tack_max_public / 2 > colletion_usage_numbers.cpu_core_thread_89_speed_current_public)
                 {
-                    label_cpu_89_current_tack_val.ForeColor = blue;
+                    label_cpu_89_current_tack_val.ForeColor = below_half_color;
                 }
                 else
                 {
-                    label_cpu_89_current_tack_val.ForeColor = green;
+                    label_cpu_89_current_tack_val.ForeColor = in_range_color;
                 }
                 label_cpu_90_current_tack_val.Text = limit_string(colletion_usage_numbers.cpu_core_thread_90_speed_current_public.ToString(), 6);
                 if (colletion_usage_numbers.cpu_tack_max_public < colletion_usage_numbers.cpu_core_thread_90_speed_current_public)
                 {
-                    label_cpu_90_current_tack_val.ForeColor = red;
+                    label_cpu_90_current_tack_val.ForeColor = above_max_color;
                 }
                 else if (colletion_usage_numbers.cpu_tack_max_public / 2 > colletion_usage_numbers.cpu_core_thread_90_speed_current_public)
                 {
-                    label_cpu_90_current_tack_val.ForeColor = blue;
+                    label_cpu_90_current_tack_val.ForeColor = below_half_color;
                 }
                 else
                 {
-                    label_cpu_90_current_tack_val.ForeColor = green;
+                    label_cpu_90_current_tack_val.ForeColor = in_range_color;
                 }
                 label_cpu_91_current_tack_val.Text = limit_string(colletion_usage_numbers.cpu_core_thread_91_speed_current_public.ToString(), 6);
                 if (colletion_usage_numbers.cpu_tack_max_public < colletion_usage_numbers.cpu_core_thread_91_speed_current_public)
                 {
-                    label_cpu_91_current_tack_val.ForeColor = red;
+                    label_cpu_91_current_tack_val.ForeColor = above_max_color;
                 }
                 else if (colletion_usage_numbers.cpu_tack_max_public / 2 > colletion_usage_numbers.cpu_core_thread_91_speed_current_public)
                 {
-                    label_cpu_91_current_tack_val.ForeColor = blue;
+                    label_cpu_91_current_tack_val.ForeColor = below_half_color;
                 }
                 else
                 {
-                    label_cpu_91_current_tack_val.ForeColor = green;
+                    label_cpu_91_current_tack_val.ForeColor = in_range_color;
                 }
                 label_cpu_92_current_tack_val.Text =limit_string( colletion_usage_numbers.cpu_core_thread_92_speed_current_public.ToString(), 6);
                 if (colletion_usage_numbers.cpu_tack_max_public < colletion_usage_numbers.cpu_core_thread_92_speed_current_public)
                 {
-                    label_cpu_92_current_tack_val.ForeColor = red;
+                    label_cpu_92_current_tack_val.ForeColor = above_max_color;
                 }
                 else if (colletion_usage_numbers.cpu_tack_max_public / 2 > colletion_usage_numbers.cpu_core_thread_92_speed_current_public)
                 {
-                    label_cpu_92_current_tack_val.ForeColor = blue;
+                    label_cpu_92_current_tack_val.ForeColor = below_half_color;
                 }
                 else
                 {
-                    label_cpu_92_current_tack_val.ForeColor = green;
+                    label_cpu_92_current_tack_val.ForeColor = in_range_color;
                 }
                 label_cpu_93_current_tack_val.Text = limit_string(colletion_usage_numbers.cpu_core_thread_93_speed_current_public.ToString(), 6);
                 if (colletion_usage_numbers.cpu_tack_max_public < colletion_usage_numbers.cpu_core_thread_93_speed_current_public)
                 {
-                    label_cpu_93_current_tack_val.ForeColor = red;
+                    label_cpu_93_current_tack_val.ForeColor = above_max_color;
                 }
                 else if (colletion_usage_numbers.cpu_tack_max_public / 2 > colletion_usage_numbers.cpu_core_thread_93_speed_current_public)
                 {
-                    label_cpu_93_current_tack_val.ForeColor = blue;
+                    label_cpu_93_current_tack_val.ForeColor = below_half_color;
                 }
                 else
                 {
-                    label_cpu_93_current_tack_val.ForeColor = green;
+                    label_cpu_93_current_tack_val.ForeColor = in_range_color;
                 }
                 label_cpu_94_current_tack_val.Text = limit_string(colletion_usage_numbers.cpu_core_thread_94_speed_current_public.ToString(), 6);
                 if (colletion_usage_numbers.cpu_tack_max_public < colletion_usage_numbers.cpu_core_thread_94_speed_current_public)
                 {
-                    label_cpu_94_current_tack_val.ForeColor = red;
+                    label_cpu_94_current_tack_val.ForeColor = above_max_color;
                 }
                 else if (colletion_usage_numbers.cpu_tack_max_public / 2 > colletion_usage_numbers.cpu_core_thread_94_speed_current_public)
                 {
-                    label_cpu_94_current_tack_val.ForeColor = blue;
+                    label_cpu_94_current_tack_val.ForeColor = below_half_color;
                 }
                 else
                 {
-                    label_cpu_94_current_tack_val.ForeColor = green;
+                    label_cpu_94_current_tack_val.ForeColor = in_range_color;
                 }
                 label_cpu_95_current_tack_val.Text =limit_string( colletion_usage_numbers.cpu_core_thread_95_speed_current_public.ToString(), 6);
                 if (colletion_usage_numbers.cpu_tack_max_public < colletion_usage_numbers.cpu_core_thread_95_speed_current_public)
                 {
-                    label_cpu_95_current_tack_val.ForeColor = red;
+                    label_cpu_95_current_tack_val.ForeColor = above_max_color;
                 }
                 else if (colletion_usage_numbers.cpu_tack_max_public / 2 > colletion_usage_numbers.cpu_core_thread_95_speed_current_public)
                 {
-                    label_cpu_95_current_tack_val.ForeColor = blue;
+                    label_cpu_95_current_tack_val.ForeColor = below_half_color;
                 }
                 else
                 {
-                    label_cpu_95_current_tack_val.ForeColor = green;
+                    label_cpu_95_current_tack_val.ForeColor = in_range_color;
                 }
                 label_cpu_96_current_tack_val.Text = limit_string(colletion_usage_numbers.cpu_core_thread_96_speed_current_public.ToString(), 6);
                 if (colletion_usage_numbers.cpu_tack_max_public < colletion_usage_numbers.cpu_core_thread_96_speed_current_public)
                 {
-                    label_cpu_96_current_tack_val.ForeColor = red;
+                    label_cpu_96_current_tack_val.ForeColor = above_max_color;
                 }
                 else if (colletion_usage_numbers.cpu_tack_max_public / 2 > colletion_usage_numbers.cpu_core_thread_96_speed_current_public)
                 {
-                    label_cpu_96_current_tack_val.ForeColor = blue;
+                    label_cpu_96_current_tack_val.ForeColor = below_half_color;
                 }
                 else
                 {
-                    label_cpu_96_current_tack_val.ForeColor = green;
+                    label_cpu_96_current_tack_val.ForeColor = in_range_color;
                 }
                 label_cpu_97_current_tack_val.Text = limit_string(colletion_usage_numbers.cpu_core_thread_97_speed_current_public.ToString(), 6);
                 if (colletion_usage_numbers.cpu_tack_max_public < colletion_usage_numbers.cpu_core_thread_97_speed_current_public)
                 {
-                    label_cpu_97_current_tack_val.ForeColor = red;
+                    label_cpu_97_current_tack_val.ForeColor = above_max_color;
                 }
                 else if (colletion_usage_numbers.cpu_tack_max_public / 2 > colletion_usage_numbers.cpu_core_thread_97_speed_current_public)
                 {
-                    label_cpu_97_current_tack_val.ForeColor = blue;
+                    label_cpu_97_current_tack_val.ForeColor = below_half_color;
                 }
                 else
                 {
-                    label_cpu_97_current_tack_val.ForeColor = green;
+                    label_cpu_97_current_tack_val.ForeColor = in_range_color;
                 }
                 label_cpu_98_current_tack_val.Text =limit_string( colletion_usage_numbers.cpu_core_thread_98_speed_current_public.ToString(), 6);
                 if (colletion_usage_numbers.cpu_tack_max_public < colletion_usage_numbers.cpu_core_thread_98_speed_current_public)
                 {
-                    label_cpu_98_current_tack_val.ForeColor = red;
+                    label_cpu_98_current_tack_val.ForeColor = above_max_color;
                 }
                 else if (colletion_usage_numbers.cpu_tack_max_public / 2 > colletion_usage_numbers.cpu_core_thread_98_speed_current_public)
                 {
-                    label_cpu_98_current_tack_val.ForeColor = blue;
+                    label_cpu_98_current_tack_val.ForeColor = below_half_color;
                 }
                 else
                 {
-                    label_cpu_98_current_tack_val.ForeColor = green;
+                    label_cpu_98_current_tack_val.ForeColor = in_range_color;
                 }
                 label_cpu_99_current_tack_val.Text =limit_string( colletion_usage_numbers.cpu_core_thread_99_speed_current_public.ToString(), 6);
                 if (colletion_usage_numbers.cpu_tack_max_public < colletion_usage_numbers.cpu_core_thread_99_speed_current_public)
                 {
-                    label_cpu_99_current_tack_val.ForeColor = red;
+                    label_cpu_99_current_tack_val.ForeColor = above_max_color;
                 }
                 else if (colletion_usage_numbers.cpu_tack_max_public / 2 > colletion_usage_numbers.cpu_core_thread_99_speed_current_public)
                 {
-                    label_cpu_99_current_tack_val.ForeColor = blue;
+                    label_cpu_99_current_tack_val.ForeColor = below_half_color;
                 }
                 else
                 {
-                    label_cpu_99_current_tack_val.ForeColor = green;
+                    label_cpu_99_current_tack_val.ForeColor = in_range_color;
                 }
                 label_cpu_100_current_tack_val.Text = limit_string(colletion_usage_numbers.cpu_core_thread_100_speed_current_public.ToString(), 6);
                 if (colletion_usage_numbers.cpu_tack_max_public < colletion_usage_numbers.cpu_core_thread_100_speed_current_public)
                 {
-                    label_cpu_100_current_tack_val.ForeColor = red;
+                    label_cpu_100_current_tack_val.ForeColor = above_max_color;
                 }
                 else if (colletion_usage_numbers.cpu_tack_max_public / 2 > colletion_usage_numbers.cpu_core_thread_100_speed_current_public)
                 {
-                    label_cpu_100_current_tack_val.ForeColor = blue;
+                    label_cpu_100_current_tack_val.ForeColor = below_half_color;
                 }
                 else
                 {
-                    label_cpu_100_current_tack_val.ForeColor = green;
+                    label_cpu_100_current_tack_val.ForeColor = in_range_color;
                 }
                 label_cpu_101_current_tack_val.Text = limit_string(colletion_usage_numbers.cpu_core_thread_101_speed_current_public.ToString(), 6);
                 if (colletion_usage_numbers.cpu_tack_max_public < colletion_usage_numbers.cpu_core_thread_101_speed_current_public)
                 {
-                    label_cpu_101_current_tack_val.ForeColor = red;
+                    label_cpu_101_current_tack_val.ForeColor = above_max_color;
                 }
                 else if (colletion_usage_numbers.cpu_tack_max_public / 2 > colletion_usage_numbers.cpu_core_thread_101_speed_current_public)
                 {
-                    label_cpu_101_current_tack_val.ForeColor = blue;
+                    label_cpu_101_current_tack_val.ForeColor = below_half_color;
                 }
                 else
                 {
-                    label_cpu_101_current_tack_val.ForeColor = green;
+                    label_cpu_101_current_tack_val.ForeColor = in_range_color;
                 }
                 label_cpu_102_current_tack_val.Text =limit_string( colletion_usage_numbers.cpu_core_thread_102_speed_current_public.ToString(), 6);
                 if (colletion_usage_numbers.cpu_tack_max_public < colletion_usage_numbers.cpu_core_thread_102_speed_current_public)
                 {
-                    label_cpu_102_current_tack_val.ForeColor = red;
+                    label_cpu_102_current_tack_val.ForeColor = above_max_color;
                 }
                 else if (colletion_usage_numbers.cpu_tack_max_public / 2 > colletion_usage_numbers.cpu_core_thread_102_speed_current_public)
                 {
-                    label_cpu_102_current_tack_val.ForeColor = blue;
+                    label_cpu_102_current_tack_val.ForeColor = below_half_color;
                 }
                 else
                 {
-                    label_cpu_102_current_tack_val.ForeColor = green;
+                    label_cpu_102_current_tack_val.ForeColor = in_range_color;
                 }
                 label_cpu_103_current_tack_val.Text = limit_string(colletion_usage_numbers.cpu_core_thread_103_speed_current_public.ToString(), 6);
                 if (colletion_usage_numbers.cpu_tack_max_public < colletion_usage_numbers.cpu_core_thread_103_speed_current_public)
                 {
-                    label_cpu_103_current_tack_val.ForeColor = red;
+                    label_cpu_103_current_tack_val.ForeColor = above_max_color;
                 }
                 else if (colletion_usage_numbers.cpu_tack_max_public / 2 > colletion_usage_numbers.cpu_core_thread_103_speed_current_public)
                 {
-                    label_cpu_103_current_tack_val.ForeColor = blue;
+                    label_cpu_103_current_tack_val.ForeColor = below_half_color;
                 }
                 else
                 {
-                    label_cpu_103_current_tack_val.ForeColor = green;
+                    label_cpu_103_current_tack_val.ForeColor = in_range_color;
                 }
                 label_cpu_104_current_tack_val.Text = limit_string(colletion_usage_numbers.cpu_core_thread_104_speed_current_public.ToString(), 6);
                 if (colletion_usage_numbers.cpu_tack_max_public < colletion_usage_numbers.cpu_core_thread_104_speed_current_public)
                 {
-                    label_cpu_104_current_tack_val.ForeColor = red;
+                    label_cpu_104_current_tack_val.ForeColor = above_max_color;
                 }
                 else if (colletion_usage_numbers.cpu_tack_max_public / 2 > colletion_usage_numbers.cpu_core_thread_104_speed_current_public)
                 {
-                    label_cpu_104_current_tack_val.ForeColor = blue;
+                    label_cpu_104_current_tack_val.ForeColor = below_half_color;
                 }
                 else
                 {
-                    label_cpu_104_current_tack_val.ForeColor = green;
+                    label_cpu_104_current_tack_val.ForeColor = in_range_color;
                 }
                 label_cpu_105_current_tack_val.Text =limit_string( colletion_usage_numbers.cpu_core_thread_105_speed_current_public.ToString(), 6);
                 if (colletion_usage_numbers.cpu_tack_max_public < colletion_usage_numbers.cpu_core_thread_105_speed_current_public)
                 {
-                    label_cpu_105_current_tack_val.ForeColor = red;
+                    label_cpu_105_current_tack_val.ForeColor = above_max_color;
                 }
                 else if (colletion_usage_numbers.cpu_tack_max_public / 2 > colletion_usage_numbers.cpu_core_thread_105_speed_current_public)
                 {
-                    label_cpu_105_current_tack_val.ForeColor = blue;
+                    label_cpu_105_current_tack_val.ForeColor = below_half_color;
                 }
                 else
                 {
-                    label_cpu_105_current_tack_val.ForeColor = green;
+                    label_cpu_105_current_tack_val.ForeColor = in_range_color;
                 }
                 label_cpu_106_current_tack_val.Text = limit_string(colletion_usage_numbers.cpu_core_thread_106_speed_current_public.ToString(), 6);
                 if (colletion_usage_numbers.cpu_tack_max_public < colletion_usage_numbers.cpu_core_thread_106_speed_current_public)
                 {
-                    label_cpu_106_current_tack_val.ForeColor = red;
+                    label_cpu_106_current_tack_val.ForeColor = above_max_color;
                 }
                 else if (colletion_usage_numbers.cpu_tack_max_public / 2 > colletion_usage_numbers.cpu_core_thread_106_speed_current_public)
                 {
-                    label_cpu_106_current_tack_val.ForeColor = blue;
+                    label_cpu_106_current_tack_val.ForeColor = below_half_color;
                 }
                 else
                 {
-                    label_cpu_106_current_tack_val.ForeColor = green;
+                    label_cpu_106_current_tack_val.ForeColor = in_range_color;
                 }
                 label_cpu_107_current_tack_val.Text =limit_string( colletion_usage_numbers.cpu_core_thread_107_speed_current_public.ToString(), 6);
                 if (colletion_usage_numbers.cpu_tack_max_public < colletion_usage_numbers.cpu_core_thread_107_speed_current_public)
                 {
-                    label_cpu_107_current_tack_val.ForeColor = red;
+                    label_cpu_107_current_tack_val.ForeColor = above_max_color;
                 }
                 else if (colletion_usage_numbers.cpu_tack_max_public / 2 > colletion_usage_numbers.cpu_core_thread_107_speed_current_public)
                 {
-                    label_cpu_107_current_tack_val.ForeColor = blue;
+                    label_cpu_107_current_tack_val.ForeColor = below_half_color;
                 }
                 else
                 {
-                    label_cpu_107_current_tack_val.ForeColor = green;
+                    label_cpu_107_current_tack_val.ForeColor = in_range_color;
                 }
                 label_cpu_108_current_tack_val.Text =limit_string( colletion_usage_numbers.cpu_core_thread_108_speed_current_public.ToString(), 6);
                 if (colletion_usage_numbers.cpu_tack_max_public < colletion_usage_numbers.cpu_core_thread_108_speed_current_public)
                 {
-                    label_cpu_108_current_tack_val.ForeColor = red;
+                    label_cpu_108_current_tack_val.ForeColor = above_max_color;
                 }
                 else if (colletion_usage_numbers.cpu_tack_max_public / 2 > colletion_usage_numbers.cpu_core_thread_108_speed_current_public)
                 {
-                    label_cpu_108_current_tack_val.ForeColor = blue;
+                    label_cpu_108_current_tack_val.ForeColor = below_half_color;
                 }
                 else
                 {
-                    label_cpu_108_current_tack_val.ForeColor = green;
+                    label_cpu_108_current_tack_val.ForeColor = in_range_color;
                 }
                 label_cpu_109_current_tack_val.Text = limit_string(colletion_usage_numbers.cpu_core_thread_109_speed_current_public.ToString(), 6);
                 if (colletion_usage_numbers.cpu_tack_max_public < colletion_usage_numbers.cpu_core_thread_109_speed_current_public)
                 {
-                    label_cpu_109_current_tack_val.ForeColor = red;
+                    label_cpu_109_current_tack_val.ForeColor = above_max_color;
                 }
                 else if (colletion_usage_numbers.cpu_tack_max_public / 2 > colletion_usage_numbers.cpu_core_thread_109_speed_current_public)
                 {
-                    label_cpu_109_current_tack_val.ForeColor = blue;
+                    label_cpu_109_current_tack_val.ForeColor = below_half_color;
                 }
                 else
                 {
-                    label_cpu_109_current_tack_val.ForeColor = green;
+                    label_cpu_109_current_tack_val.ForeColor = in_range_color;
                 }
                 label_cpu_110_current_tack_val.Text = limit_string(colletion_usage_numbers.cpu_core_thread_110_speed_current_public.ToString(), 6);
                 if (colletion_usage_numbers.cpu_tack_max_public < colletion_usage_numbers.cpu_core_thread_110_speed_current_public)
                 {
-                    label_cpu_110_current_tack_val.ForeColor = red;
+                    label_cpu_110_current_tack_val.ForeColor = above_max_color;
                 }
                 else if (colletion_usage_numbers.cpu_tack_max_public / 2 > colletion_usage_numbers.cpu_core_thread_110_speed_current_public)
                 {
-                    label_cpu_110_current_tack_val.ForeColor = blue;
+                    label_cpu_110_current_tack_val.ForeColor = below_half_color;
                 }
                 else
                 {
-                    label_cpu_110_current_tack_val.ForeColor = green;
+                    label_cpu_110_current_tack_val.ForeColor = in_range_color;
                 }
                 label_cpu_111_current_tack_val.Text =limit_string( colletion_usage_numbers.cpu_core_thread_111_speed_current_public.ToString(), 6);
                 if (colletion_usage_numbers.cpu_tack_max_public < colletion_usage_numbers.cpu_core_thread_111_speed_current_public)
                 {
-                    label_cpu_111_current_tack_val.ForeColor = red;
+                    label_cpu_111_current_tack_val.ForeColor = above_max_color;
                 }
                 else if (colletion_usage_numbers.cpu_tack_max_public / 2 > colletion_usage_numbers.cpu_core_thread_111_speed_current_public)
                 {
-                    label_cpu_111_current_tack_val.ForeColor = blue;
+                    label_cpu_111_current_tack_val.ForeColor = below_half_color;
                 }
                 else
                 {
-                    label_cpu_111_current_tack_val.ForeColor = green;
+                    label_cpu_111_current_tack_val.ForeColor = in_range_color;
                 }
                 label_cpu_112_current_tack_val.Text = limit_string(colletion_usage_numbers.cpu_core_thread_112_speed_current_public.ToString(), 6);
                 if (colletion_usage_numbers.cpu_tack_max_public < colletion_usage_numbers.cpu_core_thread_112_speed_current_public)
                 {
-                    label_cpu_112_current_tack_val.ForeColor = red;
+                    label_cpu_112_current_tack_val.ForeColor = above_max_color;
                 }
                 else if (colletion_usage_numbers.cpu_tack_max_public / 2 > colletion_usage_numbers.cpu_core_thread_112_speed_current_public)
                 {
-                    label_cpu_112_current_tack_val.ForeColor = blue;
+                    label_cpu_112_current_tack_val.ForeColor = below_half_color;
                 }
                 else
                 {
-                    label_cpu_112_current_tack_val.ForeColor = green;
+                    label_cpu_112_current_tack_val.ForeColor = in_range_color;
                 }
                 label_cpu_113_current_tack_val.Text =limit_string( colletion_usage_numbers.cpu_core_thread_113_speed_current_public.ToString(), 6);
                 if (colletion_usage_numbers.cpu_tack_max_public < colletion_usage_numbers.cpu_core_thread_113_speed_current_public)
                 {
-                    label_cpu_113_current_tack_val.ForeColor = red;
+                    label_cpu_113_current_tack_val.ForeColor = above_max_color;
                 }
                 else if (colletion_usage_numbers.cpu_tack_max_public / 2 > colletion_usage_numbers.cpu_core_thread_113_speed_current_public)
                 {
-                    label_cpu_113_current_tack_val.ForeColor = blue;
+                    label_cpu_113_current_tack_val.ForeColor = below_half_color;
                 }
                 else
                 {
-                    label_cpu_113_current_tack_val.ForeColor = green;
+                    label_cpu_113_current_tack_val.ForeColor = in_range_color;
                 }
                 label_cpu_114_current_tack_val.Text = limit_string(colletion_usage_numbers.cpu_core_thread_114_speed_current_public.ToString(), 6);
                 if (colletion_usage_numbers.cpu_tack_max_public < colletion_usage_numbers.cpu_core_thread_114_speed_current_public)
                 {
-                    label_cpu_114_current_tack_val.ForeColor = red;
+                    label_cpu_114_current_tack_val.ForeColor = above_max_color;
                 }
                 else if (colletion_usage_numbers.cpu_tack_max_public / 2 > colletion_usage_numbers.cpu_core_thread_114_speed_current_public)
                 {
-                    label_cpu_114_current_tack_val.ForeColor = blue;
+                    label_cpu_114_current_tack_val.ForeColor = below_half_color;
                 }
                 else
                 {
-                    label_cpu_114_current_tack_val.ForeColor = green;
+                    label_cpu_114_current_tack_val.ForeColor = in_range_color;
                 }
                 label_cpu_115_current_tack_val.Text = limit_string(colletion_usage_numbers.cpu_core_thread_115_speed_current_public.ToString(), 6);
                 if (colletion_usage_numbers.cpu_tack_max_public < colletion_usage_numbers.cpu_core_thread_115_speed_current_public)
                 {
-                    label_cpu_115_current_tack_val.ForeColor = red;
+                    label_cpu_115_current_tack_val.ForeColor = above_max_color;
                 }
                 else if (colletion_usage_numbers.cpu_tack_max_public / 2 > colletion_usage_numbers.cpu_core_thread_115_speed_current_public)
                 {
-                    label_cpu_115_current_tack_val.ForeColor = blue;
+                    label_cpu_115_current_tack_val.ForeColor = below_half_color;
                 }
                 else
                 {
-                    label_cpu_115_current_tack_val.ForeColor = green;
+                    label_cpu_115_current_tack_val.ForeColor = in_range_color;
                 }
                 label_cpu_116_current_tack_val.Text = limit_string(colletion_usage_numbers.cpu_core_thread_116_speed_current_public.ToString(), 6);
                 if (colletion_usage_numbers.cpu_tack_max_public < colletion_usage_numbers.cpu_core_thread_116_speed_current_public)
                 {
-                    label_cpu_116_current_tack_val.ForeColor = red;
+                    label_cpu_116_current_tack_val.ForeColor = above_max_color;
                 }
                 else if (colletion_usage_numbers.cpu_tack_max_public / 2 > colletion_usage_numbers.cpu_core_thread_116_speed_current_public)
                 {
-                    label_cpu_116_current_tack_val.ForeColor = blue;
+                    label_cpu_116_current_tack_val.ForeColor = below_half_color;
                 }
                 else
                 {
-                    label_cpu_116_current_tack_val.ForeColor = green;
+                    label_cpu_116_current_tack_val.ForeColor = in_range_color;
                 }
                 label_cpu_117_current_tack_val.Text =limit_string( colletion_usage_numbers.cpu_core_thread_117_speed_current_public.ToString(), 6);
                 if (colletion_usage_numbers.cpu_tack_max_public < colletion_usage_numbers.cpu_core_thread_117_speed_current_public)
                 {
-                    label_cpu_117_current_tack_val.ForeColor = red;
+                    label_cpu_117_current_tack_val.ForeColor = above_max_color;
                 }
                 else if (colletion_usage_numbers.cpu_tack_max_public / 2 > colletion_usage_numbers.cpu_core_thread_117_speed_current_public)
                 {
-                    label_cpu_117_current_tack_val.ForeColor = blue;
+                    label_cpu_117_current_tack_val.ForeColor = below_half_color;
                 }
                 else
                 {
-                    label_cpu_117_current_tack_val.ForeColor = green;
+                    label_cpu_117_current_tack_val.ForeColor = in_range_color;
                 }
                 label_cpu_118_current_tack_val.Text =limit_string( colletion_usage_numbers.cpu_core_thread_118_speed_current_public.ToString(), 6);
                 if (colletion_usage_numbers.cpu_tack_max_public < colletion_usage_numbers.cpu_core_thread_118_speed_current_public)
                 {
-                    label_cpu_118_current_tack_val.ForeColor = red;
+                    label_cpu_118_current_tack_val.ForeColor = above_max_color;
                 }
                 else if (colletion_usage_numbers.cpu_tack_max_public / 2 > colletion_usage_numbers.cpu_core_thread_118_speed_current_public)
                 {
-                    label_cpu_118_current_tack_val.ForeColor = blue;
+                    label_cpu_118_current_tack_val.ForeColor = below_half_color;
                 }
                 else
                 {
-                    label_cpu_118_current_tack_val.ForeColor = green;
+                    label_cpu_118_current_tack_val.ForeColor = in_range_color;
                 }
                 label_cpu_119_current_tack_val.Text = limit_string(colletion_usage_numbers.cpu_core_thread_119_speed_current_public.ToString(), 6);
                 if (colletion_usage_numbers.cpu_tack_max_public < colletion_usage_numbers.cpu_core_thread_119_speed_current_public)
                 {
-                    label_cpu_119_current_tack_val.ForeColor = red;
+                    label_cpu_119_current_tack_val.ForeColor = above_max_color;
                 }
                 else if (colletion_usage_numbers.cpu_tack_max_public / 2 > colletion_usage_numbers.cpu_core_thread_119_speed_current_public)
                 {
-                    label_cpu_119_current_tack_val.ForeColor = blue;
+                    label_cpu_119_current_tack_val.ForeColor = below_half_color;
                 }
                 else
                 {
-                    label_cpu_119_current_tack_val.ForeColor = green;
+                    label_cpu_119_current_tack_val.ForeColor = in_range_color;
                 }
                 label_cpu_120_current_tack_val.Text = limit_string(colletion_usage_numbers.cpu_core_thread_120_speed_current_public.ToString(), 6);
                 if (colletion_usage_numbers.cpu_tack_max_public < colletion_usage_numbers.cpu_core_thread_120_speed_current_public)
                 {
-                    label_cpu_120_current_tack_val.ForeColor = red;
+                    label_cpu_120_current_tack_val.ForeColor = above_max_color;
                 }
                 else if (colletion_usage_numbers.cpu_tack_max_public / 2 > colletion_usage_numbers.cpu_core_thread_120_speed_current_public)
                 {
-                    label_cpu_120_current_tack_val.ForeColor = blue;
+                    label_cpu_120_current_tack_val.ForeColor = below_half_color;
                 }
                 else
                 {
-                    label_cpu_120_current_tack_val.ForeColor = green;
+                    label_cpu_120_current_tack_val.ForeColor = in_range_color;
                 }
                 label_cpu_121_current_tack_val.Text =limit_string( colletion_usage_numbers.cpu_core_thread_121_speed_current_public.ToString(), 6);
                 if (colletion_usage_numbers.cpu_tack_max_public < colletion_usage_numbers.cpu_core_thread_121_speed_current_public)
                 {
-                    label_cpu_121_current_tack_val.ForeColor = red;
+                    label_cpu_121_current_tack_val.ForeColor = above_max_color;
                 }
                 else if (colletion_usage_numbers.cpu_tack_max_public / 2 > colletion_usage_numbers.cpu_core_thread_121_speed_current_public)
                 {
-                    label_cpu_121_current_tack_val.ForeColor = blue;
+                    label_cpu_121_current_tack_val.ForeColor = below_half_color;
                 }
                 else
                 {
-                    label_cpu_121_current_tack_val.ForeColor = green;
+                    label_cpu_121_current_tack_val.ForeColor = in_range_color;
                 }
                 label_cpu_122_current_tack_val.Text =limit_string( colletion_usage_numbers.cpu_core_thread_122_speed_current_public.ToString(), 6);
                 if (colletion_usage_numbers.cpu_tack_max_public < colletion_usage_numbers.cpu_core_thread_122_speed_current_public)
                 {
-                    label_cpu_122_current_tack_val.ForeColor = red;
+                    label_cpu_122_current_tack_val.ForeColor = above_max_color;
                 }
                 else if (colletion_usage_numbers.cpu_tack_max_public / 2 > colletion_usage_numbers.cpu_core_thread_122_speed_current_public)
                 {
-                    label_cpu_122_current_tack_val.ForeColor = blue;
+                    label_cpu_122_current_tack_val.ForeColor = below_half_color;
                 }
                 else
                 {
-                    label_cpu_122_current_tack_val.ForeColor = green;
+                    label_cpu_122_current_tack_val.ForeColor = in_range_color;
                 }
                 label_cpu_123_current_tack_val.Text = limit_string(colletion_usage_numbers.cpu_core_thread_123_speed_current_public.ToString(), 6);
                 if (colletion_usage_numbers.cpu_tack_max_public < colletion_usage_numbers.cpu_core_thread_123_speed_current_public)
                 {
-                    label_cpu_123_current_tack_val.ForeColor = red;
+                    label_cpu_123_current_tack_val.ForeColor = above_max_color;
                 }
                 else if (colletion_usage_numbers.cpu_tack_max_public / 2 > colletion_usage_numbers.cpu_core_thread_123_speed_current_public)
                 {
-                    label_cpu_123_current_tack_val.ForeColor = blue;
+                    label_cpu_123_current_tack_val.ForeColor = below_half_color;
                 }
                 else
                 {
-                    label_cpu_123_current_tack_val.ForeColor = green;
+                    label_cpu_123_current_tack_val.ForeColor = in_range_color;
                 }
                 label_cpu_124_current_tack_val.Text = limit_string(colletion_usage_numbers.cpu_core_thread_124_speed_current_public.ToString(), 6);
                 if (colletion_usage_numbers.cpu_tack_max_public < colletion_usage_numbers.cpu_core_thread_124_speed_current_public)
                 {
-                    label_cpu_124_current_tack_val.ForeColor = red;
+                    label_cpu_124_current_tack_val.ForeColor = above_max_color;
                 }
                 else if (colletion_usage_numbers.cpu_tack_max_public / 2 > colletion_usage_numbers.cpu_core_thread_124_speed_current_public)
                 {
-                    label_cpu_124_current_tack_val.ForeColor = blue;
+                    label_cpu_124_current_tack_val.ForeColor = below_half_color;
                 }
                 else
                 {
-                    label_cpu_124_current_tack_val.ForeColor = green;
+                    label_cpu_124_current_tack_val.ForeColor = in_range_color;
                 }
                 label_cpu_125_current_tack_val.Text = limit_string(colletion_usage_numbers.cpu_core_thread_125_speed_current_public.ToString(), 6);
                 if (colletion_usage_numbers.cpu_tack_max_public < colletion_usage_numbers.cpu_core_thread_125_speed_current_public)
                 {
-                    label_cpu_125_current_tack_val.ForeColor = red;
+                    label_cpu_125_current_tack_val.ForeColor = above_max_color;
                 }
                 else if (colletion_usage_numbers.cpu_tack_max_public / 2 > colletion_usage_numbers.cpu_core_thread_125_speed_current_public)
                 {
-                    label_cpu_125_current_tack_val.ForeColor = blue;
+                    label_cpu_125_current_tack_val.ForeColor = below_half_color;
                 }
                 else
                 {
-                    label_cpu_125_current_tack_val.ForeColor = green;
+                    label_cpu_125_current_tack_val.ForeColor = in_range_color;
                 }
                 label_cpu_126_current_tack_val.Text = limit_string(colletion_usage_numbers.cpu_core_thread_126_speed_current_public.ToString(), 6);
                 if (colletion_usage_numbers.cpu_tack_max_public < colletion_usage_numbers.cpu_core_thread_126_speed_current_public)
                 {
-                    label_cpu_126_current_tack_val.ForeColor = red;
+                    label_cpu_126_current_tack_val.ForeColor = above_max_color;
                 }
                 else if (colletion_usage_numbers.cpu_tack_max_public / 2 > colletion_usage_numbers.cpu_core_thread_126_speed_current_public)
                 {
-                    label_cpu_126_current_tack_val.ForeColor = blue;
+                    label_cpu_126_current_tack_val.ForeColor = below_half_color;
                 }
                 else
                 {
-                    label_cpu_126_current_tack_val.ForeColor = green;
+                    label_cpu_126_current_tack_val.ForeColor = in_range_color;
                 }
                 // This is the last clock label. Thread 127 is the highest clock field shown, so
                 // clock fields run 0 to 127 while usage fields run 1 to 128.
                 label_cpu_127_current_tack_val.Text = limit_string(colletion_usage_numbers.cpu_core_thread_127_speed_current_public.ToString(), 6);
                 if (colletion_usage_numbers.cpu_tack_max_public < colletion_usage_numbers.cpu_core_thread_127_speed_current_public)
                 {
-                    label_cpu_127_current_tack_val.ForeColor = red;
+                    label_cpu_127_current_tack_val.ForeColor = above_max_color;
                 }
                 else if (colletion_usage_numbers.cpu_tack_max_public / 2 > colletion_usage_numbers.cpu_core_thread_127_speed_current_public)
                 {
-                    label_cpu_127_current_tack_val.ForeColor = blue;
+                    label_cpu_127_current_tack_val.ForeColor = below_half_color;
                 }
                 else
                 {
-                    label_cpu_127_current_tack_val.ForeColor = green;
+                    label_cpu_127_current_tack_val.ForeColor = in_range_color;
                 }
             }
             else
@@ -2070,15 +2069,15 @@ public partial class uc_cpu : UserControl
                 label_cpu_0_current_tack_val.Text = limit_string(colletion_usage_numbers.cpu_core_thread_0_speed_current_public.ToString(), 6);
                 if (colletion_usage_numbers.cpu_tack_max_public < colletion_usage_numbers.cpu_core_thread_0_speed_current_public)
                 {
-                    label_cpu_0_current_tack_val.ForeColor = red;
+                    label_cpu_0_current_tack_val.ForeColor = above_max_color;
                 }
                 else if (colletion_usage_numbers.cpu_tack_max_public / 2 > colletion_usage_numbers.cpu_core_thread_0_speed_current_public)
                 {
-                    label_cpu_0_current_tack_val.ForeColor = blue;
+                    label_cpu_0_current_tack_val.ForeColor = below_half_color;
                 }
                 else
                 {
-                    label_cpu_0_current_tack_val.ForeColor = green;
+                    label_cpu_0_current_tack_val.ForeColor = in_range_color;
                 }
 
                 // Label 17 also shows thread 0's speed with the same three colour bands. In detail
@@ -2087,15 +2086,15 @@ public partial class uc_cpu : UserControl
                 label_cpu_17_current_tack_val.Text = limit_string(colletion_usage_numbers.cpu_core_thread_0_speed_current_public.ToString(), 6);
                 if (colletion_usage_numbers.cpu_tack_max_public < colletion_usage_numbers.cpu_core_thread_0_speed_current_public)
                 {
-                    label_cpu_17_current_tack_val.ForeColor = red;
+                    label_cpu_17_current_tack_val.ForeColor = above_max_color;
                 }
                 else if (colletion_usage_numbers.cpu_tack_max_public / 2 > colletion_usage_numbers.cpu_core_thread_0_speed_current_public)
                 {
-                    label_cpu_17_current_tack_val.ForeColor = blue;
+                    label_cpu_17_current_tack_val.ForeColor = below_half_color;
                 }
                 else
                 {
-                    label_cpu_17_current_tack_val.ForeColor = green;
+                    label_cpu_17_current_tack_val.ForeColor = in_range_color;
                 }
             }
 

@@ -15,14 +15,14 @@ public partial class uc_cpu : UserControl
 	{
 		// True when the physical core count differs from the logical processor count. The rows are
 		// then captioned as core/thread pairs instead of one native core per row.
-		bool flag = false;
-		int num = System_meeter_ext.app_classes.functions.get_number_of_physical_cpu_cores();
+		bool htd_active = false;
+		int physical_core_count = System_meeter_ext.app_classes.functions.get_number_of_physical_cpu_cores();
 		int system_thread_count = System_meeter_ext.app_classes.functions.get_system_thread_count();
-		// For example, 4 physical cores and 8 threads set the flag, while 8 cores and 8 threads
+		// For example, 4 physical cores and 8 threads set htd_active, while 8 cores and 8 threads
 		// leave it false and every row reads "NATV".
-		if (num != system_thread_count)
+		if (physical_core_count != system_thread_count)
 		{
-			flag = true;
+			htd_active = true;
 		}
 		// The max clock is read once and stored in the shared collection, so every row below, and
 		// the detail total row, shows the same "/<max>MHz" text.
@@ -39,9 +39,9 @@ public partial class uc_cpu : UserControl
 		{
 			label_cpu_0_max_tack_val.Text = "/" + System_meeter_ext.app_classes.colletion_usage_numbers.cpu_tack_max_public + "MHz";
 			label_titel_cpu0.Text = "CPU 0";
-			// With the flag set, row 0 is the first thread of core 0. Otherwise it is a native
+			// With htd_active set, row 0 is the first thread of core 0. Otherwise it is a native
 			// core.
-			if (flag)
+			if (htd_active)
 			{
 				label_titel_htd0.Text = "HTD 0";
 			}
@@ -63,10 +63,10 @@ public partial class uc_cpu : UserControl
 		if (system_thread_count >= 2)
 		{
 			label_cpu_1_max_tack_val.Text = "/" + System_meeter_ext.app_classes.colletion_usage_numbers.cpu_tack_max_public + "MHz";
-			// With the flag set, row i is captioned "CPU i/2" and "HTD i%2", pairing two threads
+			// With htd_active set, row i is captioned "CPU i/2" and "HTD i%2", pairing two threads
 			// per core. For example, row 1 gives CPU 0 / HTD 1 and row 5 gives CPU 2 / HTD 1. This
 			// pairing assumes exactly two threads per core.
-			if (flag)
+			if (htd_active)
 			{
 				label_titel_cpu1.Text = "CPU 0";
 				label_titel_htd1.Text = "HTD 1";
@@ -88,7 +88,7 @@ public partial class uc_cpu : UserControl
 		{
 			label_cpu_2_max_tack_val.Text = "/" + System_meeter_ext.app_classes.colletion_usage_numbers.cpu_tack_max_public + "MHz";
 			// Row 2 starts the second core when hyper-threading is detected: CPU 1 / HTD 0.
-			if (flag)
+			if (htd_active)
 			{
 				label_titel_cpu2.Text = "CPU 1";
 				label_titel_htd2.Text = "HTD 0";
@@ -105,7 +105,7 @@ public partial class uc_cpu : UserControl
 		if (system_thread_count >= 4)
 		{
 			label_cpu_3_max_tack_val.Text = "/" + System_meeter_ext.app_classes.colletion_usage_numbers.cpu_tack_max_public + "MHz";
-			if (flag)
+			if (htd_active)
 			{
 				label_titel_cpu3.Text = "CPU 1";
 				label_titel_htd3.Text = "HTD 1";
@@ -123,7 +123,7 @@ public partial class uc_cpu : UserControl
 		if (system_thread_count >= 5)
 		{
 			label_cpu_4_max_tack_val.Text = "/" + System_meeter_ext.app_classes.colletion_usage_numbers.cpu_tack_max_public + "MHz";
-			if (flag)
+			if (htd_active)
 			{
 				label_titel_cpu4.Text = "CPU 2";
 				label_titel_htd4.Text = "HTD 0";
@@ -140,7 +140,7 @@ public partial class uc_cpu : UserControl
 		if (system_thread_count >= 6)
 		{
 			label_cpu_5_max_tack_val.Text = "/" + System_meeter_ext.app_classes.colletion_usage_numbers.cpu_tack_max_public + "MHz";
-			if (flag)
+			if (htd_active)
 			{
 				label_titel_cpu5.Text = "CPU 2";
 				label_titel_htd5.Text = "HTD 1";
@@ -157,7 +157,7 @@ public partial class uc_cpu : UserControl
 		if (system_thread_count >= 7)
 		{
 			label_cpu_6_max_tack_val.Text = "/" + System_meeter_ext.app_classes.colletion_usage_numbers.cpu_tack_max_public + "MHz";
-			if (flag)
+			if (htd_active)
 			{
 				label_titel_cpu6.Text = "CPU 3";
 				label_titel_htd6.Text = "HTD 0";
@@ -176,7 +176,7 @@ public partial class uc_cpu : UserControl
 		if (system_thread_count >= 8)
 		{
 			label_cpu_7_max_tack_val.Text = "/" + System_meeter_ext.app_classes.colletion_usage_numbers.cpu_tack_max_public + "MHz";
-			if (flag)
+			if (htd_active)
 			{
 				label_titel_cpu7.Text = "CPU 3";
 				label_titel_htd7.Text = "HTD 1";
@@ -193,7 +193,7 @@ public partial class uc_cpu : UserControl
 		if (system_thread_count >= 9)
 		{
 			label_cpu_8_max_tack_val.Text = "/" + System_meeter_ext.app_classes.colletion_usage_numbers.cpu_tack_max_public + "MHz";
-			if (flag)
+			if (htd_active)
 			{
 				label_titel_cpu8.Text = "CPU 4";
 				label_titel_htd8.Text = "HTD 0";
@@ -210,7 +210,7 @@ public partial class uc_cpu : UserControl
 		if (system_thread_count >= 10)
 		{
 			label_cpu_9_max_tack_val.Text = "/" + System_meeter_ext.app_classes.colletion_usage_numbers.cpu_tack_max_public + "MHz";
-			if (flag)
+			if (htd_active)
 			{
 				label_titel_cpu9.Text = "CPU 4";
 				label_titel_htd9.Text = "HTD 1";
@@ -227,7 +227,7 @@ public partial class uc_cpu : UserControl
 		if (system_thread_count >= 11)
 		{
 			label_cpu_10_max_tack_val.Text = "/" + System_meeter_ext.app_classes.colletion_usage_numbers.cpu_tack_max_public + "MHz";
-			if (flag)
+			if (htd_active)
 			{
 				label_titel_cpu10.Text = "CPU 5";
 				label_titel_htd10.Text = "HTD 0";
@@ -244,7 +244,7 @@ public partial class uc_cpu : UserControl
 		if (system_thread_count >= 12)
 		{
 			label_cpu_11_max_tack_val.Text = "/" + System_meeter_ext.app_classes.colletion_usage_numbers.cpu_tack_max_public + "MHz";
-			if (flag)
+			if (htd_active)
 			{
 				label_titel_cpu11.Text = "CPU 5";
 				label_titel_htd11.Text = "HTD 1";
@@ -261,7 +261,7 @@ public partial class uc_cpu : UserControl
 		if (system_thread_count >= 13)
 		{
 			label_cpu_12_max_tack_val.Text = "/" + System_meeter_ext.app_classes.colletion_usage_numbers.cpu_tack_max_public + "MHz";
-			if (flag)
+			if (htd_active)
 			{
 				label_titel_cpu12.Text = "CPU 6";
 				label_titel_htd12.Text = "HTD 0";
@@ -278,7 +278,7 @@ public partial class uc_cpu : UserControl
 		if (system_thread_count >= 14)
 		{
 			label_cpu_13_max_tack_val.Text = "/" + System_meeter_ext.app_classes.colletion_usage_numbers.cpu_tack_max_public + "MHz";
-			if (flag)
+			if (htd_active)
 			{
 				label_titel_cpu13.Text = "CPU 6";
 				label_titel_htd13.Text = "HTD 1";
@@ -295,7 +295,7 @@ public partial class uc_cpu : UserControl
 		if (system_thread_count >= 15)
 		{
 			label_cpu_14_max_tack_val.Text = "/" + System_meeter_ext.app_classes.colletion_usage_numbers.cpu_tack_max_public + "MHz";
-			if (flag)
+			if (htd_active)
 			{
 				label_titel_cpu14.Text = "CPU 7";
 				label_titel_htd14.Text = "HTD 0";
@@ -313,7 +313,7 @@ public partial class uc_cpu : UserControl
 		if (system_thread_count >= 16)
 		{
 			label_cpu_15_max_tack_val.Text = "/" + System_meeter_ext.app_classes.colletion_usage_numbers.cpu_tack_max_public + "MHz";
-			if (flag)
+			if (htd_active)
 			{
 				label_titel_cpu15.Text = "CPU 7";
 				label_titel_htd15.Text = "HTD 1";
@@ -330,7 +330,7 @@ public partial class uc_cpu : UserControl
 		if (system_thread_count >= 17)
 		{
 			label_cpu_16_max_tack_val.Text = "/" + System_meeter_ext.app_classes.colletion_usage_numbers.cpu_tack_max_public + "MHz";
-			if (flag)
+			if (htd_active)
 			{
 				label_titel_cpu16.Text = "CPU 8";
 				label_titel_htd16.Text = "HTD 0";
@@ -349,7 +349,7 @@ public partial class uc_cpu : UserControl
 		if (system_thread_count >= 18)
 		{
 			label_cpu_17_max_tack_val.Text = "/" + System_meeter_ext.app_classes.colletion_usage_numbers.cpu_tack_max_public + "MHz";
-			if (flag)
+			if (htd_active)
 			{
 				label_titel_cpu17.Text = "CPU 8";
 				label_titel_htd17.Text = "HTD 1";
@@ -366,7 +366,7 @@ public partial class uc_cpu : UserControl
 		if (system_thread_count >= 19)
 		{
 			label_cpu_18_max_tack_val.Text = "/" + System_meeter_ext.app_classes.colletion_usage_numbers.cpu_tack_max_public + "MHz";
-			if (flag)
+			if (htd_active)
 			{
 				label_titel_cpu18.Text = "CPU 9";
 				label_titel_htd18.Text = "HTD 0";
@@ -383,7 +383,7 @@ public partial class uc_cpu : UserControl
 		if (system_thread_count >= 20)
 		{
 			label_cpu_19_max_tack_val.Text = "/" + System_meeter_ext.app_classes.colletion_usage_numbers.cpu_tack_max_public + "MHz";
-			if (flag)
+			if (htd_active)
 			{
 				label_titel_cpu19.Text = "CPU 9";
 				label_titel_htd19.Text = "HTD 1";
@@ -400,7 +400,7 @@ public partial class uc_cpu : UserControl
 		if (system_thread_count >= 21)
 		{
 			label_cpu_20_max_tack_val.Text = "/" + System_meeter_ext.app_classes.colletion_usage_numbers.cpu_tack_max_public + "MHz";
-			if (flag)
+			if (htd_active)
 			{
 				label_titel_cpu20.Text = "CPU 10";
 				label_titel_htd20.Text = "HTD 0";
@@ -417,7 +417,7 @@ public partial class uc_cpu : UserControl
 		if (system_thread_count >= 22)
 		{
 			label_cpu_21_max_tack_val.Text = "/" + System_meeter_ext.app_classes.colletion_usage_numbers.cpu_tack_max_public + "MHz";
-			if (flag)
+			if (htd_active)
 			{
 				label_titel_cpu21.Text = "CPU 10";
 				label_titel_htd21.Text = "HTD 1";
@@ -434,7 +434,7 @@ public partial class uc_cpu : UserControl
 		if (system_thread_count >= 23)
 		{
 			label_cpu_22_max_tack_val.Text = "/" + System_meeter_ext.app_classes.colletion_usage_numbers.cpu_tack_max_public + "MHz";
-			if (flag)
+			if (htd_active)
 			{
 				label_titel_cpu22.Text = "CPU 11";
 				label_titel_htd22.Text = "HTD 0";
@@ -451,7 +451,7 @@ public partial class uc_cpu : UserControl
 		if (system_thread_count >= 24)
 		{
 			label_cpu_23_max_tack_val.Text = "/" + System_meeter_ext.app_classes.colletion_usage_numbers.cpu_tack_max_public + "MHz";
-			if (flag)
+			if (htd_active)
 			{
 				label_titel_cpu23.Text = "CPU 11";
 				label_titel_htd23.Text = "HTD 1";
@@ -468,7 +468,7 @@ public partial class uc_cpu : UserControl
 		if (system_thread_count >= 25)
 		{
 			label_cpu_24_max_tack_val.Text = "/" + System_meeter_ext.app_classes.colletion_usage_numbers.cpu_tack_max_public + "MHz";
-			if (flag)
+			if (htd_active)
 			{
 				label_titel_cpu24.Text = "CPU 12";
 				label_titel_htd24.Text = "HTD 0";
@@ -485,7 +485,7 @@ public partial class uc_cpu : UserControl
 		if (system_thread_count >= 26)
 		{
 			label_cpu_25_max_tack_val.Text = "/" + System_meeter_ext.app_classes.colletion_usage_numbers.cpu_tack_max_public + "MHz";
-			if (flag)
+			if (htd_active)
 			{
 				label_titel_cpu25.Text = "CPU 12";
 				label_titel_htd25.Text = "HTD 1";
@@ -502,7 +502,7 @@ public partial class uc_cpu : UserControl
 		if (system_thread_count >= 27)
 		{
 			label_cpu_26_max_tack_val.Text = "/" + System_meeter_ext.app_classes.colletion_usage_numbers.cpu_tack_max_public + "MHz";
-			if (flag)
+			if (htd_active)
 			{
 				label_titel_cpu26.Text = "CPU 13";
 				label_titel_htd26.Text = "HTD 0";
@@ -519,7 +519,7 @@ public partial class uc_cpu : UserControl
 		if (system_thread_count >= 28)
 		{
 			label_cpu_27_max_tack_val.Text = "/" + System_meeter_ext.app_classes.colletion_usage_numbers.cpu_tack_max_public + "MHz";
-			if (flag)
+			if (htd_active)
 			{
 				label_titel_cpu27.Text = "CPU 13";
 				label_titel_htd27.Text = "HTD 1";
@@ -536,7 +536,7 @@ public partial class uc_cpu : UserControl
 		if (system_thread_count >= 29)
 		{
 			label_cpu_28_max_tack_val.Text = "/" + System_meeter_ext.app_classes.colletion_usage_numbers.cpu_tack_max_public + "MHz";
-			if (flag)
+			if (htd_active)
 			{
 				label_titel_cpu28.Text = "CPU 14";
 				label_titel_htd28.Text = "HTD 0";
@@ -553,7 +553,7 @@ public partial class uc_cpu : UserControl
 		if (system_thread_count >= 30)
 		{
 			label_cpu_29_max_tack_val.Text = "/" + System_meeter_ext.app_classes.colletion_usage_numbers.cpu_tack_max_public + "MHz";
-			if (flag)
+			if (htd_active)
 			{
 				label_titel_cpu29.Text = "CPU 14";
 				label_titel_htd29.Text = "HTD 1";
@@ -570,7 +570,7 @@ public partial class uc_cpu : UserControl
 		if (system_thread_count >= 31)
 		{
 			label_cpu_30_max_tack_val.Text = "/" + System_meeter_ext.app_classes.colletion_usage_numbers.cpu_tack_max_public + "MHz";
-			if (flag)
+			if (htd_active)
 			{
 				label_titel_cpu30.Text = "CPU 15";
 				label_titel_htd30.Text = "HTD 0";
@@ -587,7 +587,7 @@ public partial class uc_cpu : UserControl
 		if (system_thread_count >= 32)
 		{
 			label_cpu_31_max_tack_val.Text = "/" + System_meeter_ext.app_classes.colletion_usage_numbers.cpu_tack_max_public + "MHz";
-			if (flag)
+			if (htd_active)
 			{
 				label_titel_cpu31.Text = "CPU 15";
 				label_titel_htd31.Text = "HTD 1";
@@ -604,7 +604,7 @@ public partial class uc_cpu : UserControl
 		if (system_thread_count >= 33)
 		{
 			label_cpu_32_max_tack_val.Text = "/" + System_meeter_ext.app_classes.colletion_usage_numbers.cpu_tack_max_public + "MHz";
-			if (flag)
+			if (htd_active)
 			{
 				label_titel_cpu32.Text = "CPU 16";
 				label_titel_htd32.Text = "HTD 0";
@@ -621,7 +621,7 @@ public partial class uc_cpu : UserControl
 		if (system_thread_count >= 34)
 		{
 			label_cpu_33_max_tack_val.Text = "/" + System_meeter_ext.app_classes.colletion_usage_numbers.cpu_tack_max_public + "MHz";
-			if (flag)
+			if (htd_active)
 			{
 				label_titel_cpu33.Text = "CPU 16";
 				label_titel_htd33.Text = "HTD 1";
@@ -638,7 +638,7 @@ public partial class uc_cpu : UserControl
 		if (system_thread_count >= 35)
 		{
 			label_cpu_34_max_tack_val.Text = "/" + System_meeter_ext.app_classes.colletion_usage_numbers.cpu_tack_max_public + "MHz";
-			if (flag)
+			if (htd_active)
 			{
 				label_titel_cpu34.Text = "CPU 17";
 				label_titel_htd34.Text = "HTD 0";
@@ -655,7 +655,7 @@ public partial class uc_cpu : UserControl
 		if (system_thread_count >= 36)
 		{
 			label_cpu_35_max_tack_val.Text = "/" + System_meeter_ext.app_classes.colletion_usage_numbers.cpu_tack_max_public + "MHz";
-			if (flag)
+			if (htd_active)
 			{
 				label_titel_cpu35.Text = "CPU 17";
 				label_titel_htd35.Text = "HTD 1";
@@ -672,7 +672,7 @@ public partial class uc_cpu : UserControl
 		if (system_thread_count >= 37)
 		{
 			label_cpu_36_max_tack_val.Text = "/" + System_meeter_ext.app_classes.colletion_usage_numbers.cpu_tack_max_public + "MHz";
-			if (flag)
+			if (htd_active)
 			{
 				label_titel_cpu36.Text = "CPU 18";
 				label_titel_htd36.Text = "HTD 0";
@@ -689,7 +689,7 @@ public partial class uc_cpu : UserControl
 		if (system_thread_count >= 38)
 		{
 			label_cpu_37_max_tack_val.Text = "/" + System_meeter_ext.app_classes.colletion_usage_numbers.cpu_tack_max_public + "MHz";
-			if (flag)
+			if (htd_active)
 			{
 				label_titel_cpu37.Text = "CPU 18";
 				label_titel_htd37.Text = "HTD 1";
@@ -706,7 +706,7 @@ public partial class uc_cpu : UserControl
 		if (system_thread_count >= 39)
 		{
 			label_cpu_38_max_tack_val.Text = "/" + System_meeter_ext.app_classes.colletion_usage_numbers.cpu_tack_max_public + "MHz";
-			if (flag)
+			if (htd_active)
 			{
 				label_titel_cpu38.Text = "CPU 19";
 				label_titel_htd38.Text = "HTD 0";
@@ -723,7 +723,7 @@ public partial class uc_cpu : UserControl
 		if (system_thread_count >= 40)
 		{
 			label_cpu_39_max_tack_val.Text = "/" + System_meeter_ext.app_classes.colletion_usage_numbers.cpu_tack_max_public + "MHz";
-			if (flag)
+			if (htd_active)
 			{
 				label_titel_cpu39.Text = "CPU 19";
 				label_titel_htd39.Text = "HTD 1";
@@ -740,7 +740,7 @@ public partial class uc_cpu : UserControl
 		if (system_thread_count >= 41)
 		{
 			label_cpu_40_max_tack_val.Text = "/" + System_meeter_ext.app_classes.colletion_usage_numbers.cpu_tack_max_public + "MHz";
-			if (flag)
+			if (htd_active)
 			{
 				label_titel_cpu40.Text = "CPU 20";
 				label_titel_htd40.Text = "HTD 0";
@@ -757,7 +757,7 @@ public partial class uc_cpu : UserControl
 		if (system_thread_count >= 42)
 		{
 			label_cpu_41_max_tack_val.Text = "/" + System_meeter_ext.app_classes.colletion_usage_numbers.cpu_tack_max_public + "MHz";
-			if (flag)
+			if (htd_active)
 			{
 				label_titel_cpu41.Text = "CPU 20";
 				label_titel_htd41.Text = "HTD 1";
@@ -774,7 +774,7 @@ public partial class uc_cpu : UserControl
 		if (system_thread_count >= 43)
 		{
 			label_cpu_42_max_tack_val.Text = "/" + System_meeter_ext.app_classes.colletion_usage_numbers.cpu_tack_max_public + "MHz";
-			if (flag)
+			if (htd_active)
 			{
 				label_titel_cpu42.Text = "CPU 21";
 				label_titel_htd42.Text = "HTD 0";
@@ -791,7 +791,7 @@ public partial class uc_cpu : UserControl
 		if (system_thread_count >= 44)
 		{
 			label_cpu_43_max_tack_val.Text = "/" + System_meeter_ext.app_classes.colletion_usage_numbers.cpu_tack_max_public + "MHz";
-			if (flag)
+			if (htd_active)
 			{
 				label_titel_cpu43.Text = "CPU 21";
 				label_titel_htd43.Text = "HTD 1";
@@ -808,7 +808,7 @@ public partial class uc_cpu : UserControl
 		if (system_thread_count >= 45)
 		{
 			label_cpu_44_max_tack_val.Text = "/" + System_meeter_ext.app_classes.colletion_usage_numbers.cpu_tack_max_public + "MHz";
-			if (flag)
+			if (htd_active)
 			{
 				label_titel_cpu44.Text = "CPU 22";
 				label_titel_htd44.Text = "HTD 0";
@@ -825,7 +825,7 @@ public partial class uc_cpu : UserControl
 		if (system_thread_count >= 46)
 		{
 			label_cpu_45_max_tack_val.Text = "/" + System_meeter_ext.app_classes.colletion_usage_numbers.cpu_tack_max_public + "MHz";
-			if (flag)
+			if (htd_active)
 			{
 				label_titel_cpu45.Text = "CPU 22";
 				label_titel_htd45.Text = "HTD 1";
@@ -842,7 +842,7 @@ public partial class uc_cpu : UserControl
 		if (system_thread_count >= 47)
 		{
 			label_cpu_46_max_tack_val.Text = "/" + System_meeter_ext.app_classes.colletion_usage_numbers.cpu_tack_max_public + "MHz";
-			if (flag)
+			if (htd_active)
 			{
 				label_titel_cpu46.Text = "CPU 23";
 				label_titel_htd46.Text = "HTD 0";
@@ -859,7 +859,7 @@ public partial class uc_cpu : UserControl
 		if (system_thread_count >= 48)
 		{
 			label_cpu_47_max_tack_val.Text = "/" + System_meeter_ext.app_classes.colletion_usage_numbers.cpu_tack_max_public + "MHz";
-			if (flag)
+			if (htd_active)
 			{
 				label_titel_cpu47.Text = "CPU 23";
 				label_titel_htd47.Text = "HTD 1";
@@ -876,7 +876,7 @@ public partial class uc_cpu : UserControl
 		if (system_thread_count >= 49)
 		{
 			label_cpu_48_max_tack_val.Text = "/" + System_meeter_ext.app_classes.colletion_usage_numbers.cpu_tack_max_public + "MHz";
-			if (flag)
+			if (htd_active)
 			{
 				label_titel_cpu48.Text = "CPU 24";
 				label_titel_htd48.Text = "HTD 0";
@@ -893,7 +893,7 @@ public partial class uc_cpu : UserControl
 		if (system_thread_count >= 50)
 		{
 			label_cpu_49_max_tack_val.Text = "/" + System_meeter_ext.app_classes.colletion_usage_numbers.cpu_tack_max_public + "MHz";
-			if (flag)
+			if (htd_active)
 			{
 				label_titel_cpu49.Text = "CPU 24";
 				label_titel_htd49.Text = "HTD 1";
@@ -910,7 +910,7 @@ public partial class uc_cpu : UserControl
 		if (system_thread_count >= 51)
 		{
 			label_cpu_50_max_tack_val.Text = "/" + System_meeter_ext.app_classes.colletion_usage_numbers.cpu_tack_max_public + "MHz";
-			if (flag)
+			if (htd_active)
 			{
 				label_titel_cpu50.Text = "CPU 25";
 				label_titel_htd50.Text = "HTD 0";
@@ -927,7 +927,7 @@ public partial class uc_cpu : UserControl
 		if (system_thread_count >= 52)
 		{
 			label_cpu_51_max_tack_val.Text = "/" + System_meeter_ext.app_classes.colletion_usage_numbers.cpu_tack_max_public + "MHz";
-			if (flag)
+			if (htd_active)
 			{
 				label_titel_cpu51.Text = "CPU 25";
 				label_titel_htd51.Text = "HTD 1";
@@ -944,7 +944,7 @@ public partial class uc_cpu : UserControl
 		if (system_thread_count >= 53)
 		{
 			label_cpu_52_max_tack_val.Text = "/" + System_meeter_ext.app_classes.colletion_usage_numbers.cpu_tack_max_public + "MHz";
-			if (flag)
+			if (htd_active)
 			{
 				label_titel_cpu52.Text = "CPU 26";
 				label_titel_htd52.Text = "HTD 0";
@@ -961,7 +961,7 @@ public partial class uc_cpu : UserControl
 		if (system_thread_count >= 54)
 		{
 			label_cpu_53_max_tack_val.Text = "/" + System_meeter_ext.app_classes.colletion_usage_numbers.cpu_tack_max_public + "MHz";
-			if (flag)
+			if (htd_active)
 			{
 				label_titel_cpu53.Text = "CPU 26";
 				label_titel_htd53.Text = "HTD 1";
@@ -978,7 +978,7 @@ public partial class uc_cpu : UserControl
 		if (system_thread_count >= 55)
 		{
 			label_cpu_54_max_tack_val.Text = "/" + System_meeter_ext.app_classes.colletion_usage_numbers.cpu_tack_max_public + "MHz";
-			if (flag)
+			if (htd_active)
 			{
 				label_titel_cpu54.Text = "CPU 27";
 				label_titel_htd54.Text = "HTD 0";
@@ -995,7 +995,7 @@ public partial class uc_cpu : UserControl
 		if (system_thread_count >= 56)
 		{
 			label_cpu_55_max_tack_val.Text = "/" + System_meeter_ext.app_classes.colletion_usage_numbers.cpu_tack_max_public + "MHz";
-			if (flag)
+			if (htd_active)
 			{
 				label_titel_cpu55.Text = "CPU 27";
 				label_titel_htd55.Text = "HTD 1";
@@ -1012,7 +1012,7 @@ public partial class uc_cpu : UserControl
 		if (system_thread_count >= 57)
 		{
 			label_cpu_56_max_tack_val.Text = "/" + System_meeter_ext.app_classes.colletion_usage_numbers.cpu_tack_max_public + "MHz";
-			if (flag)
+			if (htd_active)
 			{
 				label_titel_cpu56.Text = "CPU 28";
 				label_titel_htd56.Text = "HTD 0";
@@ -1029,7 +1029,7 @@ public partial class uc_cpu : UserControl
 		if (system_thread_count >= 58)
 		{
 			label_cpu_57_max_tack_val.Text = "/" + System_meeter_ext.app_classes.colletion_usage_numbers.cpu_tack_max_public + "MHz";
-			if (flag)
+			if (htd_active)
 			{
 				label_titel_cpu57.Text = "CPU 28";
 				label_titel_htd57.Text = "HTD 1";
@@ -1046,7 +1046,7 @@ public partial class uc_cpu : UserControl
 		if (system_thread_count >= 59)
 		{
 			label_cpu_58_max_tack_val.Text = "/" + System_meeter_ext.app_classes.colletion_usage_numbers.cpu_tack_max_public + "MHz";
-			if (flag)
+			if (htd_active)
 			{
 				label_titel_cpu58.Text = "CPU 29";
 				label_titel_htd58.Text = "HTD 0";
@@ -1063,7 +1063,7 @@ public partial class uc_cpu : UserControl
 		if (system_thread_count >= 60)
 		{
 			label_cpu_59_max_tack_val.Text = "/" + System_meeter_ext.app_classes.colletion_usage_numbers.cpu_tack_max_public + "MHz";
-			if (flag)
+			if (htd_active)
 			{
 				label_titel_cpu59.Text = "CPU 29";
 				label_titel_htd59.Text = "HTD 1";
@@ -1080,7 +1080,7 @@ public partial class uc_cpu : UserControl
 		if (system_thread_count >= 61)
 		{
 			label_cpu_60_max_tack_val.Text = "/" + System_meeter_ext.app_classes.colletion_usage_numbers.cpu_tack_max_public + "MHz";
-			if (flag)
+			if (htd_active)
 			{
 				label_titel_cpu60.Text = "CPU 30";
 				label_titel_htd60.Text = "HTD 0";
@@ -1097,7 +1097,7 @@ public partial class uc_cpu : UserControl
 		if (system_thread_count >= 62)
 		{
 			label_cpu_61_max_tack_val.Text = "/" + System_meeter_ext.app_classes.colletion_usage_numbers.cpu_tack_max_public + "MHz";
-			if (flag)
+			if (htd_active)
 			{
 				label_titel_cpu61.Text = "CPU 30";
 				label_titel_htd61.Text = "HTD 1";
@@ -1114,7 +1114,7 @@ public partial class uc_cpu : UserControl
 		if (system_thread_count >= 63)
 		{
 			label_cpu_62_max_tack_val.Text = "/" + System_meeter_ext.app_classes.colletion_usage_numbers.cpu_tack_max_public + "MHz";
-			if (flag)
+			if (htd_active)
 			{
 				label_titel_cpu62.Text = "CPU 31";
 				label_titel_htd62.Text = "HTD 0";
@@ -1131,7 +1131,7 @@ public partial class uc_cpu : UserControl
 		if (system_thread_count >= 64)
 		{
 			label_cpu_63_max_tack_val.Text = "/" + System_meeter_ext.app_classes.colletion_usage_numbers.cpu_tack_max_public + "MHz";
-			if (flag)
+			if (htd_active)
 			{
 				label_titel_cpu63.Text = "CPU 31";
 				label_titel_htd63.Text = "HTD 1";
@@ -1148,7 +1148,7 @@ public partial class uc_cpu : UserControl
 		if (system_thread_count >= 65)
 		{
 			label_cpu_64_max_tack_val.Text = "/" + System_meeter_ext.app_classes.colletion_usage_numbers.cpu_tack_max_public + "MHz";
-			if (flag)
+			if (htd_active)
 			{
 				label_titel_cpu64.Text = "CPU 32";
 				label_titel_htd64.Text = "HTD 0";
@@ -1165,7 +1165,7 @@ public partial class uc_cpu : UserControl
 		if (system_thread_count >= 66)
 		{
 			label_cpu_65_max_tack_val.Text = "/" + System_meeter_ext.app_classes.colletion_usage_numbers.cpu_tack_max_public + "MHz";
-			if (flag)
+			if (htd_active)
 			{
 				label_titel_cpu65.Text = "CPU 32";
 				label_titel_htd65.Text = "HTD 1";
@@ -1182,7 +1182,7 @@ public partial class uc_cpu : UserControl
 		if (system_thread_count >= 67)
 		{
 			label_cpu_66_max_tack_val.Text = "/" + System_meeter_ext.app_classes.colletion_usage_numbers.cpu_tack_max_public + "MHz";
-			if (flag)
+			if (htd_active)
 			{
 				label_titel_cpu66.Text = "CPU 33";
 				label_titel_htd66.Text = "HTD 0";
@@ -1199,7 +1199,7 @@ public partial class uc_cpu : UserControl
 		if (system_thread_count >= 68)
 		{
 			label_cpu_67_max_tack_val.Text = "/" + System_meeter_ext.app_classes.colletion_usage_numbers.cpu_tack_max_public + "MHz";
-			if (flag)
+			if (htd_active)
 			{
 				label_titel_cpu67.Text = "CPU 33";
 				label_titel_htd67.Text = "HTD 1";
@@ -1216,7 +1216,7 @@ public partial class uc_cpu : UserControl
 		if (system_thread_count >= 69)
 		{
 			label_cpu_68_max_tack_val.Text = "/" + System_meeter_ext.app_classes.colletion_usage_numbers.cpu_tack_max_public + "MHz";
-			if (flag)
+			if (htd_active)
 			{
 				label_titel_cpu68.Text = "CPU 34";
 				label_titel_htd68.Text = "HTD 0";
@@ -1233,7 +1233,7 @@ public partial class uc_cpu : UserControl
 		if (system_thread_count >= 70)
 		{
 			label_cpu_69_max_tack_val.Text = "/" + System_meeter_ext.app_classes.colletion_usage_numbers.cpu_tack_max_public + "MHz";
-			if (flag)
+			if (htd_active)
 			{
 				label_titel_cpu69.Text = "CPU 34";
 				label_titel_htd69.Text = "HTD 1";
@@ -1250,7 +1250,7 @@ public partial class uc_cpu : UserControl
 		if (system_thread_count >= 71)
 		{
 			label_cpu_70_max_tack_val.Text = "/" + System_meeter_ext.app_classes.colletion_usage_numbers.cpu_tack_max_public + "MHz";
-			if (flag)
+			if (htd_active)
 			{
 				label_titel_cpu70.Text = "CPU 35";
 				label_titel_htd70.Text = "HTD 0";
@@ -1267,7 +1267,7 @@ public partial class uc_cpu : UserControl
 		if (system_thread_count >= 72)
 		{
 			label_cpu_71_max_tack_val.Text = "/" + System_meeter_ext.app_classes.colletion_usage_numbers.cpu_tack_max_public + "MHz";
-			if (flag)
+			if (htd_active)
 			{
 				label_titel_cpu71.Text = "CPU 35";
 				label_titel_htd71.Text = "HTD 1";
@@ -1284,7 +1284,7 @@ public partial class uc_cpu : UserControl
 		if (system_thread_count >= 73)
 		{
 			label_cpu_72_max_tack_val.Text = "/" + System_meeter_ext.app_classes.colletion_usage_numbers.cpu_tack_max_public + "MHz";
-			if (flag)
+			if (htd_active)
 			{
 				label_titel_cpu72.Text = "CPU 36";
 				label_titel_htd72.Text = "HTD 0";
@@ -1301,7 +1301,7 @@ public partial class uc_cpu : UserControl
 		if (system_thread_count >= 74)
 		{
 			label_cpu_73_max_tack_val.Text = "/" + System_meeter_ext.app_classes.colletion_usage_numbers.cpu_tack_max_public + "MHz";
-			if (flag)
+			if (htd_active)
 			{
 				label_titel_cpu73.Text = "CPU 36";
 				label_titel_htd73.Text = "HTD 1";
@@ -1318,7 +1318,7 @@ public partial class uc_cpu : UserControl
 		if (system_thread_count >= 75)
 		{
 			label_cpu_74_max_tack_val.Text = "/" + System_meeter_ext.app_classes.colletion_usage_numbers.cpu_tack_max_public + "MHz";
-			if (flag)
+			if (htd_active)
 			{
 				label_titel_cpu74.Text = "CPU 37";
 				label_titel_htd74.Text = "HTD 0";
@@ -1335,7 +1335,7 @@ public partial class uc_cpu : UserControl
 		if (system_thread_count >= 76)
 		{
 			label_cpu_75_max_tack_val.Text = "/" + System_meeter_ext.app_classes.colletion_usage_numbers.cpu_tack_max_public + "MHz";
-			if (flag)
+			if (htd_active)
 			{
 				label_titel_cpu75.Text = "CPU 37";
 				label_titel_htd75.Text = "HTD 1";
@@ -1352,7 +1352,7 @@ public partial class uc_cpu : UserControl
 		if (system_thread_count >= 77)
 		{
 			label_cpu_76_max_tack_val.Text = "/" + System_meeter_ext.app_classes.colletion_usage_numbers.cpu_tack_max_public + "MHz";
-			if (flag)
+			if (htd_active)
 			{
 				label_titel_cpu76.Text = "CPU 38";
 				label_titel_htd76.Text = "HTD 0";
@@ -1369,7 +1369,7 @@ public partial class uc_cpu : UserControl
 		if (system_thread_count >= 78)
 		{
 			label_cpu_77_max_tack_val.Text = "/" + System_meeter_ext.app_classes.colletion_usage_numbers.cpu_tack_max_public + "MHz";
-			if (flag)
+			if (htd_active)
 			{
 				label_titel_cpu77.Text = "CPU 38";
 				label_titel_htd77.Text = "HTD 1";
@@ -1386,7 +1386,7 @@ public partial class uc_cpu : UserControl
 		if (system_thread_count >= 79)
 		{
 			label_cpu_78_max_tack_val.Text = "/" + System_meeter_ext.app_classes.colletion_usage_numbers.cpu_tack_max_public + "MHz";
-			if (flag)
+			if (htd_active)
 			{
 				label_titel_cpu78.Text = "CPU 39";
 				label_titel_htd78.Text = "HTD 0";
@@ -1403,7 +1403,7 @@ public partial class uc_cpu : UserControl
 		if (system_thread_count >= 80)
 		{
 			label_cpu_79_max_tack_val.Text = "/" + System_meeter_ext.app_classes.colletion_usage_numbers.cpu_tack_max_public + "MHz";
-			if (flag)
+			if (htd_active)
 			{
 				label_titel_cpu79.Text = "CPU 39";
 				label_titel_htd79.Text = "HTD 1";
@@ -1420,7 +1420,7 @@ public partial class uc_cpu : UserControl
 		if (system_thread_count >= 81)
 		{
 			label_cpu_80_max_tack_val.Text = "/" + System_meeter_ext.app_classes.colletion_usage_numbers.cpu_tack_max_public + "MHz";
-			if (flag)
+			if (htd_active)
 			{
 				label_titel_cpu80.Text = "CPU 40";
 				label_titel_htd80.Text = "HTD 0";
@@ -1437,7 +1437,7 @@ public partial class uc_cpu : UserControl
 		if (system_thread_count >= 82)
 		{
 			label_cpu_81_max_tack_val.Text = "/" + System_meeter_ext.app_classes.colletion_usage_numbers.cpu_tack_max_public + "MHz";
-			if (flag)
+			if (htd_active)
 			{
 				label_titel_cpu81.Text = "CPU 40";
 				label_titel_htd81.Text = "HTD 1";
@@ -1454,7 +1454,7 @@ public partial class uc_cpu : UserControl
 		if (system_thread_count >= 83)
 		{
 			label_cpu_82_max_tack_val.Text = "/" + System_meeter_ext.app_classes.colletion_usage_numbers.cpu_tack_max_public + "MHz";
-			if (flag)
+			if (htd_active)
 			{
 				label_titel_cpu82.Text = "CPU 41";
 				label_titel_htd82.Text = "HTD 0";
@@ -1471,7 +1471,7 @@ public partial class uc_cpu : UserControl
 		if (system_thread_count >= 84)
 		{
 			label_cpu_83_max_tack_val.Text = "/" + System_meeter_ext.app_classes.colletion_usage_numbers.cpu_tack_max_public + "MHz";
-			if (flag)
+			if (htd_active)
 			{
 				label_titel_cpu83.Text = "CPU 41";
 				label_titel_htd83.Text = "HTD 1";
@@ -1488,7 +1488,7 @@ public partial class uc_cpu : UserControl
 		if (system_thread_count >= 85)
 		{
 			label_cpu_84_max_tack_val.Text = "/" + System_meeter_ext.app_classes.colletion_usage_numbers.cpu_tack_max_public + "MHz";
-			if (flag)
+			if (htd_active)
 			{
 				label_titel_cpu84.Text = "CPU 42";
 				label_titel_htd84.Text = "HTD 0";
@@ -1505,7 +1505,7 @@ public partial class uc_cpu : UserControl
 		if (system_thread_count >= 86)
 		{
 			label_cpu_85_max_tack_val.Text = "/" + System_meeter_ext.app_classes.colletion_usage_numbers.cpu_tack_max_public + "MHz";
-			if (flag)
+			if (htd_active)
 			{
 				label_titel_cpu85.Text = "CPU 42";
 				label_titel_htd85.Text = "HTD 1";
@@ -1522,7 +1522,7 @@ public partial class uc_cpu : UserControl
 		if (system_thread_count >= 87)
 		{
 			label_cpu_86_max_tack_val.Text = "/" + System_meeter_ext.app_classes.colletion_usage_numbers.cpu_tack_max_public + "MHz";
-			if (flag)
+			if (htd_active)
 			{
 				label_titel_cpu86.Text = "CPU 43";
 				label_titel_htd86.Text = "HTD 0";
@@ -1539,7 +1539,7 @@ public partial class uc_cpu : UserControl
 		if (system_thread_count >= 88)
 		{
 			label_cpu_87_max_tack_val.Text = "/" + System_meeter_ext.app_classes.colletion_usage_numbers.cpu_tack_max_public + "MHz";
-			if (flag)
+			if (htd_active)
 			{
 				label_titel_cpu87.Text = "CPU 43";
 				label_titel_htd87.Text = "HTD 1";
@@ -1556,7 +1556,7 @@ public partial class uc_cpu : UserControl
 		if (system_thread_count >= 89)
 		{
 			label_cpu_88_max_tack_val.Text = "/" + System_meeter_ext.app_classes.colletion_usage_numbers.cpu_tack_max_public + "MHz";
-			if (flag)
+			if (htd_active)
 			{
 				label_titel_cpu88.Text = "CPU 44";
 				label_titel_htd88.Text = "HTD 0";
@@ -1573,7 +1573,7 @@ public partial class uc_cpu : UserControl
 		if (system_thread_count >= 90)
 		{
 			label_cpu_89_max_tack_val.Text = "/" + System_meeter_ext.app_classes.colletion_usage_numbers.cpu_tack_max_public + "MHz";
-			if (flag)
+			if (htd_active)
 			{
 				label_titel_cpu89.Text = "CPU 44";
 				label_titel_htd89.Text = "HTD 1";
@@ -1590,7 +1590,7 @@ public partial class uc_cpu : UserControl
 		if (system_thread_count >= 91)
 		{
 			label_cpu_90_max_tack_val.Text = "/" + System_meeter_ext.app_classes.colletion_usage_numbers.cpu_tack_max_public + "MHz";
-			if (flag)
+			if (htd_active)
 			{
 				label_titel_cpu90.Text = "CPU 45";
 				label_titel_htd90.Text = "HTD 0";
@@ -1607,7 +1607,7 @@ public partial class uc_cpu : UserControl
 		if (system_thread_count >= 92)
 		{
 			label_cpu_91_max_tack_val.Text = "/" + System_meeter_ext.app_classes.colletion_usage_numbers.cpu_tack_max_public + "MHz";
-			if (flag)
+			if (htd_active)
 			{
 				label_titel_cpu91.Text = "CPU 45";
 				label_titel_htd91.Text = "HTD 1";
@@ -1624,7 +1624,7 @@ public partial class uc_cpu : UserControl
 		if (system_thread_count >= 93)
 		{
 			label_cpu_92_max_tack_val.Text = "/" + System_meeter_ext.app_classes.colletion_usage_numbers.cpu_tack_max_public + "MHz";
-			if (flag)
+			if (htd_active)
 			{
 				label_titel_cpu92.Text = "CPU 46";
 				label_titel_htd92.Text = "HTD 0";
@@ -1641,7 +1641,7 @@ public partial class uc_cpu : UserControl
 		if (system_thread_count >= 94)
 		{
 			label_cpu_93_max_tack_val.Text = "/" + System_meeter_ext.app_classes.colletion_usage_numbers.cpu_tack_max_public + "MHz";
-			if (flag)
+			if (htd_active)
 			{
 				label_titel_cpu93.Text = "CPU 46";
 				label_titel_htd93.Text = "HTD 1";
@@ -1658,7 +1658,7 @@ public partial class uc_cpu : UserControl
 		if (system_thread_count >= 95)
 		{
 			label_cpu_94_max_tack_val.Text = "/" + System_meeter_ext.app_classes.colletion_usage_numbers.cpu_tack_max_public + "MHz";
-			if (flag)
+			if (htd_active)
 			{
 				label_titel_cpu94.Text = "CPU 47";
 				label_titel_htd94.Text = "HTD 0";
@@ -1675,7 +1675,7 @@ public partial class uc_cpu : UserControl
 		if (system_thread_count >= 96)
 		{
 			label_cpu_95_max_tack_val.Text = "/" + System_meeter_ext.app_classes.colletion_usage_numbers.cpu_tack_max_public + "MHz";
-			if (flag)
+			if (htd_active)
 			{
 				label_titel_cpu95.Text = "CPU 47";
 				label_titel_htd95.Text = "HTD 1";
@@ -1692,7 +1692,7 @@ public partial class uc_cpu : UserControl
 		if (system_thread_count >= 97)
 		{
 			label_cpu_96_max_tack_val.Text = "/" + System_meeter_ext.app_classes.colletion_usage_numbers.cpu_tack_max_public + "MHz";
-			if (flag)
+			if (htd_active)
 			{
 				label_titel_cpu96.Text = "CPU 48";
 				label_titel_htd96.Text = "HTD 0";
@@ -1709,7 +1709,7 @@ public partial class uc_cpu : UserControl
 		if (system_thread_count >= 98)
 		{
 			label_cpu_97_max_tack_val.Text = "/" + System_meeter_ext.app_classes.colletion_usage_numbers.cpu_tack_max_public + "MHz";
-			if (flag)
+			if (htd_active)
 			{
 				label_titel_cpu97.Text = "CPU 48";
 				label_titel_htd97.Text = "HTD 1";
@@ -1726,7 +1726,7 @@ public partial class uc_cpu : UserControl
 		if (system_thread_count >= 99)
 		{
 			label_cpu_98_max_tack_val.Text = "/" + System_meeter_ext.app_classes.colletion_usage_numbers.cpu_tack_max_public + "MHz";
-			if (flag)
+			if (htd_active)
 			{
 				label_titel_cpu98.Text = "CPU 49";
 				label_titel_htd98.Text = "HTD 0";
@@ -1743,7 +1743,7 @@ public partial class uc_cpu : UserControl
 		if (system_thread_count >= 100)
 		{
 			label_cpu_99_max_tack_val.Text = "/" + System_meeter_ext.app_classes.colletion_usage_numbers.cpu_tack_max_public + "MHz";
-			if (flag)
+			if (htd_active)
 			{
 				label_titel_cpu99.Text = "CPU 49";
 				label_titel_htd99.Text = "HTD 1";
@@ -1760,7 +1760,7 @@ public partial class uc_cpu : UserControl
 		if (system_thread_count >= 101)
 		{
 			label_cpu_100_max_tack_val.Text = "/" + System_meeter_ext.app_classes.colletion_usage_numbers.cpu_tack_max_public + "MHz";
-			if (flag)
+			if (htd_active)
 			{
 				label_titel_cpu100.Text = "CPU 50";
 				label_titel_htd100.Text = "HTD 0";
@@ -1777,7 +1777,7 @@ public partial class uc_cpu : UserControl
 		if (system_thread_count >= 102)
 		{
 			label_cpu_101_max_tack_val.Text = "/" + System_meeter_ext.app_classes.colletion_usage_numbers.cpu_tack_max_public + "MHz";
-			if (flag)
+			if (htd_active)
 			{
 				label_titel_cpu101.Text = "CPU 50";
 				label_titel_htd101.Text = "HTD 1";
@@ -1794,7 +1794,7 @@ public partial class uc_cpu : UserControl
 		if (system_thread_count >= 103)
 		{
 			label_cpu_102_max_tack_val.Text = "/" + System_meeter_ext.app_classes.colletion_usage_numbers.cpu_tack_max_public + "MHz";
-			if (flag)
+			if (htd_active)
 			{
 				label_titel_cpu102.Text = "CPU 51";
 				label_titel_htd102.Text = "HTD 0";
@@ -1811,7 +1811,7 @@ public partial class uc_cpu : UserControl
 		if (system_thread_count >= 104)
 		{
 			label_cpu_103_max_tack_val.Text = "/" + System_meeter_ext.app_classes.colletion_usage_numbers.cpu_tack_max_public + "MHz";
-			if (flag)
+			if (htd_active)
 			{
 				label_titel_cpu103.Text = "CPU 51";
 				label_titel_htd103.Text = "HTD 1";
@@ -1828,7 +1828,7 @@ public partial class uc_cpu : UserControl
 		if (system_thread_count >= 105)
 		{
 			label_cpu_104_max_tack_val.Text = "/" + System_meeter_ext.app_classes.colletion_usage_numbers.cpu_tack_max_public + "MHz";
-			if (flag)
+			if (htd_active)
 			{
 				label_titel_cpu104.Text = "CPU 52";
 				label_titel_htd104.Text = "HTD 0";
@@ -1845,7 +1845,7 @@ public partial class uc_cpu : UserControl
 		if (system_thread_count >= 106)
 		{
 			label_cpu_105_max_tack_val.Text = "/" + System_meeter_ext.app_classes.colletion_usage_numbers.cpu_tack_max_public + "MHz";
-			if (flag)
+			if (htd_active)
 			{
 				label_titel_cpu105.Text = "CPU 52";
 				label_titel_htd105.Text = "HTD 1";
@@ -1862,7 +1862,7 @@ public partial class uc_cpu : UserControl
 		if (system_thread_count >= 107)
 		{
 			label_cpu_106_max_tack_val.Text = "/" + System_meeter_ext.app_classes.colletion_usage_numbers.cpu_tack_max_public + "MHz";
-			if (flag)
+			if (htd_active)
 			{
 				label_titel_cpu106.Text = "CPU 53";
 				label_titel_htd106.Text = "HTD 0";
@@ -1879,7 +1879,7 @@ public partial class uc_cpu : UserControl
 		if (system_thread_count >= 108)
 		{
 			label_cpu_107_max_tack_val.Text = "/" + System_meeter_ext.app_classes.colletion_usage_numbers.cpu_tack_max_public + "MHz";
-			if (flag)
+			if (htd_active)
 			{
 				label_titel_cpu107.Text = "CPU 53";
 				label_titel_htd107.Text = "HTD 1";
@@ -1896,7 +1896,7 @@ public partial class uc_cpu : UserControl
 		if (system_thread_count >= 109)
 		{
 			label_cpu_108_max_tack_val.Text = "/" + System_meeter_ext.app_classes.colletion_usage_numbers.cpu_tack_max_public + "MHz";
-			if (flag)
+			if (htd_active)
 			{
 				label_titel_cpu108.Text = "CPU 54";
 				label_titel_htd108.Text = "HTD 0";
@@ -1913,7 +1913,7 @@ public partial class uc_cpu : UserControl
 		if (system_thread_count >= 110)
 		{
 			label_cpu_109_max_tack_val.Text = "/" + System_meeter_ext.app_classes.colletion_usage_numbers.cpu_tack_max_public + "MHz";
-			if (flag)
+			if (htd_active)
 			{
 				label_titel_cpu109.Text = "CPU 54";
 				label_titel_htd109.Text = "HTD 1";
@@ -1930,7 +1930,7 @@ public partial class uc_cpu : UserControl
 		if (system_thread_count >= 111)
 		{
 			label_cpu_110_max_tack_val.Text = "/" + System_meeter_ext.app_classes.colletion_usage_numbers.cpu_tack_max_public + "MHz";
-			if (flag)
+			if (htd_active)
 			{
 				label_titel_cpu110.Text = "CPU 55";
 				label_titel_htd110.Text = "HTD 0";
@@ -1947,7 +1947,7 @@ public partial class uc_cpu : UserControl
 		if (system_thread_count >= 112)
 		{
 			label_cpu_111_max_tack_val.Text = "/" + System_meeter_ext.app_classes.colletion_usage_numbers.cpu_tack_max_public + "MHz";
-			if (flag)
+			if (htd_active)
 			{
 				label_titel_cpu111.Text = "CPU 55";
 				label_titel_htd111.Text = "HTD 1";
@@ -1964,7 +1964,7 @@ public partial class uc_cpu : UserControl
 		if (system_thread_count >= 113)
 		{
 			label_cpu_112_max_tack_val.Text = "/" + System_meeter_ext.app_classes.colletion_usage_numbers.cpu_tack_max_public + "MHz";
-			if (flag)
+			if (htd_active)
 			{
 				label_titel_cpu112.Text = "CPU 56";
 				label_titel_htd112.Text = "HTD 0";
@@ -1981,7 +1981,7 @@ public partial class uc_cpu : UserControl
 		if (system_thread_count >= 114)
 		{
 			label_cpu_113_max_tack_val.Text = "/" + System_meeter_ext.app_classes.colletion_usage_numbers.cpu_tack_max_public + "MHz";
-			if (flag)
+			if (htd_active)
 			{
 				label_titel_cpu113.Text = "CPU 56";
 				label_titel_htd113.Text = "HTD 1";
@@ -1998,7 +1998,7 @@ public partial class uc_cpu : UserControl
 		if (system_thread_count >= 115)
 		{
 			label_cpu_114_max_tack_val.Text = "/" + System_meeter_ext.app_classes.colletion_usage_numbers.cpu_tack_max_public + "MHz";
-			if (flag)
+			if (htd_active)
 			{
 				label_titel_cpu114.Text = "CPU 57";
 				label_titel_htd114.Text = "HTD 0";
@@ -2015,7 +2015,7 @@ public partial class uc_cpu : UserControl
 		if (system_thread_count >= 116)
 		{
 			label_cpu_115_max_tack_val.Text = "/" + System_meeter_ext.app_classes.colletion_usage_numbers.cpu_tack_max_public + "MHz";
-			if (flag)
+			if (htd_active)
 			{
 				label_titel_cpu115.Text = "CPU 57";
 				label_titel_htd115.Text = "HTD 1";
@@ -2032,7 +2032,7 @@ public partial class uc_cpu : UserControl
 		if (system_thread_count >= 117)
 		{
 			label_cpu_116_max_tack_val.Text = "/" + System_meeter_ext.app_classes.colletion_usage_numbers.cpu_tack_max_public + "MHz";
-			if (flag)
+			if (htd_active)
 			{
 				label_titel_cpu116.Text = "CPU 58";
 				label_titel_htd116.Text = "HTD 0";
@@ -2049,7 +2049,7 @@ public partial class uc_cpu : UserControl
 		if (system_thread_count >= 118)
 		{
 			label_cpu_117_max_tack_val.Text = "/" + System_meeter_ext.app_classes.colletion_usage_numbers.cpu_tack_max_public + "MHz";
-			if (flag)
+			if (htd_active)
 			{
 				label_titel_cpu117.Text = "CPU 58";
 				label_titel_htd117.Text = "HTD 1";
@@ -2066,7 +2066,7 @@ public partial class uc_cpu : UserControl
 		if (system_thread_count >= 119)
 		{
 			label_cpu_118_max_tack_val.Text = "/" + System_meeter_ext.app_classes.colletion_usage_numbers.cpu_tack_max_public + "MHz";
-			if (flag)
+			if (htd_active)
 			{
 				label_titel_cpu118.Text = "CPU 59";
 				label_titel_htd118.Text = "HTD 0";
@@ -2083,7 +2083,7 @@ public partial class uc_cpu : UserControl
 		if (system_thread_count >= 120)
 		{
 			label_cpu_119_max_tack_val.Text = "/" + System_meeter_ext.app_classes.colletion_usage_numbers.cpu_tack_max_public + "MHz";
-			if (flag)
+			if (htd_active)
 			{
 				label_titel_cpu119.Text = "CPU 59";
 				label_titel_htd119.Text = "HTD 1";
@@ -2100,7 +2100,7 @@ public partial class uc_cpu : UserControl
 		if (system_thread_count >= 121)
 		{
 			label_cpu_120_max_tack_val.Text = "/" + System_meeter_ext.app_classes.colletion_usage_numbers.cpu_tack_max_public + "MHz";
-			if (flag)
+			if (htd_active)
 			{
 				label_titel_cpu120.Text = "CPU 60";
 				label_titel_htd120.Text = "HTD 0";
@@ -2117,7 +2117,7 @@ public partial class uc_cpu : UserControl
 		if (system_thread_count >= 122)
 		{
 			label_cpu_121_max_tack_val.Text = "/" + System_meeter_ext.app_classes.colletion_usage_numbers.cpu_tack_max_public + "MHz";
-			if (flag)
+			if (htd_active)
 			{
 				label_titel_cpu121.Text = "CPU 60";
 				label_titel_htd121.Text = "HTD 1";
@@ -2134,7 +2134,7 @@ public partial class uc_cpu : UserControl
 		if (system_thread_count >= 123)
 		{
 			label_cpu_122_max_tack_val.Text = "/" + System_meeter_ext.app_classes.colletion_usage_numbers.cpu_tack_max_public + "MHz";
-			if (flag)
+			if (htd_active)
 			{
 				label_titel_cpu122.Text = "CPU 61";
 				label_titel_htd122.Text = "HTD 0";
@@ -2151,7 +2151,7 @@ public partial class uc_cpu : UserControl
 		if (system_thread_count >= 124)
 		{
 			label_cpu_123_max_tack_val.Text = "/" + System_meeter_ext.app_classes.colletion_usage_numbers.cpu_tack_max_public + "MHz";
-			if (flag)
+			if (htd_active)
 			{
 				label_titel_cpu123.Text = "CPU 61";
 				label_titel_htd123.Text = "HTD 1";
@@ -2168,7 +2168,7 @@ public partial class uc_cpu : UserControl
 		if (system_thread_count >= 125)
 		{
 			label_cpu_124_max_tack_val.Text = "/" + System_meeter_ext.app_classes.colletion_usage_numbers.cpu_tack_max_public + "MHz";
-			if (flag)
+			if (htd_active)
 			{
 				label_titel_cpu124.Text = "CPU 62";
 				label_titel_htd124.Text = "HTD 0";
@@ -2185,7 +2185,7 @@ public partial class uc_cpu : UserControl
 		if (system_thread_count >= 126)
 		{
 			label_cpu_125_max_tack_val.Text = "/" + System_meeter_ext.app_classes.colletion_usage_numbers.cpu_tack_max_public + "MHz";
-			if (flag)
+			if (htd_active)
 			{
 				label_titel_cpu125.Text = "CPU 62";
 				label_titel_htd125.Text = "HTD 1";
@@ -2202,7 +2202,7 @@ public partial class uc_cpu : UserControl
 		if (system_thread_count >= 127)
 		{
 			label_cpu_126_max_tack_val.Text = "/" + System_meeter_ext.app_classes.colletion_usage_numbers.cpu_tack_max_public + "MHz";
-			if (flag)
+			if (htd_active)
 			{
 				label_titel_cpu126.Text = "CPU 63";
 				label_titel_htd126.Text = "HTD 0";
@@ -2221,7 +2221,7 @@ public partial class uc_cpu : UserControl
 		if (system_thread_count >= 128)
 		{
 			label_cpu_127_max_tack_val.Text = "/" + System_meeter_ext.app_classes.colletion_usage_numbers.cpu_tack_max_public + "MHz";
-			if (flag)
+			if (htd_active)
 			{
 				label_titel_cpu127.Text = "CPU 63";
 				label_titel_htd127.Text = "HTD 1";

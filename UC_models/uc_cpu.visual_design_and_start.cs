@@ -25,7 +25,7 @@ namespace System_meeter_ext.UC_models
             Int32 all_cpu_cores = functions.get_number_of_physical_cpu_cores();
             // The logical thread count decides how many row blocks run. For example, 16 threads
             // run blocks 2 through 16 and end with a 332 px layout.
-            int all_cpu_cores_and_hdt_cores = Convert.ToInt32(functions.get_system_thread_count());
+            int all_cpu_cores_and_hdt_cores = functions.get_system_thread_count();
 
             // Any difference between the physical core count and the thread count switches every
             // row to paired numbering: "CPU i/2" with "HTD i%2". The ratio between the two counts

@@ -66,395 +66,395 @@ namespace System_meeter_ext.UC_models
         {
             // This starting value is what comes back for an id with no matching case, because the
             // switch has no default.
-            int points = 0;
+            int thread_load = 0;
             switch (thread_id)
             {
                 case 1:
-                    points = colletion_usage_numbers.cpu_usage_1_public;
+                    thread_load = colletion_usage_numbers.cpu_usage_1_public;
                     break;
                 case 2:
-                    points = colletion_usage_numbers.cpu_usage_2_public;
+                    thread_load = colletion_usage_numbers.cpu_usage_2_public;
                     break;
                 case 3:
-                    points = colletion_usage_numbers.cpu_usage_3_public;
+                    thread_load = colletion_usage_numbers.cpu_usage_3_public;
                     break;
                 case 4:
-                    points = colletion_usage_numbers.cpu_usage_4_public;
+                    thread_load = colletion_usage_numbers.cpu_usage_4_public;
                     break;
                 case 5:
-                    points = colletion_usage_numbers.cpu_usage_5_public;
+                    thread_load = colletion_usage_numbers.cpu_usage_5_public;
                     break;
                 case 6:
-                    points = colletion_usage_numbers.cpu_usage_6_public;
+                    thread_load = colletion_usage_numbers.cpu_usage_6_public;
                     break;
                 case 7:
-                    points = colletion_usage_numbers.cpu_usage_7_public;
+                    thread_load = colletion_usage_numbers.cpu_usage_7_public;
                     break;
                 case 8:
-                    points = colletion_usage_numbers.cpu_usage_8_public;
+                    thread_load = colletion_usage_numbers.cpu_usage_8_public;
                     break;
                 case 9:
-                    points = colletion_usage_numbers.cpu_usage_9_public;
+                    thread_load = colletion_usage_numbers.cpu_usage_9_public;
                     break;
                 case 10:
-                    points = colletion_usage_numbers.cpu_usage_10_public;
+                    thread_load = colletion_usage_numbers.cpu_usage_10_public;
                     break;
                 case 11:
-                    points = colletion_usage_numbers.cpu_usage_11_public;
+                    thread_load = colletion_usage_numbers.cpu_usage_11_public;
                     break;
                 case 12:
-                    points = colletion_usage_numbers.cpu_usage_12_public;
+                    thread_load = colletion_usage_numbers.cpu_usage_12_public;
                     break;
                 case 13:
-                    points = colletion_usage_numbers.cpu_usage_13_public;
+                    thread_load = colletion_usage_numbers.cpu_usage_13_public;
                     break;
                 case 14:
-                    points = colletion_usage_numbers.cpu_usage_14_public;
+                    thread_load = colletion_usage_numbers.cpu_usage_14_public;
                     break;
                 case 15:
-                    points = colletion_usage_numbers.cpu_usage_15_public;
+                    thread_load = colletion_usage_numbers.cpu_usage_15_public;
                     break;
                 case 16:
-                    points = colletion_usage_numbers.cpu_usage_16_public;
+                    thread_load = colletion_usage_numbers.cpu_usage_16_public;
                     break;
                 case 17:
-                    points = colletion_usage_numbers.cpu_usage_17_public;
+                    thread_load = colletion_usage_numbers.cpu_usage_17_public;
                     break;
                 case 18:
-                    points = colletion_usage_numbers.cpu_usage_18_public;
+                    thread_load = colletion_usage_numbers.cpu_usage_18_public;
                     break;
                 case 19:
-                    points = colletion_usage_numbers.cpu_usage_19_public;
+                    thread_load = colletion_usage_numbers.cpu_usage_19_public;
                     break;
                 case 20:
-                    points = colletion_usage_numbers.cpu_usage_20_public;
+                    thread_load = colletion_usage_numbers.cpu_usage_20_public;
                     break;
                 case 21:
-                    points = colletion_usage_numbers.cpu_usage_21_public;
+                    thread_load = colletion_usage_numbers.cpu_usage_21_public;
                     break;
                 case 22:
-                    points = colletion_usage_numbers.cpu_usage_22_public;
+                    thread_load = colletion_usage_numbers.cpu_usage_22_public;
                     break;
                 case 23:
-                    points = colletion_usage_numbers.cpu_usage_23_public;
+                    thread_load = colletion_usage_numbers.cpu_usage_23_public;
                     break;
                 case 24:
-                    points = colletion_usage_numbers.cpu_usage_24_public;
+                    thread_load = colletion_usage_numbers.cpu_usage_24_public;
                     break;
                 case 25:
-                    points = colletion_usage_numbers.cpu_usage_25_public;
+                    thread_load = colletion_usage_numbers.cpu_usage_25_public;
                     break;
                 case 26:
-                    points = colletion_usage_numbers.cpu_usage_26_public;
+                    thread_load = colletion_usage_numbers.cpu_usage_26_public;
                     break;
                 case 27:
-                    points = colletion_usage_numbers.cpu_usage_27_public;
+                    thread_load = colletion_usage_numbers.cpu_usage_27_public;
                     break;
                 case 28:
-                    points = colletion_usage_numbers.cpu_usage_28_public;
+                    thread_load = colletion_usage_numbers.cpu_usage_28_public;
                     break;
                 case 29:
-                    points = colletion_usage_numbers.cpu_usage_29_public;
+                    thread_load = colletion_usage_numbers.cpu_usage_29_public;
                     break;
                 case 30:
-                    points = colletion_usage_numbers.cpu_usage_30_public;
+                    thread_load = colletion_usage_numbers.cpu_usage_30_public;
                     break;
                 case 31:
-                    points = colletion_usage_numbers.cpu_usage_31_public;
+                    thread_load = colletion_usage_numbers.cpu_usage_31_public;
                     break;
                 case 32:
-                    points = colletion_usage_numbers.cpu_usage_32_public;
+                    thread_load = colletion_usage_numbers.cpu_usage_32_public;
                     break;
                 case 33:
-                    points = colletion_usage_numbers.cpu_usage_33_public;
+                    thread_load = colletion_usage_numbers.cpu_usage_33_public;
                     break;
                 case 34:
-                    points = colletion_usage_numbers.cpu_usage_34_public;
+                    thread_load = colletion_usage_numbers.cpu_usage_34_public;
                     break;
                 case 35:
-                    points = colletion_usage_numbers.cpu_usage_35_public;
+                    thread_load = colletion_usage_numbers.cpu_usage_35_public;
                     break;
                 case 36:
-                    points = colletion_usage_numbers.cpu_usage_36_public;
+                    thread_load = colletion_usage_numbers.cpu_usage_36_public;
                     break;
                 case 37:
-                    points = colletion_usage_numbers.cpu_usage_37_public;
+                    thread_load = colletion_usage_numbers.cpu_usage_37_public;
                     break;
                 case 38:
-                    points = colletion_usage_numbers.cpu_usage_38_public;
+                    thread_load = colletion_usage_numbers.cpu_usage_38_public;
                     break;
                 case 39:
-                    points = colletion_usage_numbers.cpu_usage_39_public;
+                    thread_load = colletion_usage_numbers.cpu_usage_39_public;
                     break;
                 case 40:
-                    points = colletion_usage_numbers.cpu_usage_40_public;
+                    thread_load = colletion_usage_numbers.cpu_usage_40_public;
                     break;
                 case 41:
-                    points = colletion_usage_numbers.cpu_usage_41_public;
+                    thread_load = colletion_usage_numbers.cpu_usage_41_public;
                     break;
                 case 42:
-                    points = colletion_usage_numbers.cpu_usage_42_public;
+                    thread_load = colletion_usage_numbers.cpu_usage_42_public;
                     break;
                 case 43:
-                    points = colletion_usage_numbers.cpu_usage_43_public;
+                    thread_load = colletion_usage_numbers.cpu_usage_43_public;
                     break;
                 case 44:
-                    points = colletion_usage_numbers.cpu_usage_44_public;
+                    thread_load = colletion_usage_numbers.cpu_usage_44_public;
                     break;
                 case 45:
-                    points = colletion_usage_numbers.cpu_usage_45_public;
+                    thread_load = colletion_usage_numbers.cpu_usage_45_public;
                     break;
                 case 46:
-                    points = colletion_usage_numbers.cpu_usage_46_public;
+                    thread_load = colletion_usage_numbers.cpu_usage_46_public;
                     break;
                 case 47:
-                    points = colletion_usage_numbers.cpu_usage_47_public;
+                    thread_load = colletion_usage_numbers.cpu_usage_47_public;
                     break;
                 case 48:
-                    points = colletion_usage_numbers.cpu_usage_48_public;
+                    thread_load = colletion_usage_numbers.cpu_usage_48_public;
                     break;
                 case 49:
-                    points = colletion_usage_numbers.cpu_usage_49_public;
+                    thread_load = colletion_usage_numbers.cpu_usage_49_public;
                     break;
                 case 50:
-                    points = colletion_usage_numbers.cpu_usage_50_public;
+                    thread_load = colletion_usage_numbers.cpu_usage_50_public;
                     break;
                 case 51:
-                    points = colletion_usage_numbers.cpu_usage_51_public;
+                    thread_load = colletion_usage_numbers.cpu_usage_51_public;
                     break;
                 case 52:
-                    points = colletion_usage_numbers.cpu_usage_52_public;
+                    thread_load = colletion_usage_numbers.cpu_usage_52_public;
                     break;
                 case 53:
-                    points = colletion_usage_numbers.cpu_usage_53_public;
+                    thread_load = colletion_usage_numbers.cpu_usage_53_public;
                     break;
                 case 54:
-                    points = colletion_usage_numbers.cpu_usage_54_public;
+                    thread_load = colletion_usage_numbers.cpu_usage_54_public;
                     break;
                 case 55:
-                    points = colletion_usage_numbers.cpu_usage_55_public;
+                    thread_load = colletion_usage_numbers.cpu_usage_55_public;
                     break;
                 case 56:
-                    points = colletion_usage_numbers.cpu_usage_56_public;
+                    thread_load = colletion_usage_numbers.cpu_usage_56_public;
                     break;
                 case 57:
-                    points = colletion_usage_numbers.cpu_usage_57_public;
+                    thread_load = colletion_usage_numbers.cpu_usage_57_public;
                     break;
                 case 58:
-                    points = colletion_usage_numbers.cpu_usage_58_public;
+                    thread_load = colletion_usage_numbers.cpu_usage_58_public;
                     break;
                 case 59:
-                    points = colletion_usage_numbers.cpu_usage_59_public;
+                    thread_load = colletion_usage_numbers.cpu_usage_59_public;
                     break;
                 case 60:
-                    points = colletion_usage_numbers.cpu_usage_60_public;
+                    thread_load = colletion_usage_numbers.cpu_usage_60_public;
                     break;
                 case 61:
-                    points = colletion_usage_numbers.cpu_usage_61_public;
+                    thread_load = colletion_usage_numbers.cpu_usage_61_public;
                     break;
                 case 62:
-                    points = colletion_usage_numbers.cpu_usage_62_public;
+                    thread_load = colletion_usage_numbers.cpu_usage_62_public;
                     break;
                 case 63:
-                    points = colletion_usage_numbers.cpu_usage_63_public;
+                    thread_load = colletion_usage_numbers.cpu_usage_63_public;
                     break;
                 case 64:
-                    points = colletion_usage_numbers.cpu_usage_64_public;
+                    thread_load = colletion_usage_numbers.cpu_usage_64_public;
                     break;
                 case 65:
-                    points = colletion_usage_numbers.cpu_usage_65_public;
+                    thread_load = colletion_usage_numbers.cpu_usage_65_public;
                     break;
                 case 66:
-                    points = colletion_usage_numbers.cpu_usage_66_public;
+                    thread_load = colletion_usage_numbers.cpu_usage_66_public;
                     break;
                 case 67:
-                    points = colletion_usage_numbers.cpu_usage_67_public;
+                    thread_load = colletion_usage_numbers.cpu_usage_67_public;
                     break;
                 case 68:
-                    points = colletion_usage_numbers.cpu_usage_68_public;
+                    thread_load = colletion_usage_numbers.cpu_usage_68_public;
                     break;
                 case 69:
-                    points = colletion_usage_numbers.cpu_usage_69_public;
+                    thread_load = colletion_usage_numbers.cpu_usage_69_public;
                     break;
                 case 70:
-                    points = colletion_usage_numbers.cpu_usage_70_public;
+                    thread_load = colletion_usage_numbers.cpu_usage_70_public;
                     break;
                 case 71:
-                    points = colletion_usage_numbers.cpu_usage_71_public;
+                    thread_load = colletion_usage_numbers.cpu_usage_71_public;
                     break;
                 case 72:
-                    points = colletion_usage_numbers.cpu_usage_72_public;
+                    thread_load = colletion_usage_numbers.cpu_usage_72_public;
                     break;
                 case 73:
-                    points = colletion_usage_numbers.cpu_usage_73_public;
+                    thread_load = colletion_usage_numbers.cpu_usage_73_public;
                     break;
                 case 74:
-                    points = colletion_usage_numbers.cpu_usage_74_public;
+                    thread_load = colletion_usage_numbers.cpu_usage_74_public;
                     break;
                 case 75:
-                    points = colletion_usage_numbers.cpu_usage_75_public;
+                    thread_load = colletion_usage_numbers.cpu_usage_75_public;
                     break;
                 case 76:
-                    points = colletion_usage_numbers.cpu_usage_76_public;
+                    thread_load = colletion_usage_numbers.cpu_usage_76_public;
                     break;
                 case 77:
-                    points = colletion_usage_numbers.cpu_usage_77_public;
+                    thread_load = colletion_usage_numbers.cpu_usage_77_public;
                     break;
                 case 78:
-                    points = colletion_usage_numbers.cpu_usage_78_public;
+                    thread_load = colletion_usage_numbers.cpu_usage_78_public;
                     break;
                 case 79:
-                    points = colletion_usage_numbers.cpu_usage_79_public;
+                    thread_load = colletion_usage_numbers.cpu_usage_79_public;
                     break;
                 case 80:
-                    points = colletion_usage_numbers.cpu_usage_80_public;
+                    thread_load = colletion_usage_numbers.cpu_usage_80_public;
                     break;
                 case 81:
-                    points = colletion_usage_numbers.cpu_usage_81_public;
+                    thread_load = colletion_usage_numbers.cpu_usage_81_public;
                     break;
                 case 82:
-                    points = colletion_usage_numbers.cpu_usage_82_public;
+                    thread_load = colletion_usage_numbers.cpu_usage_82_public;
                     break;
                 case 83:
-                    points = colletion_usage_numbers.cpu_usage_83_public;
+                    thread_load = colletion_usage_numbers.cpu_usage_83_public;
                     break;
                 case 84:
-                    points = colletion_usage_numbers.cpu_usage_84_public;
+                    thread_load = colletion_usage_numbers.cpu_usage_84_public;
                     break;
                 case 85:
-                    points = colletion_usage_numbers.cpu_usage_85_public;
+                    thread_load = colletion_usage_numbers.cpu_usage_85_public;
                     break;
                 case 86:
-                    points = colletion_usage_numbers.cpu_usage_86_public;
+                    thread_load = colletion_usage_numbers.cpu_usage_86_public;
                     break;
                 case 87:
-                    points = colletion_usage_numbers.cpu_usage_87_public;
+                    thread_load = colletion_usage_numbers.cpu_usage_87_public;
                     break;
                 case 88:
-                    points = colletion_usage_numbers.cpu_usage_88_public;
+                    thread_load = colletion_usage_numbers.cpu_usage_88_public;
                     break;
                 case 89:
-                    points = colletion_usage_numbers.cpu_usage_89_public;
+                    thread_load = colletion_usage_numbers.cpu_usage_89_public;
                     break;
                 case 90:
-                    points = colletion_usage_numbers.cpu_usage_90_public;
+                    thread_load = colletion_usage_numbers.cpu_usage_90_public;
                     break;
                 case 91:
-                    points = colletion_usage_numbers.cpu_usage_91_public;
+                    thread_load = colletion_usage_numbers.cpu_usage_91_public;
                     break;
                 case 92:
-                    points = colletion_usage_numbers.cpu_usage_92_public;
+                    thread_load = colletion_usage_numbers.cpu_usage_92_public;
                     break;
                 case 93:
-                    points = colletion_usage_numbers.cpu_usage_93_public;
+                    thread_load = colletion_usage_numbers.cpu_usage_93_public;
                     break;
                 case 94:
-                    points = colletion_usage_numbers.cpu_usage_94_public;
+                    thread_load = colletion_usage_numbers.cpu_usage_94_public;
                     break;
                 case 95:
-                    points = colletion_usage_numbers.cpu_usage_95_public;
+                    thread_load = colletion_usage_numbers.cpu_usage_95_public;
                     break;
                 case 96:
-                    points = colletion_usage_numbers.cpu_usage_96_public;
+                    thread_load = colletion_usage_numbers.cpu_usage_96_public;
                     break;
                 case 97:
-                    points = colletion_usage_numbers.cpu_usage_97_public;
+                    thread_load = colletion_usage_numbers.cpu_usage_97_public;
                     break;
                 case 98:
-                    points = colletion_usage_numbers.cpu_usage_98_public;
+                    thread_load = colletion_usage_numbers.cpu_usage_98_public;
                     break;
                 case 99:
-                    points = colletion_usage_numbers.cpu_usage_99_public;
+                    thread_load = colletion_usage_numbers.cpu_usage_99_public;
                     break;
                 case 100:
-                    points = colletion_usage_numbers.cpu_usage_100_public;
+                    thread_load = colletion_usage_numbers.cpu_usage_100_public;
                     break;
                 case 101:
-                    points = colletion_usage_numbers.cpu_usage_101_public;
+                    thread_load = colletion_usage_numbers.cpu_usage_101_public;
                     break;
                 case 102:
-                    points = colletion_usage_numbers.cpu_usage_102_public;
+                    thread_load = colletion_usage_numbers.cpu_usage_102_public;
                     break;
                 case 103:
-                    points = colletion_usage_numbers.cpu_usage_103_public;
+                    thread_load = colletion_usage_numbers.cpu_usage_103_public;
                     break;
                 case 104:
-                    points = colletion_usage_numbers.cpu_usage_104_public;
+                    thread_load = colletion_usage_numbers.cpu_usage_104_public;
                     break;
                 case 105:
-                    points = colletion_usage_numbers.cpu_usage_105_public;
+                    thread_load = colletion_usage_numbers.cpu_usage_105_public;
                     break;
                 case 106:
-                    points = colletion_usage_numbers.cpu_usage_106_public;
+                    thread_load = colletion_usage_numbers.cpu_usage_106_public;
                     break;
                 case 107:
-                    points = colletion_usage_numbers.cpu_usage_107_public;
+                    thread_load = colletion_usage_numbers.cpu_usage_107_public;
                     break;
                 case 108:
-                    points = colletion_usage_numbers.cpu_usage_108_public;
+                    thread_load = colletion_usage_numbers.cpu_usage_108_public;
                     break;
                 case 109:
-                    points = colletion_usage_numbers.cpu_usage_109_public;
+                    thread_load = colletion_usage_numbers.cpu_usage_109_public;
                     break;
                 case 110:
-                    points = colletion_usage_numbers.cpu_usage_110_public;
+                    thread_load = colletion_usage_numbers.cpu_usage_110_public;
                     break;
                 case 111:
-                    points = colletion_usage_numbers.cpu_usage_111_public;
+                    thread_load = colletion_usage_numbers.cpu_usage_111_public;
                     break;
                 case 112:
-                    points = colletion_usage_numbers.cpu_usage_112_public;
+                    thread_load = colletion_usage_numbers.cpu_usage_112_public;
                     break;
                 case 113:
-                    points = colletion_usage_numbers.cpu_usage_113_public;
+                    thread_load = colletion_usage_numbers.cpu_usage_113_public;
                     break;
                 case 114:
-                    points = colletion_usage_numbers.cpu_usage_114_public;
+                    thread_load = colletion_usage_numbers.cpu_usage_114_public;
                     break;
                 case 115:
-                    points = colletion_usage_numbers.cpu_usage_115_public;
+                    thread_load = colletion_usage_numbers.cpu_usage_115_public;
                     break;
                 case 116:
-                    points = colletion_usage_numbers.cpu_usage_116_public;
+                    thread_load = colletion_usage_numbers.cpu_usage_116_public;
                     break;
                 case 117:
-                    points = colletion_usage_numbers.cpu_usage_117_public;
+                    thread_load = colletion_usage_numbers.cpu_usage_117_public;
                     break;
                 case 118:
-                    points = colletion_usage_numbers.cpu_usage_118_public;
+                    thread_load = colletion_usage_numbers.cpu_usage_118_public;
                     break;
                 case 119:
-                    points = colletion_usage_numbers.cpu_usage_119_public;
+                    thread_load = colletion_usage_numbers.cpu_usage_119_public;
                     break;
                 case 120:
-                    points = colletion_usage_numbers.cpu_usage_120_public;
+                    thread_load = colletion_usage_numbers.cpu_usage_120_public;
                     break;
                 case 121:
-                    points = colletion_usage_numbers.cpu_usage_121_public;
+                    thread_load = colletion_usage_numbers.cpu_usage_121_public;
                     break;
                 case 122:
-                    points = colletion_usage_numbers.cpu_usage_122_public;
+                    thread_load = colletion_usage_numbers.cpu_usage_122_public;
                     break;
                 case 123:
-                    points = colletion_usage_numbers.cpu_usage_123_public;
+                    thread_load = colletion_usage_numbers.cpu_usage_123_public;
                     break;
                 case 124:
-                    points = colletion_usage_numbers.cpu_usage_124_public;
+                    thread_load = colletion_usage_numbers.cpu_usage_124_public;
                     break;
                 case 125:
-                    points = colletion_usage_numbers.cpu_usage_125_public;
+                    thread_load = colletion_usage_numbers.cpu_usage_125_public;
                     break;
                 case 126:
-                    points = colletion_usage_numbers.cpu_usage_126_public;
+                    thread_load = colletion_usage_numbers.cpu_usage_126_public;
                     break;
                 case 127:
-                    points = colletion_usage_numbers.cpu_usage_127_public;
+                    thread_load = colletion_usage_numbers.cpu_usage_127_public;
                     break;
                 case 128:
-                    points = colletion_usage_numbers.cpu_usage_128_public;
+                    thread_load = colletion_usage_numbers.cpu_usage_128_public;
                     break;
             }
-            return points;
+            return thread_load;
         }
 
         // the thread's 30-slot history in this control's thread_N_cachelvl_M fields (thread_load_history)
@@ -489,46 +489,46 @@ namespace System_meeter_ext.UC_models
 
                 // Each series holds 30 points, so one redraw creates threat_count * 30 points. For
                 // example, 16 cores give 480 points per tick.
-                Series series1 = chart_cpu_all_cores_load.Series.Add("");
-                series1.ChartType = System.Windows.Forms.DataVisualization.Charting.SeriesChartType.Spline;
+                Series series = chart_cpu_all_cores_load.Series.Add("");
+                series.ChartType = System.Windows.Forms.DataVisualization.Charting.SeriesChartType.Spline;
 
                 // first point
-                series1.Points.AddXY(0, get_point_data_for_thread(count, 30));
+                series.Points.AddXY(0, get_point_data_for_thread(count, 30));
                 // Each x position takes history slot 30 - x. The point above put slot 30 at x=0,
                 // and the last call puts slot 1 at x=29. So slot 1 sits at the right edge, and the
                 // slot numbers fall from left to right.
-                series1.Points.AddXY(1, get_point_data_for_thread(count, 29));
-                series1.Points.AddXY(2, get_point_data_for_thread(count, 28)); 
-                series1.Points.AddXY(3, get_point_data_for_thread(count, 27));
-                series1.Points.AddXY(4, get_point_data_for_thread(count, 26));
-                series1.Points.AddXY(5, get_point_data_for_thread(count, 25));
-                series1.Points.AddXY(6, get_point_data_for_thread(count, 24));
-                series1.Points.AddXY(7, get_point_data_for_thread(count, 23));
-                series1.Points.AddXY(8, get_point_data_for_thread(count, 22));
-                series1.Points.AddXY(9, get_point_data_for_thread(count, 21));
-                series1.Points.AddXY(10, get_point_data_for_thread(count, 20)); 
-                series1.Points.AddXY(11, get_point_data_for_thread(count, 19));
-                series1.Points.AddXY(12, get_point_data_for_thread(count, 18));
-                series1.Points.AddXY(13, get_point_data_for_thread(count, 17));
-                series1.Points.AddXY(14, get_point_data_for_thread(count, 16));
-                series1.Points.AddXY(15, get_point_data_for_thread(count, 15));
-                series1.Points.AddXY(16, get_point_data_for_thread(count, 14));
-                series1.Points.AddXY(17, get_point_data_for_thread(count, 13));
-                series1.Points.AddXY(18, get_point_data_for_thread(count, 12));
-                series1.Points.AddXY(19, get_point_data_for_thread(count, 11));
-                series1.Points.AddXY(20, get_point_data_for_thread(count, 10));
-                series1.Points.AddXY(21, get_point_data_for_thread(count, 9));
-                series1.Points.AddXY(22, get_point_data_for_thread(count, 8));
-                series1.Points.AddXY(23, get_point_data_for_thread(count, 7));
-                series1.Points.AddXY(24, get_point_data_for_thread(count, 6));
-                series1.Points.AddXY(25, get_point_data_for_thread(count, 5));
-                series1.Points.AddXY(26, get_point_data_for_thread(count, 4));
-                series1.Points.AddXY(27, get_point_data_for_thread(count, 3));
-                series1.Points.AddXY(28, get_point_data_for_thread(count, 2));
-                series1.Points.AddXY(29, get_point_data_for_thread(count, 1));
+                series.Points.AddXY(1, get_point_data_for_thread(count, 29));
+                series.Points.AddXY(2, get_point_data_for_thread(count, 28)); 
+                series.Points.AddXY(3, get_point_data_for_thread(count, 27));
+                series.Points.AddXY(4, get_point_data_for_thread(count, 26));
+                series.Points.AddXY(5, get_point_data_for_thread(count, 25));
+                series.Points.AddXY(6, get_point_data_for_thread(count, 24));
+                series.Points.AddXY(7, get_point_data_for_thread(count, 23));
+                series.Points.AddXY(8, get_point_data_for_thread(count, 22));
+                series.Points.AddXY(9, get_point_data_for_thread(count, 21));
+                series.Points.AddXY(10, get_point_data_for_thread(count, 20)); 
+                series.Points.AddXY(11, get_point_data_for_thread(count, 19));
+                series.Points.AddXY(12, get_point_data_for_thread(count, 18));
+                series.Points.AddXY(13, get_point_data_for_thread(count, 17));
+                series.Points.AddXY(14, get_point_data_for_thread(count, 16));
+                series.Points.AddXY(15, get_point_data_for_thread(count, 15));
+                series.Points.AddXY(16, get_point_data_for_thread(count, 14));
+                series.Points.AddXY(17, get_point_data_for_thread(count, 13));
+                series.Points.AddXY(18, get_point_data_for_thread(count, 12));
+                series.Points.AddXY(19, get_point_data_for_thread(count, 11));
+                series.Points.AddXY(20, get_point_data_for_thread(count, 10));
+                series.Points.AddXY(21, get_point_data_for_thread(count, 9));
+                series.Points.AddXY(22, get_point_data_for_thread(count, 8));
+                series.Points.AddXY(23, get_point_data_for_thread(count, 7));
+                series.Points.AddXY(24, get_point_data_for_thread(count, 6));
+                series.Points.AddXY(25, get_point_data_for_thread(count, 5));
+                series.Points.AddXY(26, get_point_data_for_thread(count, 4));
+                series.Points.AddXY(27, get_point_data_for_thread(count, 3));
+                series.Points.AddXY(28, get_point_data_for_thread(count, 2));
+                series.Points.AddXY(29, get_point_data_for_thread(count, 1));
                 // The colour is keyed by the same id as the data, so a core keeps the same colour
                 // from one tick to the next even though its series is recreated.
-                series1.Color = get_color_for_id(count);
+                series.Color = get_color_for_id(count);
             }
 
 

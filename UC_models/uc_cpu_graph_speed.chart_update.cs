@@ -65,10 +65,10 @@ namespace System_meeter_ext.UC_models
 
                     // switch case for thread, to execute fast and
                     // the extra if cose for it.
-                    int current_persent_load = get_current_thread_speed_out_of_database(iteration);
+                    int current_speed = get_current_thread_speed_out_of_database(iteration);
 
                     // with an ordinary funktion
-                    set_and_cache_performence_data(current_persent_load, iteration);
+                    set_and_cache_performence_data(current_speed, iteration);
                 }
                 // settings for that chart layer graph bar
                 create_current_diagram_for_load();
