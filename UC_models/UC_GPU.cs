@@ -68,7 +68,7 @@ namespace System_meeter_ext.UC_models
                         }
                     }
 
-                    string x = VRAM_highest_number.ToString() + " MB";
+                    string highest_vram_as_string = VRAM_highest_number.ToString() + " MB";
                     //calc value for pross bar
                     double vram_value = colletion_usage_numbers.gpu_0_vram_usage_current_public / (Convert.ToDouble(VRAM_highest_number) / 100);
 
@@ -86,7 +86,7 @@ namespace System_meeter_ext.UC_models
                     {
                         this.progressBar_gpu_0.Value = colletion_usage_numbers.gpu_usage_0_public;
                         label_gpu_0_usage_inprozent.Text = colletion_usage_numbers.gpu_usage_0_public.ToString() + "%";
-                        label_vram_usage.Text = colletion_usage_numbers.gpu_0_vram_usage_current_public.ToString() + " / " + x;
+                        label_vram_usage.Text = colletion_usage_numbers.gpu_0_vram_usage_current_public.ToString() + " / " + highest_vram_as_string;
                     }
                     else
                     {
@@ -204,7 +204,7 @@ namespace System_meeter_ext.UC_models
                     }
                 }
 
-                string x = VRAM_highest_number.ToString() + " MB";
+                string highest_vram_as_string = VRAM_highest_number.ToString() + " MB";
                 //calc value for pross bar
                 double vram_value = colletion_usage_numbers.gpu_0_vram_usage_current_public / (Convert.ToDouble(VRAM_highest_number) / 100);
 
@@ -223,7 +223,7 @@ namespace System_meeter_ext.UC_models
                 {
                     this.progressBar_gpu_0.Value = colletion_usage_numbers.gpu_usage_0_public;
                     label_gpu_0_usage_inprozent.Text = colletion_usage_numbers.gpu_usage_0_public.ToString() + "%";
-                    label_vram_usage.Text = colletion_usage_numbers.gpu_0_vram_usage_current_public.ToString() + " / " + x;
+                    label_vram_usage.Text = colletion_usage_numbers.gpu_0_vram_usage_current_public.ToString() + " / " + highest_vram_as_string;
                 }
                 else
                 {
@@ -372,8 +372,6 @@ namespace System_meeter_ext.UC_models
             // Dedicated Usage is in bytes; dividing twice by 1024 gives MB, e.g. 4294967296 bytes
             // becomes 4096.
             colletion_usage_numbers.gpu_0_vram_usage_current_public = Math.Round((Result / 1024 / 1024));
-
-            Result = 0;
         }
 
 

@@ -63,9 +63,9 @@ namespace System_meeter_ext.UC_models {
 
                 //-> get used vram:
                 failed_to_request_data = false;
-                // temp stays 0 on the failure path; it is only shown in the label when the data
-                // was read.
-                double temp = 0;
+                // vram_usage_percent stays 0 on the failure path; it is only shown in the label
+                // when the data was read.
+                double vram_usage_percent = 0;
 
                 // A used-VRAM reading of exactly 0, or a total of 0, is treated as failed data, so
                 // both labels show N/A and the bar drops to 0.
@@ -73,8 +73,8 @@ namespace System_meeter_ext.UC_models {
                     // total / 100 is one percent of the largest VRAM size, so used / that gives a
                     // percentage. Example: 6000 MB used of 12000 MB gives 6000 / 120 = 50. A
                     // result above the ProgressBar Maximum is capped for the bar only.
-                    temp = app_classes.colletion_usage_numbers.gpu_0_vram_usage_current_public / (Convert.ToDouble(total) / 100);
-                    progressBar_vram.Value = Convert.ToInt32(Math.Min(temp, progressBar_vram.Maximum));
+                    vram_usage_percent = app_classes.colletion_usage_numbers.gpu_0_vram_usage_current_public / (Convert.ToDouble(total) / 100);
+                    progressBar_vram.Value = Convert.ToInt32(Math.Min(vram_usage_percent, progressBar_vram.Maximum));
                 } else {
                     progressBar_vram.Value = 0;
                     failed_to_request_data = true;
@@ -82,7 +82,7 @@ namespace System_meeter_ext.UC_models {
 
                 if (failed_to_request_data == false) {
                     label_gpu_0_usage_inprozent.Text = "GPU TOTAL LOAD: " + app_classes.colletion_usage_numbers.gpu_usage_0_public.ToString() + "%";
-                    label_vram_usage.Text = app_classes.colletion_usage_numbers.gpu_0_vram_usage_current_public.ToString() + " / " + total_mb_as_string + " [ " + Convert.ToInt32(temp).ToString() + "% ]";
+                    label_vram_usage.Text = app_classes.colletion_usage_numbers.gpu_0_vram_usage_current_public.ToString() + " / " + total_mb_as_string + " [ " + Convert.ToInt32(vram_usage_percent).ToString() + "% ]";
                 } else {
                     label_gpu_0_usage_inprozent.Text = "GPU TOTAL LOAD: N/A";
                     label_vram_usage.Text = "N/A";
@@ -148,43 +148,43 @@ namespace System_meeter_ext.UC_models {
             series_background.Color = System.Drawing.Color.Transparent;
 
             //-> the graph:
-            System.Windows.Forms.DataVisualization.Charting.Series series_2 = chart_gpu_load.Series.Add("");
-            series_2.ChartType = System.Windows.Forms.DataVisualization.Charting.SeriesChartType.Spline;
+            System.Windows.Forms.DataVisualization.Charting.Series series_load = chart_gpu_load.Series.Add("");
+            series_load.ChartType = System.Windows.Forms.DataVisualization.Charting.SeriesChartType.Spline;
 
             // Points are added oldest first, so the newest reading sits at the right edge (X = 29)
             // and the line scrolls left.
-            series_2.Points.AddXY(0, usage_cache_29);
-            series_2.Points.AddXY(1, usage_cache_28);
-            series_2.Points.AddXY(2, usage_cache_27);
-            series_2.Points.AddXY(3, usage_cache_26);
-            series_2.Points.AddXY(4, usage_cache_25);
-            series_2.Points.AddXY(5, usage_cache_24);
-            series_2.Points.AddXY(6, usage_cache_23);
-            series_2.Points.AddXY(7, usage_cache_22);
-            series_2.Points.AddXY(8, usage_cache_21);
-            series_2.Points.AddXY(9, usage_cache_20);
-            series_2.Points.AddXY(10, usage_cache_19);
-            series_2.Points.AddXY(11, usage_cache_18);
-            series_2.Points.AddXY(12, usage_cache_17);
-            series_2.Points.AddXY(13, usage_cache_16);
-            series_2.Points.AddXY(14, usage_cache_15);
-            series_2.Points.AddXY(15, usage_cache_14);
-            series_2.Points.AddXY(16, usage_cache_13);
-            series_2.Points.AddXY(17, usage_cache_12);
-            series_2.Points.AddXY(18, usage_cache_11);
-            series_2.Points.AddXY(19, usage_cache_10);
-            series_2.Points.AddXY(20, usage_cache_9);
-            series_2.Points.AddXY(21, usage_cache_8);
-            series_2.Points.AddXY(22, usage_cache_7);
-            series_2.Points.AddXY(23, usage_cache_6);
-            series_2.Points.AddXY(24, usage_cache_5);
-            series_2.Points.AddXY(25, usage_cache_4);
-            series_2.Points.AddXY(26, usage_cache_3);
-            series_2.Points.AddXY(27, usage_cache_2);
-            series_2.Points.AddXY(28, usage_cache_1);
-            series_2.Points.AddXY(29, usage_cache_0);
+            series_load.Points.AddXY(0, usage_cache_29);
+            series_load.Points.AddXY(1, usage_cache_28);
+            series_load.Points.AddXY(2, usage_cache_27);
+            series_load.Points.AddXY(3, usage_cache_26);
+            series_load.Points.AddXY(4, usage_cache_25);
+            series_load.Points.AddXY(5, usage_cache_24);
+            series_load.Points.AddXY(6, usage_cache_23);
+            series_load.Points.AddXY(7, usage_cache_22);
+            series_load.Points.AddXY(8, usage_cache_21);
+            series_load.Points.AddXY(9, usage_cache_20);
+            series_load.Points.AddXY(10, usage_cache_19);
+            series_load.Points.AddXY(11, usage_cache_18);
+            series_load.Points.AddXY(12, usage_cache_17);
+            series_load.Points.AddXY(13, usage_cache_16);
+            series_load.Points.AddXY(14, usage_cache_15);
+            series_load.Points.AddXY(15, usage_cache_14);
+            series_load.Points.AddXY(16, usage_cache_13);
+            series_load.Points.AddXY(17, usage_cache_12);
+            series_load.Points.AddXY(18, usage_cache_11);
+            series_load.Points.AddXY(19, usage_cache_10);
+            series_load.Points.AddXY(20, usage_cache_9);
+            series_load.Points.AddXY(21, usage_cache_8);
+            series_load.Points.AddXY(22, usage_cache_7);
+            series_load.Points.AddXY(23, usage_cache_6);
+            series_load.Points.AddXY(24, usage_cache_5);
+            series_load.Points.AddXY(25, usage_cache_4);
+            series_load.Points.AddXY(26, usage_cache_3);
+            series_load.Points.AddXY(27, usage_cache_2);
+            series_load.Points.AddXY(28, usage_cache_1);
+            series_load.Points.AddXY(29, usage_cache_0);
 
-            series_2.Color = System.Drawing.Color.Lime;
+            series_load.Color = System.Drawing.Color.Lime;
 
             //-> the front trendline:
             System.Windows.Forms.DataVisualization.Charting.Series series_trend = chart_gpu_load.Series.Add("");

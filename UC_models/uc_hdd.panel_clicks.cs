@@ -49,11 +49,11 @@ namespace System_meeter_ext.UC_models
                     Arguments = label_hdd_name_1.Text.Substring(0, 2),
                 });
             }
-            catch (Exception eee)
+            catch (Exception ex)
             {
                 // The full exception text is appended so the user can see why the drive could not
                 // be opened, for example a label shorter than two characters or a failed launch.
-                MessageBox.Show("Error: Failed to open the Storage-Device.\n" + eee.ToString());
+                MessageBox.Show("Error: Failed to open the Storage-Device.\n" + ex.ToString());
             }
         }
 
@@ -72,9 +72,9 @@ namespace System_meeter_ext.UC_models
                     Arguments = label_hdd_name_2.Text.Substring(0, 2),
                 });
             }
-            catch (Exception eee)
+            catch (Exception ex)
             {
-                MessageBox.Show("Error: Failed to open the Storage-Device.\n" + eee.ToString());
+                MessageBox.Show("Error: Failed to open the Storage-Device.\n" + ex.ToString());
             }
         }
 
@@ -91,9 +91,9 @@ namespace System_meeter_ext.UC_models
                     Arguments = label_hdd_name_3.Text.Substring(0, 2),
                 });
             }
-            catch (Exception eee)
+            catch (Exception ex)
             {
-                MessageBox.Show("Error: Failed to open the Storage-Device.\n" + eee.ToString());
+                MessageBox.Show("Error: Failed to open the Storage-Device.\n" + ex.ToString());
             }
         }
 
@@ -111,9 +111,9 @@ namespace System_meeter_ext.UC_models
                     Arguments = label_hdd_name_4.Text.Substring(0, 2),
                 });
             }
-            catch (Exception eee)
+            catch (Exception ex)
             {
-                MessageBox.Show("Error: Failed to open the Storage-Device.\n" + eee.ToString());
+                MessageBox.Show("Error: Failed to open the Storage-Device.\n" + ex.ToString());
             }
         }
 
@@ -130,9 +130,9 @@ namespace System_meeter_ext.UC_models
                     Arguments = label_hdd_name_5.Text.Substring(0, 2),
                 });
             }
-            catch (Exception eee)
+            catch (Exception ex)
             {
-                MessageBox.Show("Error: Failed to open the Storage-Device.\n" + eee.ToString());
+                MessageBox.Show("Error: Failed to open the Storage-Device.\n" + ex.ToString());
             }
         }
 
@@ -149,9 +149,9 @@ namespace System_meeter_ext.UC_models
                     Arguments = label_hdd_name_6.Text.Substring(0, 2),
                 });
             }
-            catch (Exception eee)
+            catch (Exception ex)
             {
-                MessageBox.Show("Error: Failed to open the Storage-Device.\n" + eee.ToString());
+                MessageBox.Show("Error: Failed to open the Storage-Device.\n" + ex.ToString());
             }
         }
 
@@ -168,9 +168,9 @@ namespace System_meeter_ext.UC_models
                     Arguments = label_hdd_name_7.Text.Substring(0, 2),
                 });
             }
-            catch (Exception eee)
+            catch (Exception ex)
             {
-                MessageBox.Show("Error: Failed to open the Storage-Device.\n" + eee.ToString());
+                MessageBox.Show("Error: Failed to open the Storage-Device.\n" + ex.ToString());
             }
         }
 
@@ -187,9 +187,9 @@ namespace System_meeter_ext.UC_models
                     Arguments = label_hdd_name_8.Text.Substring(0, 2),
                 });
             }
-            catch (Exception eee)
+            catch (Exception ex)
             {
-                MessageBox.Show("Error: Failed to open the Storage-Device.\n" + eee.ToString());
+                MessageBox.Show("Error: Failed to open the Storage-Device.\n" + ex.ToString());
             }
         }
 
@@ -206,9 +206,9 @@ namespace System_meeter_ext.UC_models
                     Arguments = label_hdd_name_9.Text.Substring(0, 2),
                 });
             }
-            catch (Exception eee)
+            catch (Exception ex)
             {
-                MessageBox.Show("Error: Failed to open the Storage-Device.\n" + eee.ToString());
+                MessageBox.Show("Error: Failed to open the Storage-Device.\n" + ex.ToString());
             }
         }
 
@@ -225,9 +225,9 @@ namespace System_meeter_ext.UC_models
                     Arguments = label_hdd_name_10.Text.Substring(0, 2),
                 });
             }
-            catch (Exception eee)
+            catch (Exception ex)
             {
-                MessageBox.Show("Error: Failed to open the Storage-Device.\n" + eee.ToString());
+                MessageBox.Show("Error: Failed to open the Storage-Device.\n" + ex.ToString());
             }
         }
 
@@ -244,9 +244,9 @@ namespace System_meeter_ext.UC_models
                     Arguments = label_hdd_name_11.Text.Substring(0, 2),
                 });
             }
-            catch (Exception eee)
+            catch (Exception ex)
             {
-                MessageBox.Show("Error: Failed to open the Storage-Device.\n" + eee.ToString());
+                MessageBox.Show("Error: Failed to open the Storage-Device.\n" + ex.ToString());
             }
         }
 
@@ -263,9 +263,9 @@ namespace System_meeter_ext.UC_models
                     Arguments = label_hdd_name_12.Text.Substring(0, 2),
                 });
             }
-            catch (Exception eee)
+            catch (Exception ex)
             {
-                MessageBox.Show("Error: Failed to open the Storage-Device.\n" + eee.ToString());
+                MessageBox.Show("Error: Failed to open the Storage-Device.\n" + ex.ToString());
             }
         }
 
@@ -282,9 +282,9 @@ namespace System_meeter_ext.UC_models
                     Arguments = label_hdd_name_13.Text.Substring(0, 2),
                 });
             }
-            catch (Exception eee)
+            catch (Exception ex)
             {
-                MessageBox.Show("Error: Failed to open the Storage-Device.\n" + eee.ToString());
+                MessageBox.Show("Error: Failed to open the Storage-Device.\n" + ex.ToString());
             }
         }
 
@@ -301,9 +301,9 @@ namespace System_meeter_ext.UC_models
                     Arguments = label_hdd_name_14.Text.Substring(0, 2),
                 });
             }
-            catch (Exception eee)
+            catch (Exception ex)
             {
-                MessageBox.Show("Error: Failed to open the Storage-Device.\n" + eee.ToString());
+                MessageBox.Show("Error: Failed to open the Storage-Device.\n" + ex.ToString());
             }
         }
 
@@ -320,9 +320,9 @@ namespace System_meeter_ext.UC_models
                     Arguments = label_hdd_name_15.Text.Substring(0, 2),
                 });
             }
-            catch (Exception eee)
+            catch (Exception ex)
             {
-                MessageBox.Show("Error: Failed to open the Storage-Device.\n" + eee.ToString());
+                MessageBox.Show("Error: Failed to open the Storage-Device.\n" + ex.ToString());
             }
         }
 
@@ -339,9 +339,9 @@ namespace System_meeter_ext.UC_models
                     Arguments = label_hdd_name_16.Text.Substring(0, 2),
                 });
             }
-            catch (Exception eee)
+            catch (Exception ex)
             {
-                MessageBox.Show("Error: Failed to open the Storage-Device.\n" + eee.ToString());
+                MessageBox.Show("Error: Failed to open the Storage-Device.\n" + ex.ToString());
             }
         }
 
@@ -358,9 +358,9 @@ namespace System_meeter_ext.UC_models
                     Arguments = label_hdd_name_17.Text.Substring(0, 2),
                 });
             }
-            catch (Exception eee)
+            catch (Exception ex)
             {
-                MessageBox.Show("Error: Failed to open the Storage-Device.\n" + eee.ToString());
+                MessageBox.Show("Error: Failed to open the Storage-Device.\n" + ex.ToString());
             }
         }
 
@@ -377,9 +377,9 @@ namespace System_meeter_ext.UC_models
                     Arguments = label_hdd_name_18.Text.Substring(0, 2),
                 });
             }
-            catch (Exception eee)
+            catch (Exception ex)
             {
-                MessageBox.Show("Error: Failed to open the Storage-Device.\n" + eee.ToString());
+                MessageBox.Show("Error: Failed to open the Storage-Device.\n" + ex.ToString());
             }
         }
 
@@ -396,9 +396,9 @@ namespace System_meeter_ext.UC_models
                     Arguments = label_hdd_name_19.Text.Substring(0, 2),
                 });
             }
-            catch (Exception eee)
+            catch (Exception ex)
             {
-                MessageBox.Show("Error: Failed to open the Storage-Device.\n" + eee.ToString());
+                MessageBox.Show("Error: Failed to open the Storage-Device.\n" + ex.ToString());
             }
         }
 
@@ -415,9 +415,9 @@ namespace System_meeter_ext.UC_models
                     Arguments = label_hdd_name_20.Text.Substring(0, 2),
                 });
             }
-            catch (Exception eee)
+            catch (Exception ex)
             {
-                MessageBox.Show("Error: Failed to open the Storage-Device.\n" + eee.ToString());
+                MessageBox.Show("Error: Failed to open the Storage-Device.\n" + ex.ToString());
             }
         }
 
@@ -434,9 +434,9 @@ namespace System_meeter_ext.UC_models
                     Arguments = label_hdd_name_21.Text.Substring(0, 2),
                 });
             }
-            catch (Exception eee)
+            catch (Exception ex)
             {
-                MessageBox.Show("Error: Failed to open the Storage-Device.\n" + eee.ToString());
+                MessageBox.Show("Error: Failed to open the Storage-Device.\n" + ex.ToString());
             }
         }
 
@@ -453,9 +453,9 @@ namespace System_meeter_ext.UC_models
                     Arguments = label_hdd_name_22.Text.Substring(0, 2),
                 });
             }
-            catch (Exception eee)
+            catch (Exception ex)
             {
-                MessageBox.Show("Error: Failed to open the Storage-Device.\n" + eee.ToString());
+                MessageBox.Show("Error: Failed to open the Storage-Device.\n" + ex.ToString());
             }
         }
 
@@ -472,9 +472,9 @@ namespace System_meeter_ext.UC_models
                     Arguments = label_hdd_name_23.Text.Substring(0, 2),
                 });
             }
-            catch (Exception eee)
+            catch (Exception ex)
             {
-                MessageBox.Show("Error: Failed to open the Storage-Device.\n" + eee.ToString());
+                MessageBox.Show("Error: Failed to open the Storage-Device.\n" + ex.ToString());
             }
         }
 
@@ -491,9 +491,9 @@ namespace System_meeter_ext.UC_models
                     Arguments = label_hdd_name_24.Text.Substring(0, 2),
                 });
             }
-            catch (Exception eee)
+            catch (Exception ex)
             {
-                MessageBox.Show("Error: Failed to open the Storage-Device.\n" + eee.ToString());
+                MessageBox.Show("Error: Failed to open the Storage-Device.\n" + ex.ToString());
             }
         }
 
@@ -510,9 +510,9 @@ namespace System_meeter_ext.UC_models
                     Arguments = label_hdd_name_25.Text.Substring(0, 2),
                 });
             }
-            catch (Exception eee)
+            catch (Exception ex)
             {
-                MessageBox.Show("Error: Failed to open the Storage-Device.\n" + eee.ToString());
+                MessageBox.Show("Error: Failed to open the Storage-Device.\n" + ex.ToString());
             }
         }
 
@@ -529,9 +529,9 @@ namespace System_meeter_ext.UC_models
                     Arguments = label_hdd_name_26.Text.Substring(0, 2),
                 });
             }
-            catch (Exception eee)
+            catch (Exception ex)
             {
-                MessageBox.Show("Error: Failed to open the Storage-Device.\n" + eee.ToString());
+                MessageBox.Show("Error: Failed to open the Storage-Device.\n" + ex.ToString());
             }
         }
 
@@ -548,9 +548,9 @@ namespace System_meeter_ext.UC_models
                     Arguments = label_hdd_name_27.Text.Substring(0, 2),
                 });
             }
-            catch (Exception eee)
+            catch (Exception ex)
             {
-                MessageBox.Show("Error: Failed to open the Storage-Device.\n" + eee.ToString());
+                MessageBox.Show("Error: Failed to open the Storage-Device.\n" + ex.ToString());
             }
         }
 
@@ -567,9 +567,9 @@ namespace System_meeter_ext.UC_models
                     Arguments = label_hdd_name_28.Text.Substring(0, 2),
                 });
             }
-            catch (Exception eee)
+            catch (Exception ex)
             {
-                MessageBox.Show("Error: Failed to open the Storage-Device.\n" + eee.ToString());
+                MessageBox.Show("Error: Failed to open the Storage-Device.\n" + ex.ToString());
             }
         }
 
@@ -586,9 +586,9 @@ namespace System_meeter_ext.UC_models
                     Arguments = label_hdd_name_29.Text.Substring(0, 2),
                 });
             }
-            catch (Exception eee)
+            catch (Exception ex)
             {
-                MessageBox.Show("Error: Failed to open the Storage-Device.\n" + eee.ToString());
+                MessageBox.Show("Error: Failed to open the Storage-Device.\n" + ex.ToString());
             }
         }
 
@@ -609,11 +609,11 @@ namespace System_meeter_ext.UC_models
                     Arguments = label_hdd_name_30.Text.Substring(0, 2),
                 });
             }
-            catch (Exception eee)
+            catch (Exception ex)
             {
                 // The error text matches every other line, so the message alone does not tell
                 // which line was clicked. Only the appended exception details differ.
-                MessageBox.Show("Error: Failed to open the Storage-Device.\n" + eee.ToString());
+                MessageBox.Show("Error: Failed to open the Storage-Device.\n" + ex.ToString());
             }
         }
         #endregion

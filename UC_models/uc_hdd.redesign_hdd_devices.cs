@@ -99,10 +99,10 @@ namespace System_meeter_ext.UC_models
                     // gives 76 and 106. This reads the previous panel's Location, so the slots
                     // must be handled in ascending order. In the no_resize path the previous panel
                     // keeps whatever position it already had.
-                    int ContainerHeight = panel_hdd_1.Location.Y;
+                    int previous_panel_y = panel_hdd_1.Location.Y;
                     // X is always 0, so the panels stack against the left edge whatever their
                     // designer position.
-                    panel_hdd_2.Location = new Point(0, ContainerHeight + 33);
+                    panel_hdd_2.Location = new Point(0, previous_panel_y + 33);
                     // Assigned the same expression as Height, so visual_facts and the control
                     // agree on the bottom edge after each slot.
                     visual_facts.net_and_hdd_usage_pos_public = panel_hdd_2.Location.Y + 30;
@@ -124,8 +124,8 @@ namespace System_meeter_ext.UC_models
                 
                 if (!no_resize)
                 {
-                    int ContainerHeight = panel_hdd_2.Location.Y;
-                    panel_hdd_3.Location = new Point(0, ContainerHeight + 33);
+                    int previous_panel_y = panel_hdd_2.Location.Y;
+                    panel_hdd_3.Location = new Point(0, previous_panel_y + 33);
                     visual_facts.net_and_hdd_usage_pos_public = panel_hdd_3.Location.Y + 30;
                     Height = panel_hdd_3.Location.Y + 30;
                     visual_facts.hdd_meeter_size_public = Height;
@@ -145,8 +145,8 @@ namespace System_meeter_ext.UC_models
                 
                 if (!no_resize)
                 {
-                    int ContainerHeight = panel_hdd_3.Location.Y;
-                    panel_hdd_4.Location = new Point(0, ContainerHeight + 33);
+                    int previous_panel_y = panel_hdd_3.Location.Y;
+                    panel_hdd_4.Location = new Point(0, previous_panel_y + 33);
                     visual_facts.net_and_hdd_usage_pos_public = panel_hdd_4.Location.Y + 30;
                     Height = panel_hdd_4.Location.Y + 30;
                     visual_facts.hdd_meeter_size_public = Height;
@@ -166,8 +166,8 @@ namespace System_meeter_ext.UC_models
                 
                 if (!no_resize)
                 {
-                    int ContainerHeight = panel_hdd_4.Location.Y;
-                    panel_hdd_5.Location = new Point(0, ContainerHeight + 33);
+                    int previous_panel_y = panel_hdd_4.Location.Y;
+                    panel_hdd_5.Location = new Point(0, previous_panel_y + 33);
                     visual_facts.net_and_hdd_usage_pos_public = panel_hdd_5.Location.Y + 30;
                     Height = panel_hdd_5.Location.Y + 30;
                     visual_facts.hdd_meeter_size_public = Height;
@@ -187,8 +187,8 @@ namespace System_meeter_ext.UC_models
                 
                 if (!no_resize)
                 {
-                    int ContainerHeight = panel_hdd_5.Location.Y;
-                    panel_hdd_6.Location = new Point(0, ContainerHeight + 33);
+                    int previous_panel_y = panel_hdd_5.Location.Y;
+                    panel_hdd_6.Location = new Point(0, previous_panel_y + 33);
                     visual_facts.net_and_hdd_usage_pos_public = panel_hdd_6.Location.Y + 30;
                     Height = panel_hdd_6.Location.Y + 30;
                     visual_facts.hdd_meeter_size_public = Height;
@@ -208,8 +208,8 @@ namespace System_meeter_ext.UC_models
                 
                 if (!no_resize)
                 {
-                    int ContainerHeight = panel_hdd_6.Location.Y;
-                    panel_hdd_7.Location = new Point(0, ContainerHeight + 33);
+                    int previous_panel_y = panel_hdd_6.Location.Y;
+                    panel_hdd_7.Location = new Point(0, previous_panel_y + 33);
                     visual_facts.net_and_hdd_usage_pos_public = panel_hdd_7.Location.Y + 30;
                     Height = panel_hdd_7.Location.Y + 30;
                     visual_facts.hdd_meeter_size_public = Height;
@@ -229,8 +229,8 @@ namespace System_meeter_ext.UC_models
                 
                 if (!no_resize)
                 {
-                    int ContainerHeight = panel_hdd_7.Location.Y;
-                    panel_hdd_8.Location = new Point(0, ContainerHeight + 33);
+                    int previous_panel_y = panel_hdd_7.Location.Y;
+                    panel_hdd_8.Location = new Point(0, previous_panel_y + 33);
                     visual_facts.net_and_hdd_usage_pos_public = panel_hdd_8.Location.Y + 30;
                     Height = panel_hdd_8.Location.Y + 30;
                     visual_facts.hdd_meeter_size_public = Height;
@@ -250,8 +250,8 @@ namespace System_meeter_ext.UC_models
                 
                 if (!no_resize)
                 {
-                    int ContainerHeight = panel_hdd_8.Location.Y;
-                    panel_hdd_9.Location = new Point(0, ContainerHeight + 33);
+                    int previous_panel_y = panel_hdd_8.Location.Y;
+                    panel_hdd_9.Location = new Point(0, previous_panel_y + 33);
                     visual_facts.net_and_hdd_usage_pos_public = panel_hdd_9.Location.Y + 30;
                     Height = panel_hdd_9.Location.Y + 30;
                     visual_facts.hdd_meeter_size_public = Height;
@@ -271,8 +271,8 @@ namespace System_meeter_ext.UC_models
                 
                 if (!no_resize)
                 {
-                    int ContainerHeight = panel_hdd_9.Location.Y;
-                    panel_hdd_10.Location = new Point(0, ContainerHeight + 33);
+                    int previous_panel_y = panel_hdd_9.Location.Y;
+                    panel_hdd_10.Location = new Point(0, previous_panel_y + 33);
                     visual_facts.net_and_hdd_usage_pos_public = panel_hdd_10.Location.Y + 30;
                     Height = panel_hdd_10.Location.Y + 30;
                     visual_facts.hdd_meeter_size_public = Height;
@@ -293,8 +293,8 @@ namespace System_meeter_ext.UC_models
                 
                 if (!no_resize)
                 {
-                    int ContainerHeight = panel_hdd_10.Location.Y;
-                    panel_hdd_11.Location = new Point(0, ContainerHeight + 33);
+                    int previous_panel_y = panel_hdd_10.Location.Y;
+                    panel_hdd_11.Location = new Point(0, previous_panel_y + 33);
                     visual_facts.net_and_hdd_usage_pos_public = panel_hdd_11.Location.Y + 30;
                     Height = panel_hdd_11.Location.Y + 30;
                     visual_facts.hdd_meeter_size_public = Height;
@@ -314,8 +314,8 @@ namespace System_meeter_ext.UC_models
                 
                 if (!no_resize)
                 {
-                    int ContainerHeight = panel_hdd_11.Location.Y;
-                    panel_hdd_12.Location = new Point(0, ContainerHeight + 33);
+                    int previous_panel_y = panel_hdd_11.Location.Y;
+                    panel_hdd_12.Location = new Point(0, previous_panel_y + 33);
                     visual_facts.net_and_hdd_usage_pos_public = panel_hdd_12.Location.Y + 30;
                     Height = panel_hdd_12.Location.Y + 30;
                     visual_facts.hdd_meeter_size_public = Height;
@@ -335,8 +335,8 @@ namespace System_meeter_ext.UC_models
                 
                 if (!no_resize)
                 {
-                    int ContainerHeight = panel_hdd_12.Location.Y;
-                    panel_hdd_13.Location = new Point(0, ContainerHeight + 33);
+                    int previous_panel_y = panel_hdd_12.Location.Y;
+                    panel_hdd_13.Location = new Point(0, previous_panel_y + 33);
                     visual_facts.net_and_hdd_usage_pos_public = panel_hdd_13.Location.Y + 30;
                     Height = panel_hdd_13.Location.Y + 30;
                     visual_facts.hdd_meeter_size_public = Height;
@@ -356,8 +356,8 @@ namespace System_meeter_ext.UC_models
                 
                 if (!no_resize)
                 {
-                    int ContainerHeight = panel_hdd_13.Location.Y;
-                    panel_hdd_14.Location = new Point(0, ContainerHeight + 33);
+                    int previous_panel_y = panel_hdd_13.Location.Y;
+                    panel_hdd_14.Location = new Point(0, previous_panel_y + 33);
                     visual_facts.net_and_hdd_usage_pos_public = panel_hdd_14.Location.Y + 30;
                     Height = panel_hdd_14.Location.Y + 30;
                     visual_facts.hdd_meeter_size_public = Height;
@@ -377,8 +377,8 @@ namespace System_meeter_ext.UC_models
                 
                 if (!no_resize)
                 {
-                    int ContainerHeight = panel_hdd_14.Location.Y;
-                    panel_hdd_15.Location = new Point(0, ContainerHeight + 33);
+                    int previous_panel_y = panel_hdd_14.Location.Y;
+                    panel_hdd_15.Location = new Point(0, previous_panel_y + 33);
                     visual_facts.net_and_hdd_usage_pos_public = panel_hdd_15.Location.Y + 30;
                     Height = panel_hdd_15.Location.Y + 30;
                     visual_facts.hdd_meeter_size_public = Height;
@@ -398,8 +398,8 @@ namespace System_meeter_ext.UC_models
                 
                 if (!no_resize)
                 {
-                    int ContainerHeight = panel_hdd_15.Location.Y;
-                    panel_hdd_16.Location = new Point(0, ContainerHeight + 33);
+                    int previous_panel_y = panel_hdd_15.Location.Y;
+                    panel_hdd_16.Location = new Point(0, previous_panel_y + 33);
                     visual_facts.net_and_hdd_usage_pos_public = panel_hdd_16.Location.Y + 30;
                     Height = panel_hdd_16.Location.Y + 30;
                     visual_facts.hdd_meeter_size_public = Height;
@@ -419,8 +419,8 @@ namespace System_meeter_ext.UC_models
                 
                 if (!no_resize)
                 {
-                    int ContainerHeight = panel_hdd_16.Location.Y;
-                    panel_hdd_17.Location = new Point(0, ContainerHeight + 33);
+                    int previous_panel_y = panel_hdd_16.Location.Y;
+                    panel_hdd_17.Location = new Point(0, previous_panel_y + 33);
                     visual_facts.net_and_hdd_usage_pos_public = panel_hdd_17.Location.Y + 30;
                     Height = panel_hdd_17.Location.Y + 30;
                     visual_facts.hdd_meeter_size_public = Height;
@@ -440,8 +440,8 @@ namespace System_meeter_ext.UC_models
                 
                 if (!no_resize)
                 {
-                    int ContainerHeight = panel_hdd_17.Location.Y;
-                    panel_hdd_18.Location = new Point(0, ContainerHeight + 33);
+                    int previous_panel_y = panel_hdd_17.Location.Y;
+                    panel_hdd_18.Location = new Point(0, previous_panel_y + 33);
                     visual_facts.net_and_hdd_usage_pos_public = panel_hdd_18.Location.Y + 30;
                     Height = panel_hdd_18.Location.Y + 30;
                     visual_facts.hdd_meeter_size_public = Height;
@@ -461,8 +461,8 @@ namespace System_meeter_ext.UC_models
                 
                 if (!no_resize)
                 {
-                    int ContainerHeight = panel_hdd_18.Location.Y;
-                    panel_hdd_19.Location = new Point(0, ContainerHeight + 33);
+                    int previous_panel_y = panel_hdd_18.Location.Y;
+                    panel_hdd_19.Location = new Point(0, previous_panel_y + 33);
                     visual_facts.net_and_hdd_usage_pos_public = panel_hdd_19.Location.Y + 30;
                     Height = panel_hdd_19.Location.Y + 30;
                     visual_facts.hdd_meeter_size_public = Height;
@@ -482,8 +482,8 @@ namespace System_meeter_ext.UC_models
                 
                 if (!no_resize)
                 {
-                    int ContainerHeight = panel_hdd_19.Location.Y;
-                    panel_hdd_20.Location = new Point(0, ContainerHeight + 33);
+                    int previous_panel_y = panel_hdd_19.Location.Y;
+                    panel_hdd_20.Location = new Point(0, previous_panel_y + 33);
                     visual_facts.net_and_hdd_usage_pos_public = panel_hdd_20.Location.Y + 30;
                     Height = panel_hdd_20.Location.Y + 30;
                     visual_facts.hdd_meeter_size_public = Height;
@@ -503,8 +503,8 @@ namespace System_meeter_ext.UC_models
                 
                 if (!no_resize)
                 {
-                    int ContainerHeight = panel_hdd_20.Location.Y;
-                    panel_hdd_21.Location = new Point(0, ContainerHeight + 33);
+                    int previous_panel_y = panel_hdd_20.Location.Y;
+                    panel_hdd_21.Location = new Point(0, previous_panel_y + 33);
                     visual_facts.net_and_hdd_usage_pos_public = panel_hdd_21.Location.Y + 30;
                     Height = panel_hdd_21.Location.Y + 30;
                     visual_facts.hdd_meeter_size_public = Height;
@@ -524,8 +524,8 @@ namespace System_meeter_ext.UC_models
                 
                 if (!no_resize)
                 {
-                    int ContainerHeight = panel_hdd_21.Location.Y;
-                    panel_hdd_22.Location = new Point(0, ContainerHeight + 33);
+                    int previous_panel_y = panel_hdd_21.Location.Y;
+                    panel_hdd_22.Location = new Point(0, previous_panel_y + 33);
                     visual_facts.net_and_hdd_usage_pos_public = panel_hdd_22.Location.Y + 30;
                     Height = panel_hdd_22.Location.Y + 30;
                     visual_facts.hdd_meeter_size_public = Height;
@@ -545,8 +545,8 @@ namespace System_meeter_ext.UC_models
                 
                 if (!no_resize)
                 {
-                    int ContainerHeight = panel_hdd_22.Location.Y;
-                    panel_hdd_23.Location = new Point(0, ContainerHeight + 33);
+                    int previous_panel_y = panel_hdd_22.Location.Y;
+                    panel_hdd_23.Location = new Point(0, previous_panel_y + 33);
                     visual_facts.net_and_hdd_usage_pos_public = panel_hdd_23.Location.Y + 30;
                     Height = panel_hdd_23.Location.Y + 30;
                     visual_facts.hdd_meeter_size_public = Height;
@@ -566,8 +566,8 @@ namespace System_meeter_ext.UC_models
                 
                 if (!no_resize)
                 {
-                    int ContainerHeight = panel_hdd_23.Location.Y;
-                    panel_hdd_24.Location = new Point(0, ContainerHeight + 33);
+                    int previous_panel_y = panel_hdd_23.Location.Y;
+                    panel_hdd_24.Location = new Point(0, previous_panel_y + 33);
                     visual_facts.net_and_hdd_usage_pos_public = panel_hdd_24.Location.Y + 30;
                     Height = panel_hdd_24.Location.Y + 30;
                     visual_facts.hdd_meeter_size_public = Height;
@@ -587,8 +587,8 @@ namespace System_meeter_ext.UC_models
                 
                 if (!no_resize)
                 {
-                    int ContainerHeight = panel_hdd_24.Location.Y;
-                    panel_hdd_25.Location = new Point(0, ContainerHeight + 33);
+                    int previous_panel_y = panel_hdd_24.Location.Y;
+                    panel_hdd_25.Location = new Point(0, previous_panel_y + 33);
                     visual_facts.net_and_hdd_usage_pos_public = panel_hdd_25.Location.Y + 30;
                     Height = panel_hdd_25.Location.Y + 30;
                     visual_facts.hdd_meeter_size_public = Height;
@@ -608,8 +608,8 @@ namespace System_meeter_ext.UC_models
                 
                 if (!no_resize)
                 {
-                    int ContainerHeight = panel_hdd_25.Location.Y;
-                    panel_hdd_26.Location = new Point(0, ContainerHeight + 33);
+                    int previous_panel_y = panel_hdd_25.Location.Y;
+                    panel_hdd_26.Location = new Point(0, previous_panel_y + 33);
                     visual_facts.net_and_hdd_usage_pos_public = panel_hdd_26.Location.Y + 30;
                     Height = panel_hdd_26.Location.Y + 30;
                     visual_facts.hdd_meeter_size_public = Height;
@@ -629,8 +629,8 @@ namespace System_meeter_ext.UC_models
                 
                 if (!no_resize)
                 {
-                    int ContainerHeight = panel_hdd_26.Location.Y;
-                    panel_hdd_27.Location = new Point(0, ContainerHeight + 33);
+                    int previous_panel_y = panel_hdd_26.Location.Y;
+                    panel_hdd_27.Location = new Point(0, previous_panel_y + 33);
                     visual_facts.net_and_hdd_usage_pos_public = panel_hdd_27.Location.Y + 30;
                     Height = panel_hdd_27.Location.Y + 30;
                     visual_facts.hdd_meeter_size_public = Height;
@@ -650,8 +650,8 @@ namespace System_meeter_ext.UC_models
                 
                 if (!no_resize)
                 {
-                    int ContainerHeight = panel_hdd_27.Location.Y;
-                    panel_hdd_28.Location = new Point(0, ContainerHeight + 33);
+                    int previous_panel_y = panel_hdd_27.Location.Y;
+                    panel_hdd_28.Location = new Point(0, previous_panel_y + 33);
                     visual_facts.net_and_hdd_usage_pos_public = panel_hdd_28.Location.Y + 30;
                     Height = panel_hdd_28.Location.Y + 30;
                     visual_facts.hdd_meeter_size_public = Height;
@@ -671,8 +671,8 @@ namespace System_meeter_ext.UC_models
                 
                 if (!no_resize)
                 {
-                    int ContainerHeight = panel_hdd_28.Location.Y;
-                    panel_hdd_29.Location = new Point(0, ContainerHeight + 33);
+                    int previous_panel_y = panel_hdd_28.Location.Y;
+                    panel_hdd_29.Location = new Point(0, previous_panel_y + 33);
                     visual_facts.net_and_hdd_usage_pos_public = panel_hdd_29.Location.Y + 30;
                     Height = panel_hdd_29.Location.Y + 30;
                     visual_facts.hdd_meeter_size_public = Height;
@@ -694,8 +694,8 @@ namespace System_meeter_ext.UC_models
                 
                 if (!no_resize)
                 {
-                    int ContainerHeight = panel_hdd_29.Location.Y;
-                    panel_hdd_30.Location = new Point(0, ContainerHeight + 33);
+                    int previous_panel_y = panel_hdd_29.Location.Y;
+                    panel_hdd_30.Location = new Point(0, previous_panel_y + 33);
                     visual_facts.net_and_hdd_usage_pos_public = panel_hdd_30.Location.Y + 30;
                     Height = panel_hdd_30.Location.Y + 30;
                     visual_facts.hdd_meeter_size_public = Height;

@@ -551,8 +551,8 @@ namespace System_meeter_ext.UC_models
 
 
             // The label keeps the fraction: 1536 B/s shows as 1.5 KB/s.
-            label_net_upstream_value.Text = ((float)colletion_usage_numbers.upload_speed_public / 1024) + " KB/s";
-            label_net_downstream_value.Text = ((float)colletion_usage_numbers.download_speed_public / 1024) + " KB/s";
+            label_net_upstream_value.Text = (colletion_usage_numbers.upload_speed_public / 1024) + " KB/s";
+            label_net_downstream_value.Text = (colletion_usage_numbers.download_speed_public / 1024) + " KB/s";
 
             // The bracketed number shows how many adapters are being summed, for example
             // "Network-Upload[3]:".
@@ -564,14 +564,12 @@ namespace System_meeter_ext.UC_models
 
 
             //set cache for chart
-            long chache_down_current = 0;
             // Bytes per second become whole KB/s for the chart. Convert.ToUInt32 rounds to the
             // nearest integer, and halves go to the even number: 1536 B/s is 1.5 and becomes 2,
             // while 2560 B/s is 2.5 and also becomes 2.
-            chache_down_current = Convert.ToUInt32((float)Convert.ToUInt32((float)colletion_usage_numbers.download_speed_public / 1024));
+            long chache_down_current = Convert.ToUInt32((float)Convert.ToUInt32(colletion_usage_numbers.download_speed_public / 1024));
 
-            long chache_up_current = 0;
-            chache_up_current = Convert.ToUInt32((float)Convert.ToUInt32((float)colletion_usage_numbers.upload_speed_public / 1024));
+            long chache_up_current = Convert.ToUInt32((float)Convert.ToUInt32(colletion_usage_numbers.upload_speed_public / 1024));
 
             // This is a ten-slot sliding window. Slot 1 is the oldest and slot 10 the newest. Each
             // tick drops slot 1 and appends the current value, so at one tick per second the chart
@@ -696,45 +694,45 @@ namespace System_meeter_ext.UC_models
             chart_network_traffic.Series.Clear();
 
 
-            // Series 1 holds download and is colored OrangeRed to match the download label. Series
-            // 3 holds upload and is colored PaleTurquoise to match the upload label.
-            Series series1 = chart_network_traffic.Series.Add("");
-            series1.ChartType = SeriesChartType.Spline;
+            // series_download is colored OrangeRed to match the download label, and series_upload
+            // is colored PaleTurquoise to match the upload label.
+            Series series_download = chart_network_traffic.Series.Add("");
+            series_download.ChartType = SeriesChartType.Spline;
 
 
             // X runs from 0 for the oldest sample to 9 for the newest, so new values enter on the
             // right.
-            series1.Points.AddXY(0, chache_down_network_1);
-            series1.Points.AddXY(1, chache_down_network_2);
-            series1.Points.AddXY(2, chache_down_network_3);
-            series1.Points.AddXY(3, chache_down_network_4);
-            series1.Points.AddXY(4, chache_down_network_5);
-            series1.Points.AddXY(5, chache_down_network_6);
-            series1.Points.AddXY(6, chache_down_network_7);
-            series1.Points.AddXY(7, chache_down_network_8);
-            series1.Points.AddXY(8, chache_down_network_9);
-            series1.Points.AddXY(9, chache_down_network_10);
+            series_download.Points.AddXY(0, chache_down_network_1);
+            series_download.Points.AddXY(1, chache_down_network_2);
+            series_download.Points.AddXY(2, chache_down_network_3);
+            series_download.Points.AddXY(3, chache_down_network_4);
+            series_download.Points.AddXY(4, chache_down_network_5);
+            series_download.Points.AddXY(5, chache_down_network_6);
+            series_download.Points.AddXY(6, chache_down_network_7);
+            series_download.Points.AddXY(7, chache_down_network_8);
+            series_download.Points.AddXY(8, chache_down_network_9);
+            series_download.Points.AddXY(9, chache_down_network_10);
 
 
-            series1.Color = Color.OrangeRed;
+            series_download.Color = Color.OrangeRed;
 
 
 
-            Series series3 = chart_network_traffic.Series.Add("");
-            series3.ChartType = SeriesChartType.Spline;
+            Series series_upload = chart_network_traffic.Series.Add("");
+            series_upload.ChartType = SeriesChartType.Spline;
 
 
-            series3.Points.AddXY(0, chache_up_network_1);
-            series3.Points.AddXY(1, chache_up_network_2);
-            series3.Points.AddXY(2, chache_up_network_3);
-            series3.Points.AddXY(3, chache_up_network_4);
-            series3.Points.AddXY(4, chache_up_network_5);
-            series3.Points.AddXY(5, chache_up_network_6);
-            series3.Points.AddXY(6, chache_up_network_7);
-            series3.Points.AddXY(7, chache_up_network_8);
-            series3.Points.AddXY(8, chache_up_network_9);
-            series3.Points.AddXY(9, chache_up_network_10);
-            series3.Color = Color.PaleTurquoise;
+            series_upload.Points.AddXY(0, chache_up_network_1);
+            series_upload.Points.AddXY(1, chache_up_network_2);
+            series_upload.Points.AddXY(2, chache_up_network_3);
+            series_upload.Points.AddXY(3, chache_up_network_4);
+            series_upload.Points.AddXY(4, chache_up_network_5);
+            series_upload.Points.AddXY(5, chache_up_network_6);
+            series_upload.Points.AddXY(6, chache_up_network_7);
+            series_upload.Points.AddXY(7, chache_up_network_8);
+            series_upload.Points.AddXY(8, chache_up_network_9);
+            series_upload.Points.AddXY(9, chache_up_network_10);
+            series_upload.Color = Color.PaleTurquoise;
 
 
 
