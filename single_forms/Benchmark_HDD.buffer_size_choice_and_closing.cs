@@ -8,22 +8,22 @@ namespace System_meeter_ext.single_forms
     {
         private void comboBox1_SelectedIndexChanged_1(object sender, EventArgs e)
         {
-            long r_s = functions.get_RAM_size();
+            long ram_size = functions.get_RAM_size();
             switch (comboBox1.SelectedIndex)
             {
                 case 0:
                     #region
-                    if (r_s < 100)
+                    if (ram_size < 100)
                     {
                         MessageBox.Show("Error! Not enough System-RAM available!\nThe choosen test-configuration requires a higher amount of System-RAM, then what is available. A compatible configuration has been reapplied.");
-                        if (r_s > 32700) { comboBox1.SelectedIndex = 10; }
-                        else if (r_s > 16380) { comboBox1.SelectedIndex = 9; }
-                        else if (r_s > 8190) { comboBox1.SelectedIndex = 8; }
-                        else if (r_s > 4090) { comboBox1.SelectedIndex = 7; }
-                        else if (r_s > 2040) { comboBox1.SelectedIndex = 6; }
-                        else if (r_s > 1020) { comboBox1.SelectedIndex = 5; }
-                        else if (r_s > 500) { comboBox1.SelectedIndex = 4; }
-                        else if (r_s > 250) { comboBox1.SelectedIndex = 3; }
+                        if (ram_size > 32700) { comboBox1.SelectedIndex = 10; }
+                        else if (ram_size > 16380) { comboBox1.SelectedIndex = 9; }
+                        else if (ram_size > 8190) { comboBox1.SelectedIndex = 8; }
+                        else if (ram_size > 4090) { comboBox1.SelectedIndex = 7; }
+                        else if (ram_size > 2040) { comboBox1.SelectedIndex = 6; }
+                        else if (ram_size > 1020) { comboBox1.SelectedIndex = 5; }
+                        else if (ram_size > 500) { comboBox1.SelectedIndex = 4; }
+                        else if (ram_size > 250) { comboBox1.SelectedIndex = 3; }
                         else
                             comboBox1.SelectedIndex = 0;
                     }
@@ -35,17 +35,17 @@ namespace System_meeter_ext.single_forms
                     break;
                 case 1:
                     #region
-                    if (r_s < 128)
+                    if (ram_size < 128)
                     {
                         MessageBox.Show("Error! Not enough System-RAM available!\nThe choosen test-configuration requires a higher amount of System-RAM then what is available. A compatible configuration has been reapplied.");
-                        if (r_s > 32700) { comboBox1.SelectedIndex = 10; }
-                        else if (r_s > 16380) { comboBox1.SelectedIndex = 9; }
-                        else if (r_s > 8190) { comboBox1.SelectedIndex = 8; }
-                        else if (r_s > 4090) { comboBox1.SelectedIndex = 7; }
-                        else if (r_s > 2040) { comboBox1.SelectedIndex = 6; }
-                        else if (r_s > 1020) { comboBox1.SelectedIndex = 5; }
-                        else if (r_s > 500) { comboBox1.SelectedIndex = 4; }
-                        else if (r_s > 250) { comboBox1.SelectedIndex = 3; }
+                        if (ram_size > 32700) { comboBox1.SelectedIndex = 10; }
+                        else if (ram_size > 16380) { comboBox1.SelectedIndex = 9; }
+                        else if (ram_size > 8190) { comboBox1.SelectedIndex = 8; }
+                        else if (ram_size > 4090) { comboBox1.SelectedIndex = 7; }
+                        else if (ram_size > 2040) { comboBox1.SelectedIndex = 6; }
+                        else if (ram_size > 1020) { comboBox1.SelectedIndex = 5; }
+                        else if (ram_size > 500) { comboBox1.SelectedIndex = 4; }
+                        else if (ram_size > 250) { comboBox1.SelectedIndex = 3; }
                         else
                             comboBox1.SelectedIndex = 0;
                     }
@@ -57,17 +57,17 @@ namespace System_meeter_ext.single_forms
                     break;
                 case 2:
                     #region
-                    if (r_s < 128)
+                    if (ram_size < 128)
                     {
                         MessageBox.Show("Error! Not enough System-RAM available!\nThe choosen test-configuration requires a higher amount of System-RAM then what is available. A compatible configuration has been reapplied.");
-                        if (r_s > 32700) { comboBox1.SelectedIndex = 10; }
-                        else if (r_s > 16380) { comboBox1.SelectedIndex = 9; }
-                        else if (r_s > 8190) { comboBox1.SelectedIndex = 8; }
-                        else if (r_s > 4090) { comboBox1.SelectedIndex = 7; }
-                        else if (r_s > 2040) { comboBox1.SelectedIndex = 6; }
-                        else if (r_s > 1020) { comboBox1.SelectedIndex = 5; }
-                        else if (r_s > 500) { comboBox1.SelectedIndex = 4; }
-                        else if (r_s > 250) { comboBox1.SelectedIndex = 3; }
+                        if (ram_size > 32700) { comboBox1.SelectedIndex = 10; }
+                        else if (ram_size > 16380) { comboBox1.SelectedIndex = 9; }
+                        else if (ram_size > 8190) { comboBox1.SelectedIndex = 8; }
+                        else if (ram_size > 4090) { comboBox1.SelectedIndex = 7; }
+                        else if (ram_size > 2040) { comboBox1.SelectedIndex = 6; }
+                        else if (ram_size > 1020) { comboBox1.SelectedIndex = 5; }
+                        else if (ram_size > 500) { comboBox1.SelectedIndex = 4; }
+                        else if (ram_size > 250) { comboBox1.SelectedIndex = 3; }
                         else
                             comboBox1.SelectedIndex = 0;
                     }
@@ -79,17 +79,17 @@ namespace System_meeter_ext.single_forms
                     break;
                 case 3:
                     #region
-                    if (r_s < 256)
+                    if (ram_size < 256)
                     {
                         MessageBox.Show("Error! Not enough System-RAM available!\nThe choosen test-configuration requires a higher amount of System-RAM then what is available. A compatible configuration has been reapplied.");
-                        if (r_s > 32700) { comboBox1.SelectedIndex = 10; }
-                        else if (r_s > 16380) { comboBox1.SelectedIndex = 9; }
-                        else if (r_s > 8190) { comboBox1.SelectedIndex = 8; }
-                        else if (r_s > 4090) { comboBox1.SelectedIndex = 7; }
-                        else if (r_s > 2040) { comboBox1.SelectedIndex = 6; }
-                        else if (r_s > 1020) { comboBox1.SelectedIndex = 5; }
-                        else if (r_s > 500) { comboBox1.SelectedIndex = 4; }
-                        else if (r_s > 250) { comboBox1.SelectedIndex = 3; }
+                        if (ram_size > 32700) { comboBox1.SelectedIndex = 10; }
+                        else if (ram_size > 16380) { comboBox1.SelectedIndex = 9; }
+                        else if (ram_size > 8190) { comboBox1.SelectedIndex = 8; }
+                        else if (ram_size > 4090) { comboBox1.SelectedIndex = 7; }
+                        else if (ram_size > 2040) { comboBox1.SelectedIndex = 6; }
+                        else if (ram_size > 1020) { comboBox1.SelectedIndex = 5; }
+                        else if (ram_size > 500) { comboBox1.SelectedIndex = 4; }
+                        else if (ram_size > 250) { comboBox1.SelectedIndex = 3; }
                         else
                             comboBox1.SelectedIndex = 0;
                     }
@@ -102,17 +102,17 @@ namespace System_meeter_ext.single_forms
                     break;
                 case 4:
                     #region
-                    if (r_s < 256)
+                    if (ram_size < 256)
                     {
                         MessageBox.Show("Error! Not enough System-RAM available!\nThe choosen test-configuration requires a higher amount of System-RAM then what is available. A compatible configuration has been reapplied.");
-                        if (r_s > 32700) { comboBox1.SelectedIndex = 10; }
-                        else if (r_s > 16380) { comboBox1.SelectedIndex = 9; }
-                        else if (r_s > 8190) { comboBox1.SelectedIndex = 8; }
-                        else if (r_s > 4090) { comboBox1.SelectedIndex = 7; }
-                        else if (r_s > 2040) { comboBox1.SelectedIndex = 6; }
-                        else if (r_s > 1020) { comboBox1.SelectedIndex = 5; }
-                        else if (r_s > 500) { comboBox1.SelectedIndex = 4; }
-                        else if (r_s > 250) { comboBox1.SelectedIndex = 3; }
+                        if (ram_size > 32700) { comboBox1.SelectedIndex = 10; }
+                        else if (ram_size > 16380) { comboBox1.SelectedIndex = 9; }
+                        else if (ram_size > 8190) { comboBox1.SelectedIndex = 8; }
+                        else if (ram_size > 4090) { comboBox1.SelectedIndex = 7; }
+                        else if (ram_size > 2040) { comboBox1.SelectedIndex = 6; }
+                        else if (ram_size > 1020) { comboBox1.SelectedIndex = 5; }
+                        else if (ram_size > 500) { comboBox1.SelectedIndex = 4; }
+                        else if (ram_size > 250) { comboBox1.SelectedIndex = 3; }
                         else
                             comboBox1.SelectedIndex = 0;
                     }
@@ -125,17 +125,17 @@ namespace System_meeter_ext.single_forms
                     break;
                 case 5:
                     #region
-                    if (r_s < 512)
+                    if (ram_size < 512)
                     {
                         MessageBox.Show("Error! Not enough System-RAM available!\nThe choosen test-configuration requires a higher amount of System-RAM then what is available. A compatible configuration has been reapplied.");
-                        if (r_s > 32700) { comboBox1.SelectedIndex = 10; }
-                        else if (r_s > 16380) { comboBox1.SelectedIndex = 9; }
-                        else if (r_s > 8190) { comboBox1.SelectedIndex = 8; }
-                        else if (r_s > 4090) { comboBox1.SelectedIndex = 7; }
-                        else if (r_s > 2040) { comboBox1.SelectedIndex = 6; }
-                        else if (r_s > 1020) { comboBox1.SelectedIndex = 5; }
-                        else if (r_s > 500) { comboBox1.SelectedIndex = 4; }
-                        else if (r_s > 250) { comboBox1.SelectedIndex = 3; }
+                        if (ram_size > 32700) { comboBox1.SelectedIndex = 10; }
+                        else if (ram_size > 16380) { comboBox1.SelectedIndex = 9; }
+                        else if (ram_size > 8190) { comboBox1.SelectedIndex = 8; }
+                        else if (ram_size > 4090) { comboBox1.SelectedIndex = 7; }
+                        else if (ram_size > 2040) { comboBox1.SelectedIndex = 6; }
+                        else if (ram_size > 1020) { comboBox1.SelectedIndex = 5; }
+                        else if (ram_size > 500) { comboBox1.SelectedIndex = 4; }
+                        else if (ram_size > 250) { comboBox1.SelectedIndex = 3; }
                         else
                             comboBox1.SelectedIndex = 0;
                     }
@@ -148,17 +148,17 @@ namespace System_meeter_ext.single_forms
                     break;
                 case 6:
                     #region
-                    if (r_s < 1024)
+                    if (ram_size < 1024)
                     {
                         MessageBox.Show("Error! Not enough System-RAM available!\nThe choosen test-configuration requires a higher amount of System-RAM then what is available. A compatible configuration has been reapplied.");
-                        if (r_s > 32700) { comboBox1.SelectedIndex = 10; }
-                        else if (r_s > 16380) { comboBox1.SelectedIndex = 9; }
-                        else if (r_s > 8190) { comboBox1.SelectedIndex = 8; }
-                        else if (r_s > 4090) { comboBox1.SelectedIndex = 7; }
-                        else if (r_s > 2040) { comboBox1.SelectedIndex = 6; }
-                        else if (r_s > 1020) { comboBox1.SelectedIndex = 5; }
-                        else if (r_s > 500) { comboBox1.SelectedIndex = 4; }
-                        else if (r_s > 250) { comboBox1.SelectedIndex = 3; }
+                        if (ram_size > 32700) { comboBox1.SelectedIndex = 10; }
+                        else if (ram_size > 16380) { comboBox1.SelectedIndex = 9; }
+                        else if (ram_size > 8190) { comboBox1.SelectedIndex = 8; }
+                        else if (ram_size > 4090) { comboBox1.SelectedIndex = 7; }
+                        else if (ram_size > 2040) { comboBox1.SelectedIndex = 6; }
+                        else if (ram_size > 1020) { comboBox1.SelectedIndex = 5; }
+                        else if (ram_size > 500) { comboBox1.SelectedIndex = 4; }
+                        else if (ram_size > 250) { comboBox1.SelectedIndex = 3; }
                         else
                             comboBox1.SelectedIndex = 0;
                     }
@@ -171,17 +171,17 @@ namespace System_meeter_ext.single_forms
                     break;
                 case 7:
                     #region
-                    if (r_s < 2048)
+                    if (ram_size < 2048)
                     {
                         MessageBox.Show("Error! Not enough System-RAM available!\nThe choosen test-configuration requires a higher amount of System-RAM then what is available. A compatible configuration has been reapplied.");
-                        if (r_s > 32700) { comboBox1.SelectedIndex = 10; }
-                        else if (r_s > 16380) { comboBox1.SelectedIndex = 9; }
-                        else if (r_s > 8190) { comboBox1.SelectedIndex = 8; }
-                        else if (r_s > 4090) { comboBox1.SelectedIndex = 7; }
-                        else if (r_s > 2040) { comboBox1.SelectedIndex = 6; }
-                        else if (r_s > 1020) { comboBox1.SelectedIndex = 5; }
-                        else if (r_s > 500) { comboBox1.SelectedIndex = 4; }
-                        else if (r_s > 250) { comboBox1.SelectedIndex = 3; }
+                        if (ram_size > 32700) { comboBox1.SelectedIndex = 10; }
+                        else if (ram_size > 16380) { comboBox1.SelectedIndex = 9; }
+                        else if (ram_size > 8190) { comboBox1.SelectedIndex = 8; }
+                        else if (ram_size > 4090) { comboBox1.SelectedIndex = 7; }
+                        else if (ram_size > 2040) { comboBox1.SelectedIndex = 6; }
+                        else if (ram_size > 1020) { comboBox1.SelectedIndex = 5; }
+                        else if (ram_size > 500) { comboBox1.SelectedIndex = 4; }
+                        else if (ram_size > 250) { comboBox1.SelectedIndex = 3; }
                         else
                             comboBox1.SelectedIndex = 0;
                     }
@@ -194,17 +194,17 @@ namespace System_meeter_ext.single_forms
                     break;
                 case 8:
                     #region
-                    if (r_s < 4096)
+                    if (ram_size < 4096)
                     {
                         MessageBox.Show("Error! Not enough System-RAM available!\nThe choosen test-configuration requires a higher amount of System-RAM then what is available. A compatible configuration has been reapplied.");
-                        if (r_s > 32700) { comboBox1.SelectedIndex = 10; }
-                        else if (r_s > 16380) { comboBox1.SelectedIndex = 9; }
-                        else if (r_s > 8190) { comboBox1.SelectedIndex = 8; }
-                        else if (r_s > 4090) { comboBox1.SelectedIndex = 7; }
-                        else if (r_s > 2040) { comboBox1.SelectedIndex = 6; }
-                        else if (r_s > 1020) { comboBox1.SelectedIndex = 5; }
-                        else if (r_s > 500) { comboBox1.SelectedIndex = 4; }
-                        else if (r_s > 250) { comboBox1.SelectedIndex = 3; }
+                        if (ram_size > 32700) { comboBox1.SelectedIndex = 10; }
+                        else if (ram_size > 16380) { comboBox1.SelectedIndex = 9; }
+                        else if (ram_size > 8190) { comboBox1.SelectedIndex = 8; }
+                        else if (ram_size > 4090) { comboBox1.SelectedIndex = 7; }
+                        else if (ram_size > 2040) { comboBox1.SelectedIndex = 6; }
+                        else if (ram_size > 1020) { comboBox1.SelectedIndex = 5; }
+                        else if (ram_size > 500) { comboBox1.SelectedIndex = 4; }
+                        else if (ram_size > 250) { comboBox1.SelectedIndex = 3; }
                         else
                             comboBox1.SelectedIndex = 0;
                     }
@@ -216,17 +216,17 @@ namespace System_meeter_ext.single_forms
                     break;
                 case 9:
                     #region
-                    if (r_s < 8192)
+                    if (ram_size < 8192)
                     {
                         MessageBox.Show("Error! Not enough System-RAM available!\nThe choosen test-configuration requires a higher amount of System-RAM then what is available. A compatible configuration has been reapplied.");
-                        if (r_s > 32700) { comboBox1.SelectedIndex = 10; }
-                        else if (r_s > 16380) { comboBox1.SelectedIndex = 9; }
-                        else if (r_s > 8190) { comboBox1.SelectedIndex = 8; }
-                        else if (r_s > 4090) { comboBox1.SelectedIndex = 7; }
-                        else if (r_s > 2040) { comboBox1.SelectedIndex = 6; }
-                        else if (r_s > 1020) { comboBox1.SelectedIndex = 5; }
-                        else if (r_s > 500) { comboBox1.SelectedIndex = 4; }
-                        else if (r_s > 250) { comboBox1.SelectedIndex = 3; }
+                        if (ram_size > 32700) { comboBox1.SelectedIndex = 10; }
+                        else if (ram_size > 16380) { comboBox1.SelectedIndex = 9; }
+                        else if (ram_size > 8190) { comboBox1.SelectedIndex = 8; }
+                        else if (ram_size > 4090) { comboBox1.SelectedIndex = 7; }
+                        else if (ram_size > 2040) { comboBox1.SelectedIndex = 6; }
+                        else if (ram_size > 1020) { comboBox1.SelectedIndex = 5; }
+                        else if (ram_size > 500) { comboBox1.SelectedIndex = 4; }
+                        else if (ram_size > 250) { comboBox1.SelectedIndex = 3; }
                         else
                             comboBox1.SelectedIndex = 0;
                     }
@@ -238,17 +238,17 @@ namespace System_meeter_ext.single_forms
                     break;
                 case 10:
                     #region
-                    if (r_s < 16384)
+                    if (ram_size < 16384)
                     {
                         MessageBox.Show("Error! Not enough System-RAM available!\nThe choosen test-configuration requires a higher amount of System-RAM then what is available. A compatible configuration has been reapplied.");
-                        if (r_s > 32700) { comboBox1.SelectedIndex = 10; }
-                        else if (r_s > 16380) { comboBox1.SelectedIndex = 9; }
-                        else if (r_s > 8190) { comboBox1.SelectedIndex = 8; }
-                        else if (r_s > 4090) { comboBox1.SelectedIndex = 7; }
-                        else if (r_s > 2040) { comboBox1.SelectedIndex = 6; }
-                        else if (r_s > 1020) { comboBox1.SelectedIndex = 5; }
-                        else if (r_s > 500) { comboBox1.SelectedIndex = 4; }
-                        else if (r_s > 250) { comboBox1.SelectedIndex = 3; }
+                        if (ram_size > 32700) { comboBox1.SelectedIndex = 10; }
+                        else if (ram_size > 16380) { comboBox1.SelectedIndex = 9; }
+                        else if (ram_size > 8190) { comboBox1.SelectedIndex = 8; }
+                        else if (ram_size > 4090) { comboBox1.SelectedIndex = 7; }
+                        else if (ram_size > 2040) { comboBox1.SelectedIndex = 6; }
+                        else if (ram_size > 1020) { comboBox1.SelectedIndex = 5; }
+                        else if (ram_size > 500) { comboBox1.SelectedIndex = 4; }
+                        else if (ram_size > 250) { comboBox1.SelectedIndex = 3; }
                         else
                             comboBox1.SelectedIndex = 0;
                     }
@@ -260,17 +260,17 @@ namespace System_meeter_ext.single_forms
                     break;
                 case 11:
                     #region
-                    if (r_s < 32768)
+                    if (ram_size < 32768)
                     {
                         MessageBox.Show("Error! Not enough System-RAM available!\nThe choosen test-configuration requires a higher amount of System-RAM then what is available. A compatible configuration has been reapplied.");
-                        if (r_s > 32700) { comboBox1.SelectedIndex = 10; }
-                        else if (r_s > 16380) { comboBox1.SelectedIndex = 9; }
-                        else if (r_s > 8190) { comboBox1.SelectedIndex = 8; }
-                        else if (r_s > 4090) { comboBox1.SelectedIndex = 7; }
-                        else if (r_s > 2040) { comboBox1.SelectedIndex = 6; }
-                        else if (r_s > 1020) { comboBox1.SelectedIndex = 5; }
-                        else if (r_s > 500) { comboBox1.SelectedIndex = 4; }
-                        else if (r_s > 250) { comboBox1.SelectedIndex = 3; }
+                        if (ram_size > 32700) { comboBox1.SelectedIndex = 10; }
+                        else if (ram_size > 16380) { comboBox1.SelectedIndex = 9; }
+                        else if (ram_size > 8190) { comboBox1.SelectedIndex = 8; }
+                        else if (ram_size > 4090) { comboBox1.SelectedIndex = 7; }
+                        else if (ram_size > 2040) { comboBox1.SelectedIndex = 6; }
+                        else if (ram_size > 1020) { comboBox1.SelectedIndex = 5; }
+                        else if (ram_size > 500) { comboBox1.SelectedIndex = 4; }
+                        else if (ram_size > 250) { comboBox1.SelectedIndex = 3; }
                         else
                             comboBox1.SelectedIndex = 0;
                     }

@@ -832,7 +832,6 @@ namespace System_meeter_ext.single_forms
             // open the same path.
             File.Create(directory).Close();   // File.Create leaves the file open
 
-            byte[] buffer = new byte[2048];
             long offset = 0;
 
             using (FileStream fileStream = new FileStream(directory, FileMode.Append, FileAccess.Write))
@@ -853,18 +852,18 @@ namespace System_meeter_ext.single_forms
                         {
                             // Progress is the chunk index divided by a fixed divisor, shown as a
                             // percentage while the file is being created.
-                            app_classes.ext_data_collection.benchmark_hdd_preperation_progress = Convert.ToInt32(i / 5);
-                            byte[] numArray = new byte[2048];
+                            app_classes.ext_data_collection.benchmark_hdd_preperation_progress = i / 5;
+                            byte[] chunk = new byte[2048];
                             for (int index = 0; index != 2047; ++index)
                             {
-                                int num = random.Next(256);
-                                numArray[index] = Convert.ToByte(num);
+                                int random_byte = random.Next(256);
+                                chunk[index] = Convert.ToByte(random_byte);
                             }
                             // offset advances by one chunk each pass, so the chunks are written
                             // back to back.
                             fileStream.Seek(offset, SeekOrigin.Begin);
-                            fileStream.Write(numArray, 0, numArray.Length);
-                            offset += numArray.Length;
+                            fileStream.Write(chunk, 0, chunk.Length);
+                            offset += chunk.Length;
                         }
                         fileStream.Seek(0, SeekOrigin.Begin);
                         fileStream.Close();
@@ -874,16 +873,16 @@ namespace System_meeter_ext.single_forms
                         random = new Random();
                         for (int i = 0; i != 51200; i++)
                         {
-                            app_classes.ext_data_collection.benchmark_hdd_preperation_progress = Convert.ToInt32((i / 512));
-                            byte[] numArray = new byte[2048];
+                            app_classes.ext_data_collection.benchmark_hdd_preperation_progress = i / 512;
+                            byte[] chunk = new byte[2048];
                             for (int index = 0; index != 2047; ++index)
                             {
-                                int num = random.Next(256);
-                                numArray[index] = Convert.ToByte(num);
+                                int random_byte = random.Next(256);
+                                chunk[index] = Convert.ToByte(random_byte);
                             }
                             fileStream.Seek(offset, SeekOrigin.Begin);
-                            fileStream.Write(numArray, 0, numArray.Length);
-                            offset += numArray.Length;
+                            fileStream.Write(chunk, 0, chunk.Length);
+                            offset += chunk.Length;
                         }
                         fileStream.Seek(0, SeekOrigin.Begin);
                         fileStream.Close();
@@ -893,16 +892,16 @@ namespace System_meeter_ext.single_forms
                         random = new Random();
                         for (int i = 0; i != 524288; i++)
                         {
-                            app_classes.ext_data_collection.benchmark_hdd_preperation_progress = Convert.ToInt32(i / 5242);
-                            byte[] numArray = new byte[2048];
+                            app_classes.ext_data_collection.benchmark_hdd_preperation_progress = i / 5242;
+                            byte[] chunk = new byte[2048];
                             for (int index = 0; index != 2047; ++index)
                             {
-                                int num = random.Next(256);
-                                numArray[index] = Convert.ToByte(num);
+                                int random_byte = random.Next(256);
+                                chunk[index] = Convert.ToByte(random_byte);
                             }
                             fileStream.Seek(offset, SeekOrigin.Begin);
-                            fileStream.Write(numArray, 0, numArray.Length);
-                            offset += numArray.Length;
+                            fileStream.Write(chunk, 0, chunk.Length);
+                            offset += chunk.Length;
                         }
                         fileStream.Seek(0, SeekOrigin.Begin);
                         fileStream.Close();
@@ -912,16 +911,16 @@ namespace System_meeter_ext.single_forms
                         random = new Random();
                         for (int i = 0; i != 5242880; i++)
                         {
-                            app_classes.ext_data_collection.benchmark_hdd_preperation_progress = Convert.ToInt32(i / 52428);
-                            byte[] numArray = new byte[2048];
+                            app_classes.ext_data_collection.benchmark_hdd_preperation_progress = i / 52428;
+                            byte[] chunk = new byte[2048];
                             for (int index = 0; index != 2047; ++index)
                             {
-                                int num = random.Next(256);
-                                numArray[index] = Convert.ToByte(num);
+                                int random_byte = random.Next(256);
+                                chunk[index] = Convert.ToByte(random_byte);
                             }
                             fileStream.Seek(offset, SeekOrigin.Begin);
-                            fileStream.Write(numArray, 0, numArray.Length);
-                            offset += numArray.Length;
+                            fileStream.Write(chunk, 0, chunk.Length);
+                            offset += chunk.Length;
                         }
                         fileStream.Seek(0, SeekOrigin.Begin);
                         fileStream.Close();
@@ -942,10 +941,8 @@ namespace System_meeter_ext.single_forms
 
             while (app_classes.ext_data_collection.benchmark_hdd_is_running == true)
             {
-                long length;
-                length = new FileInfo(directory).Length;
+                long length = new FileInfo(directory).Length;
                 string directory_read = directory;
-                string directory_write = directory + "2";
                 Stopwatch pass_time = Stopwatch.StartNew();
                 for (int i = 0; i < 1; i++)
                 {
@@ -956,16 +953,15 @@ namespace System_meeter_ext.single_forms
                     // rather than the OS cache. It requires transfer sizes that are multiples of
                     // the sector size, and 1 MiB times cluster_size always is one.
                     FileStream fileStream = new FileStream(directory_read, FileMode.Open, FileAccess.Read, FileShare.None, 8, file_flag_no_buffering | FileOptions.SequentialScan);
-                    long totalBytesRead = -1;
                     byte[] bufferBlock = new byte[initialBufferSize];
 
-                    totalBytesRead = fileStream.Read(bufferBlock, 0, bufferBlock.Length);
+                    long bytes_read = fileStream.Read(bufferBlock, 0, bufferBlock.Length);
                     // Reads continue until a read returns 0 bytes, which marks the end of the
                     // file.
-                    while (totalBytesRead > 0)
+                    while (bytes_read > 0)
                     {
                         var asyncResult = fileStream.BeginRead(bufferBlock, 0, bufferBlock.Length, null, null);
-                        totalBytesRead = fileStream.EndRead(asyncResult);
+                        bytes_read = fileStream.EndRead(asyncResult);
                         bufferBlock = new byte[initialBufferSize];
                     }
                     fileStream.Close();
@@ -1150,7 +1146,7 @@ namespace System_meeter_ext.single_forms
 
         private string get_current_average_write_speeds()
         {
-            long read_speed = 0;
+            long write_speed = 0;
             string speed = "0";
             if (write_speed_recording_cache[1] != 0)
             {
@@ -1159,17 +1155,17 @@ namespace System_meeter_ext.single_forms
                 {
                     if (val != 0)
                     {
-                        read_speed = read_speed + val;
+                        write_speed = write_speed + val;
                         counter++;
                     }
                 }
-                read_speed = (read_speed / counter);
+                write_speed = (write_speed / counter);
 
-                speed = app_classes.functions.SizeSuffix_storages(read_speed, 1) + "/s" + " | " + convert_points_to_visual_string(read_speed) + " KB/s";
+                speed = app_classes.functions.SizeSuffix_storages(write_speed, 1) + "/s" + " | " + convert_points_to_visual_string(write_speed) + " KB/s";
             }
             else
             {
-                read_speed = 0;
+                write_speed = 0;
             }
             return speed;
         }

@@ -3878,9 +3878,6 @@ namespace System_meeter_ext.single_forms
         {
             // prime number counting
 
-            ulong prime_number_counter;
-            prime_number_counter = 2;
-
         }
 
         /// <summary>

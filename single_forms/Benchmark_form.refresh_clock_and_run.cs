@@ -17,13 +17,13 @@ namespace System_meeter_ext.single_forms
             // Threads are numbered from 1 to threat_count, matching the switch cases in
             // get_current_thread_load_out_of_database. A count of 0 skips the loop, and only the
             // diagram and labels are updated.
-            int x = threat_count;
+            int thread_total = threat_count;
 
             int thread_count = 0;
 
             // The loop uses != rather than <. This works only because the counter starts at 0 and
             // goes up by one each time, so a negative threat_count would never end the loop.
-            while (thread_count != x)
+            while (thread_count != thread_total)
             { 
                 thread_count++;
                 // The counter is increased before the call, so the first thread passed is 1, not
@@ -570,7 +570,7 @@ namespace System_meeter_ext.single_forms
             // TimeSpan.ToString() gives "hh:mm:ss", with a "d." day prefix at 24 hours or more.
             // For example, 3725 seconds shows as "01:02:05". Converting to double loses no
             // precision at any run length that can actually be reached.
-            return TimeSpan.FromSeconds(((double)time_in_s)).ToString();
+            return TimeSpan.FromSeconds(time_in_s).ToString();
         }
 
         /// <summary>
@@ -642,7 +642,7 @@ namespace System_meeter_ext.single_forms
             // becomes free again while the load keeps going. Because the lambda is async, StartNew
             // returns a Task<Task> that is not awaited, so any exception from
             // benchmark_load_and_count is not observed here.
-            var tsvc = Task.Factory.StartNew(async () =>
+            var load_task = Task.Factory.StartNew(async () =>
             {
                 #pragma warning disable CS0618
                 benchmark_load_and_count();

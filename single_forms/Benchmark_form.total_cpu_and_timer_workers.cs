@@ -30,8 +30,6 @@ public partial class Benchmark_form : Form
 
             double current_tick_ratio;
 
-            _ = colletion_usage_numbers.get_current_thread_data_for_id_public;
-
             colletion_usage_numbers.thread_speed_request_flag_received_public = true;
 
 

@@ -94,7 +94,7 @@ namespace System_meeter_ext.single_forms
             {
                 this.trayIcon = new NotifyIcon();
                 this.trayIcon.Text = "SMB - Network Meeter";
-                this.trayIcon.Icon = new Icon((Icon)System_meeter_ext.Properties.Resources.SMB_NET_icon, 40, 40);
+                this.trayIcon.Icon = new Icon(System_meeter_ext.Properties.Resources.SMB_NET_icon, 40, 40);
                 this.trayIcon.ContextMenuStrip = contextMenuStrip1;
                 this.trayIcon.Visible = true;
             }

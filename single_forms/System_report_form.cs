@@ -90,16 +90,14 @@ namespace System_meeter_ext.single_forms
                     ext_data_collection.system_data_collection += "\r\nCPU-Threads: " + functions.get_system_thread_count();
                     ext_data_collection.system_data_collection += "\r\nCPU-Cores (activated): " + functions.get_number_of_activated_cpu_cores();
                     // current cpu speed windows
-                    ManagementObject mo222 = new ManagementObject("Win32_Processor.DeviceID='CPU0'");
+                    ManagementObject cpu0_object = new ManagementObject("Win32_Processor.DeviceID='CPU0'");
                     // The WMI property is boxed as uint; a direct cast to any other numeric type
                     // would throw InvalidCastException.
-                    speed = (uint)(mo222["CurrentClockSpeed"]);
-                    mo222.Dispose();
+                    speed = (uint)(cpu0_object["CurrentClockSpeed"]);
+                    cpu0_object.Dispose();
                     ext_data_collection.system_data_collection += "\r\nCPU-Current System Speed: " + speed.ToString() + " MHz";
                     // max clock of the cpu
                     max_speed_cpu = 0;
-                    int i_cache = 0;
-                    i_cache = colletion_usage_numbers.get_current_thread_data_for_id_public;
                     colletion_usage_numbers.thread_speed_request_flag_received_public = true;
                     ManagementObjectSearcher processor_searcher = new ManagementObjectSearcher("SELECT *, Name FROM Win32_Processor");
                     foreach (ManagementObject obj in processor_searcher.Get())
@@ -109,12 +107,12 @@ namespace System_meeter_ext.single_forms
                         max_speed_cpu = Convert.ToDouble(obj["MaxClockSpeed"]);
                     }
                     // current cpu speed by processor information
-                    PerformanceCounter pf = new PerformanceCounter("Processor Information", "% Processor Performance", "_Total");
+                    PerformanceCounter performance_counter = new PerformanceCounter("Processor Information", "% Processor Performance", "_Total");
                     // The first NextValue on a new PerformanceCounter returns 0 because a rate
                     // needs two samples, so only the second reading is used.
-                    speed_cpu = pf.NextValue();
+                    speed_cpu = performance_counter.NextValue();
                     System.Threading.Thread.Sleep(1000);
-                    speed_cpu = pf.NextValue();
+                    speed_cpu = performance_counter.NextValue();
                     // Scales the max clock by the performance percentage, e.g. 3600 MHz at 112 %
                     // gives 4032 MHz. Convert.ToInt16 throws above 32767, which lands in the catch
                     // below and ends the CPU section early.
@@ -149,8 +147,8 @@ namespace System_meeter_ext.single_forms
                         if (gpu_vram > max_gpu_vrm_size)
                             max_gpu_vrm_size = gpu_vram;
                     }
-                    string gpu_vram_returend_in_ram_clock = max_gpu_vrm_size.ToString() + " MB";
-                    ext_data_collection.system_data_collection += "\r\nGPU's: " + functions.get_gpu_name(false) + "\r\nVRAM: " + gpu_vram_returend_in_ram_clock;
+                    string max_gpu_vram_text = max_gpu_vrm_size.ToString() + " MB";
+                    ext_data_collection.system_data_collection += "\r\nGPU's: " + functions.get_gpu_name(false) + "\r\nVRAM: " + max_gpu_vram_text;
                     ext_data_collection.system_data_collection += "\r\nGPU Main Chip: " + functions.get_gpu_chip_information();
                     ext_data_collection.system_data_collection += "\r\nGPU Driver version: " + functions.get_gpu_driver_information();
                     ext_data_collection.system_data_collection += "\r\nDesktop-Resolution: " + Screen.PrimaryScreen.Bounds.Width + " x " + Screen.PrimaryScreen.Bounds.Height;
@@ -423,19 +421,19 @@ namespace System_meeter_ext.single_forms
                 if (collector_is_finished)
                 {
                     collector_is_finished = false;
-                    SaveFileDialog sfd = new SaveFileDialog();
-                    sfd.Filter = "Text-File|*.txt";
-                    sfd.Title = "Save the System-Report";
-                    sfd.ShowDialog();
+                    SaveFileDialog save_file_dialog = new SaveFileDialog();
+                    save_file_dialog.Filter = "Text-File|*.txt";
+                    save_file_dialog.Title = "Save the System-Report";
+                    save_file_dialog.ShowDialog();
                     // FileName stays empty when the dialog is cancelled, so nothing is written in
                     // that case.
-                    if (sfd.FileName != "")
+                    if (save_file_dialog.FileName != "")
                     {
                         // Opening and closing the stream through the dialog creates or truncates
                         // the file before WriteFile fills it.
-                        sfd.OpenFile().Close();
-                        text_data.WriteFile(sfd.FileName, ext_data_collection.system_data_collection);
-                        Process.Start("notepad.exe", sfd.FileName);
+                        save_file_dialog.OpenFile().Close();
+                        text_data.WriteFile(save_file_dialog.FileName, ext_data_collection.system_data_collection);
+                        Process.Start("notepad.exe", save_file_dialog.FileName);
                     }
                     // In SIC mode finishing the report ends the whole application; otherwise only
                     // this form closes.
