@@ -40,8 +40,8 @@ namespace System_meeter_ext
                 visual_facts.agb_accepted_public = true;
                 Close();
                 int screen_resolution_y = Screen.PrimaryScreen.Bounds.Height;
-                int cpu_max = 0;
-                int hdd_max = 0;
+                int gpu_module_height = 0;
+                int network_module_height = 0;
                 string battery_status;
                 // Mono has no power status and throws; that counts as an unknown battery state.
                 try { battery_status = SystemInformation.PowerStatus.BatteryChargeStatus.ToString(); }
@@ -49,8 +49,8 @@ namespace System_meeter_ext
                 // The taller battery reserve assumes an extra battery panel is shown. Only this
                 // exact enum name counts as no battery; any other status, including Unknown, takes
                 // 213.
-                if (battery_status == "NoSystemBattery") { hdd_max = 180; }
-                else { hdd_max = 213; }
+                if (battery_status == "NoSystemBattery") { network_module_height = 180; }
+                else { network_module_height = 213; }
                 if (radioButton_cpu_full_detail_mode.Checked)
                 {
                     visual_facts.total_cpu_detail_view_mode_public = false;
@@ -58,17 +58,17 @@ namespace System_meeter_ext
                     visual_facts.cpu_total_usage_display_on_main_public = false;
                     visual_facts.max_cpu_uc_size_active_public = true;
                     visual_facts.max_cpu_uc_size_public = functions.get_expected_maxcpu_module_size_for_smb();
-                    if (visual_facts.total_gpu_detail_view_mode_public) { cpu_max = 220; }
-                    else { cpu_max = 67; }
+                    if (visual_facts.total_gpu_detail_view_mode_public) { gpu_module_height = 220; }
+                    else { gpu_module_height = 67; }
                     // The disk panel is capped only when the expected full layout is taller than
                     // the primary screen; otherwise it keeps a fixed 300 and no cap.
-                    if (screen_resolution_y < functions.get_expected_hdd_module_size_for_smb() + cpu_max + hdd_max + visual_facts.max_cpu_uc_size_public)
+                    if (screen_resolution_y < functions.get_expected_hdd_module_size_for_smb() + gpu_module_height + network_module_height + visual_facts.max_cpu_uc_size_public)
                     {
                         visual_facts.max_hdd_uc_size_active_public = true;
                         // The disk panel gets whatever height the CPU, GPU, battery and CPU module
                         // leave, but never less than 100.
-                        if(screen_resolution_y - (cpu_max+hdd_max+visual_facts.max_cpu_uc_size_public) < 100) { visual_facts.max_hdd_uc_size_public = 100; }
-                        else { visual_facts.max_hdd_uc_size_public = (screen_resolution_y - (cpu_max + hdd_max + visual_facts.max_cpu_uc_size_public)); }
+                        if(screen_resolution_y - (gpu_module_height+network_module_height+visual_facts.max_cpu_uc_size_public) < 100) { visual_facts.max_hdd_uc_size_public = 100; }
+                        else { visual_facts.max_hdd_uc_size_public = (screen_resolution_y - (gpu_module_height + network_module_height + visual_facts.max_cpu_uc_size_public)); }
                     }
                     else
                     {
@@ -84,17 +84,17 @@ namespace System_meeter_ext
                     visual_facts.total_cpu_detail_view_mode_public = true;
                     visual_facts.total_gpu_detail_view_mode_public = true;
                     visual_facts.cpu_total_usage_display_on_main_public = false;
-                    // The GPU detail flag was just set to true, so cpu_max is 220 in this mode.
-                    if (visual_facts.total_gpu_detail_view_mode_public) { cpu_max = 220; }
-                    else { cpu_max = 67; }
+                    // The GPU detail flag was just set to true, so gpu_module_height is 220 in this mode.
+                    if (visual_facts.total_gpu_detail_view_mode_public) { gpu_module_height = 220; }
+                    else { gpu_module_height = 67; }
                     // Worked example with no battery and a 1080 px screen: 1080 - (220 + 180 +
                     // 420) = 260, so the disk panel becomes 260 if the layout overflows. On a 768
                     // px screen the remainder is -52, so the floor of 100 applies.
-                    if (screen_resolution_y < functions.get_expected_hdd_module_size_for_smb() + cpu_max + hdd_max + cpu_usage_uc)
+                    if (screen_resolution_y < functions.get_expected_hdd_module_size_for_smb() + gpu_module_height + network_module_height + cpu_usage_uc)
                     {
                         visual_facts.max_hdd_uc_size_active_public = true;
-                        if (screen_resolution_y - (cpu_max + hdd_max + cpu_usage_uc) < 100) { visual_facts.max_hdd_uc_size_public = 100; }
-                        else { visual_facts.max_hdd_uc_size_public = (screen_resolution_y - (cpu_max + hdd_max + cpu_usage_uc)); }
+                        if (screen_resolution_y - (gpu_module_height + network_module_height + cpu_usage_uc) < 100) { visual_facts.max_hdd_uc_size_public = 100; }
+                        else { visual_facts.max_hdd_uc_size_public = (screen_resolution_y - (gpu_module_height + network_module_height + cpu_usage_uc)); }
                     }
                     else
                     {
@@ -112,13 +112,13 @@ namespace System_meeter_ext
                     visual_facts.total_cpu_detail_view_mode_public = false;
                     visual_facts.total_gpu_detail_view_mode_public = true;
                     visual_facts.cpu_total_usage_display_on_main_public = true;
-                    if (visual_facts.total_gpu_detail_view_mode_public) { cpu_max = 220; }
-                    else { cpu_max = 67; }
-                    if (screen_resolution_y < functions.get_expected_hdd_module_size_for_smb() + cpu_max + hdd_max + cpu_usage_uc)
+                    if (visual_facts.total_gpu_detail_view_mode_public) { gpu_module_height = 220; }
+                    else { gpu_module_height = 67; }
+                    if (screen_resolution_y < functions.get_expected_hdd_module_size_for_smb() + gpu_module_height + network_module_height + cpu_usage_uc)
                     {
                         visual_facts.max_hdd_uc_size_active_public = true;
-                        if (screen_resolution_y - (cpu_max + hdd_max + cpu_usage_uc) < 100) { visual_facts.max_hdd_uc_size_public = 100; }
-                        else { visual_facts.max_hdd_uc_size_public = (screen_resolution_y - (cpu_max + hdd_max + cpu_usage_uc)); }
+                        if (screen_resolution_y - (gpu_module_height + network_module_height + cpu_usage_uc) < 100) { visual_facts.max_hdd_uc_size_public = 100; }
+                        else { visual_facts.max_hdd_uc_size_public = (screen_resolution_y - (gpu_module_height + network_module_height + cpu_usage_uc)); }
                     }
                     else
                     {

@@ -61,8 +61,8 @@ namespace System_meeter_ext
             functions.load_and_create_settings_file();
             if (!visual_facts.agb_accepted_public)
             {
-                Form_agb mein_frm = new Form_agb();
-                mein_frm.ShowDialog();
+                Form_agb agb_frm = new Form_agb();
+                agb_frm.ShowDialog();
             }
             // Application.Exit does not stop this constructor, so the return is needed. Without it
             // the form would still build its controls and start its modules.
@@ -137,16 +137,14 @@ namespace System_meeter_ext
             toolTip_CPU_name.ToolTipTitle = label_cpu_name_value.Text;
             label_vram_value.Text = functions.get_VRAM_Size(false) + " MB";
             label_vram_value.Text = functions.get_VRAM_Size(true) + " MB";
-            long gpu_vram_it;
-            gpu_vram_it = 0;
+            long max_vram = 0;
             // With several adapters, the largest VRAM value is shown. With an empty list the label
             // reads "0 MB".
             foreach (long vram_it in ext_data_collection.VRAM_list_public)
             {
-                if (vram_it > gpu_vram_it) { gpu_vram_it = vram_it; }
+                if (vram_it > max_vram) { max_vram = vram_it; }
             }
-            string gpu_vram; gpu_vram = gpu_vram_it.ToString() + " MB";
-            label_vram_value.Text = gpu_vram;
+            label_vram_value.Text = max_vram.ToString() + " MB";
             label_ram_size_for_titel.Text = functions.get_RAM_size() + " MB";
             label_gpu_name_value.Text = functions.get_gpu_name(true);
             toolTip_gpu_name.ToolTipTitle = functions.get_gpu_name(false);
@@ -159,8 +157,8 @@ namespace System_meeter_ext
                 {
                     // In separate-window mode the module runs in its own form. The docked panel is
                     // disabled, hidden and set to height 0 so it takes no space in the bar.
-                    CPU_meeter_solo sf = new CPU_meeter_solo();
-                    sf.Show();
+                    CPU_meeter_solo cpu_solo_form = new CPU_meeter_solo();
+                    cpu_solo_form.Show();
                     panel_cpu_meeter.Enabled = false;
                     panel_cpu_meeter.Visible = false;
                     panel_cpu_meeter.Height = 0;
@@ -232,8 +230,8 @@ namespace System_meeter_ext
             {
                 if (visual_facts.single_hdd_form_public)
                 {
-                    HDD_meeter_solo sf2 = new HDD_meeter_solo();
-                    sf2.Show();
+                    HDD_meeter_solo hdd_solo_form = new HDD_meeter_solo();
+                    hdd_solo_form.Show();
                     panel_hdd_meeter.Enabled = false;
                     panel_hdd_meeter.Visible = false;
                     panel_hdd_meeter.Height = 0;
@@ -257,8 +255,8 @@ namespace System_meeter_ext
             {
                 if (visual_facts.single_network_form_public)
                 {
-                    NETWORK_meeter_solo sf3 = new NETWORK_meeter_solo();
-                    sf3.Show();
+                    NETWORK_meeter_solo network_solo_form = new NETWORK_meeter_solo();
+                    network_solo_form.Show();
                     panel_network_meeter.Enabled = false;
                     panel_network_meeter.Visible = false;
                     panel_network_meeter.Height = 0;
@@ -364,8 +362,8 @@ namespace System_meeter_ext
             // The HDD benchmark is offered only while the HDD module is enabled.
             if (visual_facts.show_hdd_monitor_public)
             {
-                Benchmark_HDD hdd = new Benchmark_HDD();
-                hdd.ShowDialog();
+                Benchmark_HDD hdd_benchmark_frm = new Benchmark_HDD();
+                hdd_benchmark_frm.ShowDialog();
             }
             else
             {
@@ -402,9 +400,9 @@ namespace System_meeter_ext
         /// <summary>
         /// The parameter is the full form height in pixels.
         /// </summary>
-        private void set_start_position_for_net_and_hdd_stuff(int pos)
+        private void set_start_position_for_net_and_hdd_stuff(int form_height)
         {
-            Height = pos;
+            Height = form_height;
         }
         private void Form_cpu_meeter_FormClosing(object sender, FormClosingEventArgs e)
         {
@@ -437,8 +435,8 @@ namespace System_meeter_ext
                         {
                             panel_cpu_meeter.Controls.Clear();
                             uc_collection[0] = null;
-                            CPU_meeter_solo sf = new CPU_meeter_solo();
-                            sf.Show();
+                            CPU_meeter_solo cpu_solo_form = new CPU_meeter_solo();
+                            cpu_solo_form.Show();
                             panel_cpu_meeter.Enabled = false;
                             panel_cpu_meeter.Visible = false;
                             panel_cpu_meeter.Height = 0;
@@ -495,8 +493,8 @@ namespace System_meeter_ext
                     {
                         panel_cpu_meeter.Controls.Clear();
                         uc_collection[0] = null;
-                        CPU_meeter_solo sf = new CPU_meeter_solo();
-                        sf.Show();
+                        CPU_meeter_solo cpu_solo_form = new CPU_meeter_solo();
+                        cpu_solo_form.Show();
                         panel_cpu_meeter.Enabled = false;
                         panel_cpu_meeter.Visible = false;
                         panel_cpu_meeter.Height = 0;
@@ -649,8 +647,8 @@ namespace System_meeter_ext
                         {
                             panel_hdd_meeter.Controls.Clear();
                             uc_collection[1] = null;
-                            HDD_meeter_solo sf2 = new HDD_meeter_solo();
-                            sf2.Show();
+                            HDD_meeter_solo hdd_solo_form = new HDD_meeter_solo();
+                            hdd_solo_form.Show();
                             panel_hdd_meeter.Enabled = false;
                             panel_hdd_meeter.Visible = false;
                             panel_hdd_meeter.Height = 0;
@@ -689,8 +687,8 @@ namespace System_meeter_ext
                     {
                         panel_hdd_meeter.Controls.Clear();
                         uc_collection[1] = null;
-                        HDD_meeter_solo sf2 = new HDD_meeter_solo();
-                        sf2.Show();
+                        HDD_meeter_solo hdd_solo_form = new HDD_meeter_solo();
+                        hdd_solo_form.Show();
                         panel_hdd_meeter.Enabled = false;
                         panel_hdd_meeter.Visible = false;
                         panel_hdd_meeter.Height = 0;
@@ -746,8 +744,8 @@ namespace System_meeter_ext
                         {
                             panel_network_meeter.Controls.Clear();
                             uc_collection[2] = null;
-                            NETWORK_meeter_solo sf3 = new NETWORK_meeter_solo();
-                            sf3.Show();
+                            NETWORK_meeter_solo network_solo_form = new NETWORK_meeter_solo();
+                            network_solo_form.Show();
                             panel_network_meeter.Enabled = false;
                             panel_network_meeter.Visible = false;
                             panel_network_meeter.Height = 0;
@@ -786,8 +784,8 @@ namespace System_meeter_ext
                     {
                         panel_network_meeter.Controls.Clear();
                         uc_collection[2] = null;
-                        NETWORK_meeter_solo sf3 = new NETWORK_meeter_solo();
-                        sf3.Show();
+                        NETWORK_meeter_solo network_solo_form = new NETWORK_meeter_solo();
+                        network_solo_form.Show();
                         panel_network_meeter.Enabled = false;
                         panel_network_meeter.Visible = false;
                         panel_network_meeter.Height = 0;
@@ -855,8 +853,8 @@ namespace System_meeter_ext
             // The CPU benchmark is offered only while the CPU module is enabled.
             if (visual_facts.show_cpu_monitor_public)
             {
-                Benchmark_form bf = new Benchmark_form();
-                bf.ShowDialog();
+                Benchmark_form benchmark_frm = new Benchmark_form();
+                benchmark_frm.ShowDialog();
             }
             else
             {
