@@ -40,8 +40,8 @@ namespace System_meeter_ext.UC_models
                 // A fresh thread is made for every request. The Thread object is not kept, so
                 // nothing here joins it or checks how it ended. Only the flag ties the request to
                 // its answer.
-                Thread testThread = new Thread(new ThreadStart(functions.get_CPUSpeed_current));
-                testThread.Start();
+                Thread speed_thread = new Thread(new ThreadStart(functions.get_CPUSpeed_current));
+                speed_thread.Start();
                 // This method only ever sets the flag to false, so the wait ends only when another
                 // thread sets it to true. Each check sleeps at least 1 ms, so even a fast answer
                 // can cost a full sleep interval. There is no timeout: if the flag never turns
@@ -55,8 +55,8 @@ namespace System_meeter_ext.UC_models
                 {
                     get_current_thread_data_for_id_public = 1;
                     thread_speed_request_flag_received_public = false;
-                    Thread testThread01 = new Thread(new ThreadStart(functions.get_CPUSpeed_current));
-                    testThread01.Start();
+                    Thread speed_thread01 = new Thread(new ThreadStart(functions.get_CPUSpeed_current));
+                    speed_thread01.Start();
                     while (thread_speed_request_flag_received_public == false) { Thread.Sleep(1); }
                 }
                 // Id 2: asked when the count is 3 or more. A count of 2 ends its round with id 1.
@@ -64,8 +64,8 @@ namespace System_meeter_ext.UC_models
                 {
                     get_current_thread_data_for_id_public = 2;
                     thread_speed_request_flag_received_public = false;
-                    Thread testThread02 = new Thread(new ThreadStart(functions.get_CPUSpeed_current));
-                    testThread02.Start();
+                    Thread speed_thread02 = new Thread(new ThreadStart(functions.get_CPUSpeed_current));
+                    speed_thread02.Start();
                     while (thread_speed_request_flag_received_public == false) { Thread.Sleep(1); }
                 }
                 // Id 3: asked when the count is 4 or more.
@@ -73,8 +73,8 @@ namespace System_meeter_ext.UC_models
                 {
                     get_current_thread_data_for_id_public = 3;
                     thread_speed_request_flag_received_public = false;
-                    Thread testThread03 = new Thread(new ThreadStart(functions.get_CPUSpeed_current));
-                    testThread03.Start();
+                    Thread speed_thread03 = new Thread(new ThreadStart(functions.get_CPUSpeed_current));
+                    speed_thread03.Start();
                     while (thread_speed_request_flag_received_public == false) { Thread.Sleep(1); }
                 }
                 // Id 4: asked when the count is 5 or more.
@@ -82,8 +82,8 @@ namespace System_meeter_ext.UC_models
                 {
                     get_current_thread_data_for_id_public = 4;
                     thread_speed_request_flag_received_public = false;
-                    Thread testThread04 = new Thread(new ThreadStart(functions.get_CPUSpeed_current));
-                    testThread04.Start();
+                    Thread speed_thread04 = new Thread(new ThreadStart(functions.get_CPUSpeed_current));
+                    speed_thread04.Start();
                     while (thread_speed_request_flag_received_public == false) { Thread.Sleep(1); }
                  }
                 // Id 5: asked when the count is 6 or more.
@@ -91,8 +91,8 @@ namespace System_meeter_ext.UC_models
                 {
                     get_current_thread_data_for_id_public = 5;
                     thread_speed_request_flag_received_public = false;
-                    Thread testThread05 = new Thread(new ThreadStart(functions.get_CPUSpeed_current));
-                    testThread05.Start();
+                    Thread speed_thread05 = new Thread(new ThreadStart(functions.get_CPUSpeed_current));
+                    speed_thread05.Start();
                     while (thread_speed_request_flag_received_public == false) { Thread.Sleep(1); }
                 }
                 // Id 6: asked when the count is 7 or more.
@@ -100,8 +100,8 @@ namespace System_meeter_ext.UC_models
                 {
                     get_current_thread_data_for_id_public = 6;
                     thread_speed_request_flag_received_public = false;
-                    Thread testThread06 = new Thread(new ThreadStart(functions.get_CPUSpeed_current));
-                    testThread06.Start();
+                    Thread speed_thread06 = new Thread(new ThreadStart(functions.get_CPUSpeed_current));
+                    speed_thread06.Start();
                     while (thread_speed_request_flag_received_public == false) { Thread.Sleep(1); }
                 }
                 // Id 7: asked when the count is 8 or more.
@@ -109,8 +109,8 @@ namespace System_meeter_ext.UC_models
                 {
                     get_current_thread_data_for_id_public = 7;
                     thread_speed_request_flag_received_public = false;
-                    Thread testThread07 = new Thread(new ThreadStart(functions.get_CPUSpeed_current));
-                    testThread07.Start();
+                    Thread speed_thread07 = new Thread(new ThreadStart(functions.get_CPUSpeed_current));
+                    speed_thread07.Start();
                     while (thread_speed_request_flag_received_public == false) { Thread.Sleep(1); }
                 }
                 // Id 8: asked when the count is 9 or more. A count of 8 ends its round with id 7.
@@ -118,8 +118,8 @@ namespace System_meeter_ext.UC_models
                 {
                     get_current_thread_data_for_id_public = 8;
                     thread_speed_request_flag_received_public = false;
-                    Thread testThread08 = new Thread(new ThreadStart(functions.get_CPUSpeed_current));
-                    testThread08.Start();
+                    Thread speed_thread08 = new Thread(new ThreadStart(functions.get_CPUSpeed_current));
+                    speed_thread08.Start();
                     while (thread_speed_request_flag_received_public == false) { Thread.Sleep(1); }
                 }
                 // Id 9: asked when the count is 10 or more.
@@ -127,8 +127,8 @@ namespace System_meeter_ext.UC_models
                 {
                     get_current_thread_data_for_id_public = 9;
                     thread_speed_request_flag_received_public = false;
-                    Thread testThread09 = new Thread(new ThreadStart(functions.get_CPUSpeed_current));
-                    testThread09.Start();
+                    Thread speed_thread09 = new Thread(new ThreadStart(functions.get_CPUSpeed_current));
+                    speed_thread09.Start();
                     while (thread_speed_request_flag_received_public == false) { Thread.Sleep(1); }
                 }
                 // Id 10: asked when the count is 11 or more.
@@ -136,8 +136,8 @@ namespace System_meeter_ext.UC_models
                 {
                     get_current_thread_data_for_id_public = 10;
                     thread_speed_request_flag_received_public = false;
-                    Thread testThread10 = new Thread(new ThreadStart(functions.get_CPUSpeed_current));
-                    testThread10.Start();
+                    Thread speed_thread10 = new Thread(new ThreadStart(functions.get_CPUSpeed_current));
+                    speed_thread10.Start();
                     while (thread_speed_request_flag_received_public == false) { Thread.Sleep(1); }
                 }
                 // Id 11: asked when the count is 12 or more.
@@ -145,8 +145,8 @@ namespace System_meeter_ext.UC_models
                 {
                     get_current_thread_data_for_id_public = 11;
                     thread_speed_request_flag_received_public = false;
-                    Thread testThread11 = new Thread(new ThreadStart(functions.get_CPUSpeed_current));
-                    testThread11.Start();
+                    Thread speed_thread11 = new Thread(new ThreadStart(functions.get_CPUSpeed_current));
+                    speed_thread11.Start();
                     while (thread_speed_request_flag_received_public == false) { Thread.Sleep(1); }
                 }
                 // Id 12: asked when the count is 13 or more.
@@ -154,8 +154,8 @@ namespace System_meeter_ext.UC_models
                 {
                     get_current_thread_data_for_id_public = 12;
                     thread_speed_request_flag_received_public = false;
-                    Thread testThread12 = new Thread(new ThreadStart(functions.get_CPUSpeed_current));
-                    testThread12.Start();
+                    Thread speed_thread12 = new Thread(new ThreadStart(functions.get_CPUSpeed_current));
+                    speed_thread12.Start();
                     while (thread_speed_request_flag_received_public == false) { Thread.Sleep(1); }
                 }
                 // Id 13: asked when the count is 14 or more.
@@ -163,8 +163,8 @@ namespace System_meeter_ext.UC_models
                 {
                     get_current_thread_data_for_id_public = 13;
                     thread_speed_request_flag_received_public = false;
-                    Thread testThread13 = new Thread(new ThreadStart(functions.get_CPUSpeed_current));
-                    testThread13.Start();
+                    Thread speed_thread13 = new Thread(new ThreadStart(functions.get_CPUSpeed_current));
+                    speed_thread13.Start();
                     while (thread_speed_request_flag_received_public == false) { Thread.Sleep(1); }
                 }
                 // Id 14: asked when the count is 15 or more.
@@ -172,8 +172,8 @@ namespace System_meeter_ext.UC_models
                 {
                     get_current_thread_data_for_id_public = 14;
                     thread_speed_request_flag_received_public = false;
-                    Thread testThread14 = new Thread(new ThreadStart(functions.get_CPUSpeed_current));
-                    testThread14.Start();
+                    Thread speed_thread14 = new Thread(new ThreadStart(functions.get_CPUSpeed_current));
+                    speed_thread14.Start();
                     while (thread_speed_request_flag_received_public == false) { Thread.Sleep(1); }
                 }
                 // Id 15: asked when the count is 16 or more.
@@ -181,8 +181,8 @@ namespace System_meeter_ext.UC_models
                 {
                     get_current_thread_data_for_id_public = 15;
                     thread_speed_request_flag_received_public = false;
-                    Thread testThread15 = new Thread(new ThreadStart(functions.get_CPUSpeed_current));
-                    testThread15.Start();
+                    Thread speed_thread15 = new Thread(new ThreadStart(functions.get_CPUSpeed_current));
+                    speed_thread15.Start();
                     while (thread_speed_request_flag_received_public == false) { Thread.Sleep(1); }
                 }
                 // Id 16: asked when the count is 17 or more. A count of 16 ends its round with id
@@ -191,8 +191,8 @@ namespace System_meeter_ext.UC_models
                 {
                     get_current_thread_data_for_id_public = 16;
                     thread_speed_request_flag_received_public = false;
-                    Thread testThread16 = new Thread(new ThreadStart(functions.get_CPUSpeed_current));
-                    testThread16.Start();
+                    Thread speed_thread16 = new Thread(new ThreadStart(functions.get_CPUSpeed_current));
+                    speed_thread16.Start();
                     while (thread_speed_request_flag_received_public == false) { Thread.Sleep(1); }
                 }
                 // Id 17: asked when the count is 18 or more.
@@ -200,8 +200,8 @@ namespace System_meeter_ext.UC_models
                 {
                     get_current_thread_data_for_id_public = 17;
                     thread_speed_request_flag_received_public = false;
-                    Thread testThread17 = new Thread(new ThreadStart(functions.get_CPUSpeed_current));
-                    testThread17.Start();
+                    Thread speed_thread17 = new Thread(new ThreadStart(functions.get_CPUSpeed_current));
+                    speed_thread17.Start();
                     while (thread_speed_request_flag_received_public == false) { Thread.Sleep(1); }
                 }
                 // Id 18: asked when the count is 19 or more.
@@ -209,8 +209,8 @@ namespace System_meeter_ext.UC_models
                 {
                     get_current_thread_data_for_id_public = 18;
                     thread_speed_request_flag_received_public = false;
-                    Thread testThread18 = new Thread(new ThreadStart(functions.get_CPUSpeed_current));
-                    testThread18.Start();
+                    Thread speed_thread18 = new Thread(new ThreadStart(functions.get_CPUSpeed_current));
+                    speed_thread18.Start();
                     while (thread_speed_request_flag_received_public == false) { Thread.Sleep(1); }
                 }
                 // Id 19: asked when the count is 20 or more.
@@ -218,8 +218,8 @@ namespace System_meeter_ext.UC_models
                 {
                     get_current_thread_data_for_id_public = 19;
                     thread_speed_request_flag_received_public = false;
-                    Thread testThread19 = new Thread(new ThreadStart(functions.get_CPUSpeed_current));
-                    testThread19.Start();
+                    Thread speed_thread19 = new Thread(new ThreadStart(functions.get_CPUSpeed_current));
+                    speed_thread19.Start();
                     while (thread_speed_request_flag_received_public == false) { Thread.Sleep(1); }
                 }
                 // Id 20: asked when the count is 21 or more.
@@ -227,8 +227,8 @@ namespace System_meeter_ext.UC_models
                 {
                     get_current_thread_data_for_id_public = 20;
                     thread_speed_request_flag_received_public = false;
-                    Thread testThread20 = new Thread(new ThreadStart(functions.get_CPUSpeed_current));
-                    testThread20.Start();
+                    Thread speed_thread20 = new Thread(new ThreadStart(functions.get_CPUSpeed_current));
+                    speed_thread20.Start();
                     while (thread_speed_request_flag_received_public == false) { Thread.Sleep(1); }
                 }
                 // Id 21: asked when the count is 22 or more.
@@ -236,8 +236,8 @@ namespace System_meeter_ext.UC_models
                 {
                     get_current_thread_data_for_id_public = 21;
                     thread_speed_request_flag_received_public = false;
-                    Thread testThread21 = new Thread(new ThreadStart(functions.get_CPUSpeed_current));
-                    testThread21.Start();
+                    Thread speed_thread21 = new Thread(new ThreadStart(functions.get_CPUSpeed_current));
+                    speed_thread21.Start();
                     while (thread_speed_request_flag_received_public == false) { Thread.Sleep(1); }
                 }
                 // Id 22: asked when the count is 23 or more.
@@ -245,8 +245,8 @@ namespace System_meeter_ext.UC_models
                 {
                     get_current_thread_data_for_id_public = 22;
                     thread_speed_request_flag_received_public = false;
-                    Thread testThread22 = new Thread(new ThreadStart(functions.get_CPUSpeed_current));
-                    testThread22.Start();
+                    Thread speed_thread22 = new Thread(new ThreadStart(functions.get_CPUSpeed_current));
+                    speed_thread22.Start();
                     while (thread_speed_request_flag_received_public == false) { Thread.Sleep(1); }
                 }
                 // Id 23: asked when the count is 24 or more.
@@ -254,8 +254,8 @@ namespace System_meeter_ext.UC_models
                 {
                     get_current_thread_data_for_id_public = 23;
                     thread_speed_request_flag_received_public = false;
-                    Thread testThread23 = new Thread(new ThreadStart(functions.get_CPUSpeed_current));
-                    testThread23.Start();
+                    Thread speed_thread23 = new Thread(new ThreadStart(functions.get_CPUSpeed_current));
+                    speed_thread23.Start();
                     while (thread_speed_request_flag_received_public == false) { Thread.Sleep(1); }
                 }
                 // Id 24: asked when the count is 25 or more.
@@ -263,8 +263,8 @@ namespace System_meeter_ext.UC_models
                 {
                     get_current_thread_data_for_id_public = 24;
                     thread_speed_request_flag_received_public = false;
-                    Thread testThread24 = new Thread(new ThreadStart(functions.get_CPUSpeed_current));
-                    testThread24.Start();
+                    Thread speed_thread24 = new Thread(new ThreadStart(functions.get_CPUSpeed_current));
+                    speed_thread24.Start();
                     while (thread_speed_request_flag_received_public == false) { Thread.Sleep(1); }
                 }
                 // Id 25: asked when the count is 26 or more.
@@ -272,8 +272,8 @@ namespace System_meeter_ext.UC_models
                 {
                     get_current_thread_data_for_id_public = 25;
                     thread_speed_request_flag_received_public = false;
-                    Thread testThread25 = new Thread(new ThreadStart(functions.get_CPUSpeed_current));
-                    testThread25.Start();
+                    Thread speed_thread25 = new Thread(new ThreadStart(functions.get_CPUSpeed_current));
+                    speed_thread25.Start();
                     while (thread_speed_request_flag_received_public == false) { Thread.Sleep(1); }
                 }
                 // Id 26: asked when the count is 27 or more.
@@ -281,8 +281,8 @@ namespace System_meeter_ext.UC_models
                 {
                     get_current_thread_data_for_id_public = 26;
                     thread_speed_request_flag_received_public = false;
-                    Thread testThread26 = new Thread(new ThreadStart(functions.get_CPUSpeed_current));
-                    testThread26.Start();
+                    Thread speed_thread26 = new Thread(new ThreadStart(functions.get_CPUSpeed_current));
+                    speed_thread26.Start();
                     while (thread_speed_request_flag_received_public == false) { Thread.Sleep(1); }
                 }
                 // Id 27: asked when the count is 28 or more.
@@ -290,8 +290,8 @@ namespace System_meeter_ext.UC_models
                 {
                     get_current_thread_data_for_id_public = 27;
                     thread_speed_request_flag_received_public = false;
-                    Thread testThread27 = new Thread(new ThreadStart(functions.get_CPUSpeed_current));
-                    testThread27.Start();
+                    Thread speed_thread27 = new Thread(new ThreadStart(functions.get_CPUSpeed_current));
+                    speed_thread27.Start();
                     while (thread_speed_request_flag_received_public == false) { Thread.Sleep(1); }
                 }
                 // Id 28: asked when the count is 29 or more.
@@ -299,8 +299,8 @@ namespace System_meeter_ext.UC_models
                 {
                     get_current_thread_data_for_id_public = 28;
                     thread_speed_request_flag_received_public = false;
-                    Thread testThread28 = new Thread(new ThreadStart(functions.get_CPUSpeed_current));
-                    testThread28.Start();
+                    Thread speed_thread28 = new Thread(new ThreadStart(functions.get_CPUSpeed_current));
+                    speed_thread28.Start();
                     while (thread_speed_request_flag_received_public == false) { Thread.Sleep(1); }
                 }
                 // Id 29: asked when the count is 30 or more.
@@ -308,8 +308,8 @@ namespace System_meeter_ext.UC_models
                 {
                     get_current_thread_data_for_id_public = 29;
                     thread_speed_request_flag_received_public = false;
-                    Thread testThread29 = new Thread(new ThreadStart(functions.get_CPUSpeed_current));
-                    testThread29.Start();
+                    Thread speed_thread29 = new Thread(new ThreadStart(functions.get_CPUSpeed_current));
+                    speed_thread29.Start();
                     while (thread_speed_request_flag_received_public == false) { Thread.Sleep(1); }
                 }
                 // Id 30: asked when the count is 31 or more.
@@ -317,8 +317,8 @@ namespace System_meeter_ext.UC_models
                 {
                     get_current_thread_data_for_id_public = 30;
                     thread_speed_request_flag_received_public = false;
-                    Thread testThread30 = new Thread(new ThreadStart(functions.get_CPUSpeed_current));
-                    testThread30.Start();
+                    Thread speed_thread30 = new Thread(new ThreadStart(functions.get_CPUSpeed_current));
+                    speed_thread30.Start();
                     while (thread_speed_request_flag_received_public == false) { Thread.Sleep(1); }
                 }
                 // Id 31: asked when the count is 32 or more.
@@ -326,8 +326,8 @@ namespace System_meeter_ext.UC_models
                 {
                     get_current_thread_data_for_id_public = 31;
                     thread_speed_request_flag_received_public = false;
-                    Thread testThread31 = new Thread(new ThreadStart(functions.get_CPUSpeed_current));
-                    testThread31.Start();
+                    Thread speed_thread31 = new Thread(new ThreadStart(functions.get_CPUSpeed_current));
+                    speed_thread31.Start();
                     while (thread_speed_request_flag_received_public == false) { Thread.Sleep(1); }
                 }
                 // Id 32: asked when the count is 33 or more. A count of 32 ends its round with id
@@ -336,8 +336,8 @@ namespace System_meeter_ext.UC_models
                 {
                     get_current_thread_data_for_id_public = 32;
                     thread_speed_request_flag_received_public = false;
-                    Thread testThread32 = new Thread(new ThreadStart(functions.get_CPUSpeed_current));
-                    testThread32.Start();
+                    Thread speed_thread32 = new Thread(new ThreadStart(functions.get_CPUSpeed_current));
+                    speed_thread32.Start();
                     while (thread_speed_request_flag_received_public == false) { Thread.Sleep(1); }
                 }
                 // Id 33: asked when the count is 34 or more.
@@ -345,8 +345,8 @@ namespace System_meeter_ext.UC_models
                 {
                     get_current_thread_data_for_id_public = 33;
                     thread_speed_request_flag_received_public = false;
-                    Thread testThread33 = new Thread(new ThreadStart(functions.get_CPUSpeed_current));
-                    testThread33.Start();
+                    Thread speed_thread33 = new Thread(new ThreadStart(functions.get_CPUSpeed_current));
+                    speed_thread33.Start();
                     while (thread_speed_request_flag_received_public == false) { Thread.Sleep(1); }
                 }
                 // Id 34: asked when the count is 35 or more.
@@ -354,8 +354,8 @@ namespace System_meeter_ext.UC_models
                 {
                     get_current_thread_data_for_id_public = 34;
                     thread_speed_request_flag_received_public = false;
-                    Thread testThread34 = new Thread(new ThreadStart(functions.get_CPUSpeed_current));
-                    testThread34.Start();
+                    Thread speed_thread34 = new Thread(new ThreadStart(functions.get_CPUSpeed_current));
+                    speed_thread34.Start();
                     while (thread_speed_request_flag_received_public == false) { Thread.Sleep(1); }
                 }
                 // Id 35: asked when the count is 36 or more.
@@ -363,8 +363,8 @@ namespace System_meeter_ext.UC_models
                 {
                     get_current_thread_data_for_id_public = 35;
                     thread_speed_request_flag_received_public = false;
-                    Thread testThread35 = new Thread(new ThreadStart(functions.get_CPUSpeed_current));
-                    testThread35.Start();
+                    Thread speed_thread35 = new Thread(new ThreadStart(functions.get_CPUSpeed_current));
+                    speed_thread35.Start();
                     while (thread_speed_request_flag_received_public == false) { Thread.Sleep(1); }
                 }
                 // Id 36: asked when the count is 37 or more.
@@ -372,8 +372,8 @@ namespace System_meeter_ext.UC_models
                 {
                     get_current_thread_data_for_id_public = 36;
                     thread_speed_request_flag_received_public = false;
-                    Thread testThread36 = new Thread(new ThreadStart(functions.get_CPUSpeed_current));
-                    testThread36.Start();
+                    Thread speed_thread36 = new Thread(new ThreadStart(functions.get_CPUSpeed_current));
+                    speed_thread36.Start();
                     while (thread_speed_request_flag_received_public == false) { Thread.Sleep(1); }
                 }
                 // Id 37: asked when the count is 38 or more.
@@ -381,8 +381,8 @@ namespace System_meeter_ext.UC_models
                 {
                     get_current_thread_data_for_id_public = 37;
                     thread_speed_request_flag_received_public = false;
-                    Thread testThread37 = new Thread(new ThreadStart(functions.get_CPUSpeed_current));
-                    testThread37.Start();
+                    Thread speed_thread37 = new Thread(new ThreadStart(functions.get_CPUSpeed_current));
+                    speed_thread37.Start();
                     while (thread_speed_request_flag_received_public == false) { Thread.Sleep(1); }
                 }
                 // Id 38: asked when the count is 39 or more.
@@ -390,8 +390,8 @@ namespace System_meeter_ext.UC_models
                 {
                     get_current_thread_data_for_id_public = 38;
                     thread_speed_request_flag_received_public = false;
-                    Thread testThread38 = new Thread(new ThreadStart(functions.get_CPUSpeed_current));
-                    testThread38.Start();
+                    Thread speed_thread38 = new Thread(new ThreadStart(functions.get_CPUSpeed_current));
+                    speed_thread38.Start();
                     while (thread_speed_request_flag_received_public == false) { Thread.Sleep(1); }
                 }
                 // Id 39: asked when the count is 40 or more.
@@ -399,8 +399,8 @@ namespace System_meeter_ext.UC_models
                 {
                     get_current_thread_data_for_id_public = 39;
                     thread_speed_request_flag_received_public = false;
-                    Thread testThread39 = new Thread(new ThreadStart(functions.get_CPUSpeed_current));
-                    testThread39.Start();
+                    Thread speed_thread39 = new Thread(new ThreadStart(functions.get_CPUSpeed_current));
+                    speed_thread39.Start();
                     while (thread_speed_request_flag_received_public == false) { Thread.Sleep(1); }
                 }
                 // Id 40: asked when the count is 41 or more.
@@ -408,8 +408,8 @@ namespace System_meeter_ext.UC_models
                 {
                     get_current_thread_data_for_id_public = 40;
                     thread_speed_request_flag_received_public = false;
-                    Thread testThread40 = new Thread(new ThreadStart(functions.get_CPUSpeed_current));
-                    testThread40.Start();
+                    Thread speed_thread40 = new Thread(new ThreadStart(functions.get_CPUSpeed_current));
+                    speed_thread40.Start();
                     while (thread_speed_request_flag_received_public == false) { Thread.Sleep(1); }
                 }
                 // Id 41: asked when the count is 42 or more.
@@ -417,8 +417,8 @@ namespace System_meeter_ext.UC_models
                 {
                     get_current_thread_data_for_id_public = 41;
                     thread_speed_request_flag_received_public = false;
-                    Thread testThread41 = new Thread(new ThreadStart(functions.get_CPUSpeed_current));
-                    testThread41.Start();
+                    Thread speed_thread41 = new Thread(new ThreadStart(functions.get_CPUSpeed_current));
+                    speed_thread41.Start();
                     while (thread_speed_request_flag_received_public == false) { Thread.Sleep(1); }
                 }
                 // Id 42: asked when the count is 43 or more.
@@ -426,8 +426,8 @@ namespace System_meeter_ext.UC_models
                 {
                     get_current_thread_data_for_id_public = 42;
                     thread_speed_request_flag_received_public = false;
-                    Thread testThread42 = new Thread(new ThreadStart(functions.get_CPUSpeed_current));
-                    testThread42.Start();
+                    Thread speed_thread42 = new Thread(new ThreadStart(functions.get_CPUSpeed_current));
+                    speed_thread42.Start();
                     while (thread_speed_request_flag_received_public == false) { Thread.Sleep(1); }
                 }
                 // Id 43: asked when the count is 44 or more.
@@ -435,8 +435,8 @@ namespace System_meeter_ext.UC_models
                 {
                     get_current_thread_data_for_id_public = 43;
                     thread_speed_request_flag_received_public = false;
-                    Thread testThread43 = new Thread(new ThreadStart(functions.get_CPUSpeed_current));
-                    testThread43.Start();
+                    Thread speed_thread43 = new Thread(new ThreadStart(functions.get_CPUSpeed_current));
+                    speed_thread43.Start();
                     while (thread_speed_request_flag_received_public == false) { Thread.Sleep(1); }
                 }
                 // Id 44: asked when the count is 45 or more.
@@ -444,8 +444,8 @@ namespace System_meeter_ext.UC_models
                 {
                     get_current_thread_data_for_id_public = 44;
                     thread_speed_request_flag_received_public = false;
-                    Thread testThread44 = new Thread(new ThreadStart(functions.get_CPUSpeed_current));
-                    testThread44.Start();
+                    Thread speed_thread44 = new Thread(new ThreadStart(functions.get_CPUSpeed_current));
+                    speed_thread44.Start();
                     while (thread_speed_request_flag_received_public == false) { Thread.Sleep(1); }
                 }
                 // Id 45: asked when the count is 46 or more.
@@ -453,8 +453,8 @@ namespace System_meeter_ext.UC_models
                 {
                     get_current_thread_data_for_id_public = 45;
                     thread_speed_request_flag_received_public = false;
-                    Thread testThread45 = new Thread(new ThreadStart(functions.get_CPUSpeed_current));
-                    testThread45.Start();
+                    Thread speed_thread45 = new Thread(new ThreadStart(functions.get_CPUSpeed_current));
+                    speed_thread45.Start();
                     while (thread_speed_request_flag_received_public == false) { Thread.Sleep(1); }
                 }
                 // Id 46: asked when the count is 47 or more.
@@ -462,8 +462,8 @@ namespace System_meeter_ext.UC_models
                 {
                     get_current_thread_data_for_id_public = 46;
                     thread_speed_request_flag_received_public = false;
-                    Thread testThread46 = new Thread(new ThreadStart(functions.get_CPUSpeed_current));
-                    testThread46.Start();
+                    Thread speed_thread46 = new Thread(new ThreadStart(functions.get_CPUSpeed_current));
+                    speed_thread46.Start();
                     while (thread_speed_request_flag_received_public == false) { Thread.Sleep(1); }
                 }
                 // Id 47: asked when the count is 48 or more.
@@ -471,8 +471,8 @@ namespace System_meeter_ext.UC_models
                 {
                     get_current_thread_data_for_id_public = 47;
                     thread_speed_request_flag_received_public = false;
-                    Thread testThread47 = new Thread(new ThreadStart(functions.get_CPUSpeed_current));
-                    testThread47.Start();
+                    Thread speed_thread47 = new Thread(new ThreadStart(functions.get_CPUSpeed_current));
+                    speed_thread47.Start();
                     while (thread_speed_request_flag_received_public == false) { Thread.Sleep(1); }
                 }
                 // Id 48: asked when the count is 49 or more.
@@ -480,8 +480,8 @@ namespace System_meeter_ext.UC_models
                 {
                     get_current_thread_data_for_id_public = 48;
                     thread_speed_request_flag_received_public = false;
-                    Thread testThread48 = new Thread(new ThreadStart(functions.get_CPUSpeed_current));
-                    testThread48.Start();
+                    Thread speed_thread48 = new Thread(new ThreadStart(functions.get_CPUSpeed_current));
+                    speed_thread48.Start();
                     while (thread_speed_request_flag_received_public == false) { Thread.Sleep(1); }
                 }
                 // Id 49: asked when the count is 50 or more.
@@ -489,8 +489,8 @@ namespace System_meeter_ext.UC_models
                 {
                     get_current_thread_data_for_id_public = 49;
                     thread_speed_request_flag_received_public = false;
-                    Thread testThread49 = new Thread(new ThreadStart(functions.get_CPUSpeed_current));
-                    testThread49.Start();
+                    Thread speed_thread49 = new Thread(new ThreadStart(functions.get_CPUSpeed_current));
+                    speed_thread49.Start();
                     while (thread_speed_request_flag_received_public == false) { Thread.Sleep(1); }
                 }
                 // Id 50: asked when the count is 51 or more.
@@ -498,8 +498,8 @@ namespace System_meeter_ext.UC_models
                 {
                     get_current_thread_data_for_id_public = 50;
                     thread_speed_request_flag_received_public = false;
-                    Thread testThread50 = new Thread(new ThreadStart(functions.get_CPUSpeed_current));
-                    testThread50.Start();
+                    Thread speed_thread50 = new Thread(new ThreadStart(functions.get_CPUSpeed_current));
+                    speed_thread50.Start();
                     while (thread_speed_request_flag_received_public == false) { Thread.Sleep(1); }
                 }
                 // Id 51: asked when the count is 52 or more.
@@ -507,8 +507,8 @@ namespace System_meeter_ext.UC_models
                 {
                     get_current_thread_data_for_id_public = 51;
                     thread_speed_request_flag_received_public = false;
-                    Thread testThread51 = new Thread(new ThreadStart(functions.get_CPUSpeed_current));
-                    testThread51.Start();
+                    Thread speed_thread51 = new Thread(new ThreadStart(functions.get_CPUSpeed_current));
+                    speed_thread51.Start();
                     while (thread_speed_request_flag_received_public == false) { Thread.Sleep(1); }
                 }
                 // Id 52: asked when the count is 53 or more.
@@ -516,8 +516,8 @@ namespace System_meeter_ext.UC_models
                 {
                     get_current_thread_data_for_id_public = 52;
                     thread_speed_request_flag_received_public = false;
-                    Thread testThread52 = new Thread(new ThreadStart(functions.get_CPUSpeed_current));
-                    testThread52.Start();
+                    Thread speed_thread52 = new Thread(new ThreadStart(functions.get_CPUSpeed_current));
+                    speed_thread52.Start();
                     while (thread_speed_request_flag_received_public == false) { Thread.Sleep(1); }
                 }
                 // Id 53: asked when the count is 54 or more.
@@ -525,8 +525,8 @@ namespace System_meeter_ext.UC_models
                 {
                     get_current_thread_data_for_id_public = 53;
                     thread_speed_request_flag_received_public = false;
-                    Thread testThread53 = new Thread(new ThreadStart(functions.get_CPUSpeed_current));
-                    testThread53.Start();
+                    Thread speed_thread53 = new Thread(new ThreadStart(functions.get_CPUSpeed_current));
+                    speed_thread53.Start();
                     while (thread_speed_request_flag_received_public == false) { Thread.Sleep(1); }
                 }
                 // Id 54: asked when the count is 55 or more.
@@ -534,8 +534,8 @@ namespace System_meeter_ext.UC_models
                 {
                     get_current_thread_data_for_id_public = 54;
                     thread_speed_request_flag_received_public = false;
-                    Thread testThread54 = new Thread(new ThreadStart(functions.get_CPUSpeed_current));
-                    testThread54.Start();
+                    Thread speed_thread54 = new Thread(new ThreadStart(functions.get_CPUSpeed_current));
+                    speed_thread54.Start();
                     while (thread_speed_request_flag_received_public == false) { Thread.Sleep(1); }
                 }
                 // Id 55: asked when the count is 56 or more.
@@ -543,8 +543,8 @@ namespace System_meeter_ext.UC_models
                 {
                     get_current_thread_data_for_id_public = 55;
                     thread_speed_request_flag_received_public = false;
-                    Thread testThread55 = new Thread(new ThreadStart(functions.get_CPUSpeed_current));
-                    testThread55.Start();
+                    Thread speed_thread55 = new Thread(new ThreadStart(functions.get_CPUSpeed_current));
+                    speed_thread55.Start();
                     while (thread_speed_request_flag_received_public == false) { Thread.Sleep(1); }
                 }
                 // Id 56: asked when the count is 57 or more.
@@ -552,8 +552,8 @@ namespace System_meeter_ext.UC_models
                 {
                     get_current_thread_data_for_id_public = 56;
                     thread_speed_request_flag_received_public = false;
-                    Thread testThread56 = new Thread(new ThreadStart(functions.get_CPUSpeed_current));
-                    testThread56.Start();
+                    Thread speed_thread56 = new Thread(new ThreadStart(functions.get_CPUSpeed_current));
+                    speed_thread56.Start();
                     while (thread_speed_request_flag_received_public == false) { Thread.Sleep(1); }
                 }
                 // Id 57: asked when the count is 58 or more.
@@ -561,8 +561,8 @@ namespace System_meeter_ext.UC_models
                 {
                     get_current_thread_data_for_id_public = 57;
                     thread_speed_request_flag_received_public = false;
-                    Thread testThread57 = new Thread(new ThreadStart(functions.get_CPUSpeed_current));
-                    testThread57.Start();
+                    Thread speed_thread57 = new Thread(new ThreadStart(functions.get_CPUSpeed_current));
+                    speed_thread57.Start();
                     while (thread_speed_request_flag_received_public == false) { Thread.Sleep(1); }
                 }
                 // Id 58: asked when the count is 59 or more.
@@ -570,8 +570,8 @@ namespace System_meeter_ext.UC_models
                 {
                     get_current_thread_data_for_id_public = 58;
                     thread_speed_request_flag_received_public = false;
-                    Thread testThread58 = new Thread(new ThreadStart(functions.get_CPUSpeed_current));
-                    testThread58.Start();
+                    Thread speed_thread58 = new Thread(new ThreadStart(functions.get_CPUSpeed_current));
+                    speed_thread58.Start();
                     while (thread_speed_request_flag_received_public == false) { Thread.Sleep(1); }
                 }
                 // Id 59: asked when the count is 60 or more.
@@ -579,8 +579,8 @@ namespace System_meeter_ext.UC_models
                 {
                     get_current_thread_data_for_id_public = 59;
                     thread_speed_request_flag_received_public = false;
-                    Thread testThread59 = new Thread(new ThreadStart(functions.get_CPUSpeed_current));
-                    testThread59.Start();
+                    Thread speed_thread59 = new Thread(new ThreadStart(functions.get_CPUSpeed_current));
+                    speed_thread59.Start();
                     while (thread_speed_request_flag_received_public == false) { Thread.Sleep(1); }
                 }
                 // Id 60: asked when the count is 61 or more.
@@ -588,8 +588,8 @@ namespace System_meeter_ext.UC_models
                 {
                     get_current_thread_data_for_id_public = 60;
                     thread_speed_request_flag_received_public = false;
-                    Thread testThread60 = new Thread(new ThreadStart(functions.get_CPUSpeed_current));
-                    testThread60.Start();
+                    Thread speed_thread60 = new Thread(new ThreadStart(functions.get_CPUSpeed_current));
+                    speed_thread60.Start();
                     while (thread_speed_request_flag_received_public == false) { Thread.Sleep(1); }
                 }
                 // Id 61: asked when the count is 62 or more.
@@ -597,8 +597,8 @@ namespace System_meeter_ext.UC_models
                 {
                     get_current_thread_data_for_id_public = 61;
                     thread_speed_request_flag_received_public = false;
-                    Thread testThread61 = new Thread(new ThreadStart(functions.get_CPUSpeed_current));
-                    testThread61.Start();
+                    Thread speed_thread61 = new Thread(new ThreadStart(functions.get_CPUSpeed_current));
+                    speed_thread61.Start();
                     while (thread_speed_request_flag_received_public == false) { Thread.Sleep(1); }
                 }
                 // Id 62: asked when the count is 63 or more.
@@ -606,8 +606,8 @@ namespace System_meeter_ext.UC_models
                 {
                     get_current_thread_data_for_id_public = 62;
                     thread_speed_request_flag_received_public = false;
-                    Thread testThread62 = new Thread(new ThreadStart(functions.get_CPUSpeed_current));
-                    testThread62.Start();
+                    Thread speed_thread62 = new Thread(new ThreadStart(functions.get_CPUSpeed_current));
+                    speed_thread62.Start();
                     while (thread_speed_request_flag_received_public == false) { Thread.Sleep(1); }
                 }
                 // Id 63: asked when the count is 64 or more.
@@ -615,8 +615,8 @@ namespace System_meeter_ext.UC_models
                 {
                     get_current_thread_data_for_id_public = 63;
                     thread_speed_request_flag_received_public = false;
-                    Thread testThread63 = new Thread(new ThreadStart(functions.get_CPUSpeed_current));
-                    testThread63.Start();
+                    Thread speed_thread63 = new Thread(new ThreadStart(functions.get_CPUSpeed_current));
+                    speed_thread63.Start();
                     while (thread_speed_request_flag_received_public == false) { Thread.Sleep(1); }
                 }
                 // Id 64: asked when the count is 65 or more. A count of 64 ends its round with id
@@ -625,8 +625,8 @@ namespace System_meeter_ext.UC_models
                 {
                     get_current_thread_data_for_id_public = 64;
                     thread_speed_request_flag_received_public = false;
-                    Thread testThread64 = new Thread(new ThreadStart(functions.get_CPUSpeed_current));
-                    testThread64.Start();
+                    Thread speed_thread64 = new Thread(new ThreadStart(functions.get_CPUSpeed_current));
+                    speed_thread64.Start();
                     while (thread_speed_request_flag_received_public == false) { Thread.Sleep(1); }
                 }
                 // Id 65: asked when the count is 66 or more.
@@ -634,8 +634,8 @@ namespace System_meeter_ext.UC_models
                 {
                     get_current_thread_data_for_id_public = 65;
                     thread_speed_request_flag_received_public = false;
-                    Thread testThread65 = new Thread(new ThreadStart(functions.get_CPUSpeed_current));
-                    testThread65.Start();
+                    Thread speed_thread65 = new Thread(new ThreadStart(functions.get_CPUSpeed_current));
+                    speed_thread65.Start();
                     while (thread_speed_request_flag_received_public == false) { Thread.Sleep(1); }
                 }
                 // Id 66: asked when the count is 67 or more.
@@ -643,8 +643,8 @@ namespace System_meeter_ext.UC_models
                 {
                     get_current_thread_data_for_id_public = 66;
                     thread_speed_request_flag_received_public = false;
-                    Thread testThread66 = new Thread(new ThreadStart(functions.get_CPUSpeed_current));
-                    testThread66.Start();
+                    Thread speed_thread66 = new Thread(new ThreadStart(functions.get_CPUSpeed_current));
+                    speed_thread66.Start();
                     while (thread_speed_request_flag_received_public == false) { Thread.Sleep(1); }
                 }
                 // Id 67: asked when the count is 68 or more.
@@ -652,8 +652,8 @@ namespace System_meeter_ext.UC_models
                 {
                     get_current_thread_data_for_id_public = 67;
                     thread_speed_request_flag_received_public = false;
-                    Thread testThread67 = new Thread(new ThreadStart(functions.get_CPUSpeed_current));
-                    testThread67.Start();
+                    Thread speed_thread67 = new Thread(new ThreadStart(functions.get_CPUSpeed_current));
+                    speed_thread67.Start();
                     while (thread_speed_request_flag_received_public == false) { Thread.Sleep(1); }
                 }
                 // Id 68: asked when the count is 69 or more.
@@ -661,8 +661,8 @@ namespace System_meeter_ext.UC_models
                 {
                     get_current_thread_data_for_id_public = 68;
                     thread_speed_request_flag_received_public = false;
-                    Thread testThread68 = new Thread(new ThreadStart(functions.get_CPUSpeed_current));
-                    testThread68.Start();
+                    Thread speed_thread68 = new Thread(new ThreadStart(functions.get_CPUSpeed_current));
+                    speed_thread68.Start();
                     while (thread_speed_request_flag_received_public == false) { Thread.Sleep(1); }
                 }
                 // Id 69: asked when the count is 70 or more.
@@ -670,8 +670,8 @@ namespace System_meeter_ext.UC_models
                 {
                     get_current_thread_data_for_id_public = 69;
                     thread_speed_request_flag_received_public = false;
-                    Thread testThread69 = new Thread(new ThreadStart(functions.get_CPUSpeed_current));
-                    testThread69.Start();
+                    Thread speed_thread69 = new Thread(new ThreadStart(functions.get_CPUSpeed_current));
+                    speed_thread69.Start();
                     while (thread_speed_request_flag_received_public == false) { Thread.Sleep(1); }
                 }
                 // Id 70: asked when the count is 71 or more.
@@ -679,8 +679,8 @@ namespace System_meeter_ext.UC_models
                 {
                     get_current_thread_data_for_id_public = 70;
                     thread_speed_request_flag_received_public = false;
-                    Thread testThread70 = new Thread(new ThreadStart(functions.get_CPUSpeed_current));
-                    testThread70.Start();
+                    Thread speed_thread70 = new Thread(new ThreadStart(functions.get_CPUSpeed_current));
+                    speed_thread70.Start();
                     while (thread_speed_request_flag_received_public == false) { Thread.Sleep(1); }
                 }
                 // Id 71: asked when the count is 72 or more.
@@ -688,8 +688,8 @@ namespace System_meeter_ext.UC_models
                 {
                     get_current_thread_data_for_id_public = 71;
                     thread_speed_request_flag_received_public = false;
-                    Thread testThread71 = new Thread(new ThreadStart(functions.get_CPUSpeed_current));
-                    testThread71.Start();
+                    Thread speed_thread71 = new Thread(new ThreadStart(functions.get_CPUSpeed_current));
+                    speed_thread71.Start();
                     while (thread_speed_request_flag_received_public == false) { Thread.Sleep(1); }
                 }
                 // Id 72: asked when the count is 73 or more.
@@ -697,8 +697,8 @@ namespace System_meeter_ext.UC_models
                 {
                     get_current_thread_data_for_id_public = 72;
                     thread_speed_request_flag_received_public = false;
-                    Thread testThread72 = new Thread(new ThreadStart(functions.get_CPUSpeed_current));
-                    testThread72.Start();
+                    Thread speed_thread72 = new Thread(new ThreadStart(functions.get_CPUSpeed_current));
+                    speed_thread72.Start();
                     while (thread_speed_request_flag_received_public == false) { Thread.Sleep(1); }
                 }
                 // Id 73: asked when the count is 74 or more.
@@ -706,8 +706,8 @@ namespace System_meeter_ext.UC_models
                 {
                     get_current_thread_data_for_id_public = 73;
                     thread_speed_request_flag_received_public = false;
-                    Thread testThread73 = new Thread(new ThreadStart(functions.get_CPUSpeed_current));
-                    testThread73.Start();
+                    Thread speed_thread73 = new Thread(new ThreadStart(functions.get_CPUSpeed_current));
+                    speed_thread73.Start();
                     while (thread_speed_request_flag_received_public == false) { Thread.Sleep(1); }
                 }
                 // Id 74: asked when the count is 75 or more.
@@ -715,8 +715,8 @@ namespace System_meeter_ext.UC_models
                 {
                     get_current_thread_data_for_id_public = 74;
                     thread_speed_request_flag_received_public = false;
-                    Thread testThread74 = new Thread(new ThreadStart(functions.get_CPUSpeed_current));
-                    testThread74.Start();
+                    Thread speed_thread74 = new Thread(new ThreadStart(functions.get_CPUSpeed_current));
+                    speed_thread74.Start();
                     while (thread_speed_request_flag_received_public == false) { Thread.Sleep(1); }
                 }
                 // Id 75: asked when the count is 76 or more.
@@ -724,8 +724,8 @@ namespace System_meeter_ext.UC_models
                 {
                     get_current_thread_data_for_id_public = 75;
                     thread_speed_request_flag_received_public = false;
-                    Thread testThread75 = new Thread(new ThreadStart(functions.get_CPUSpeed_current));
-                    testThread75.Start();
+                    Thread speed_thread75 = new Thread(new ThreadStart(functions.get_CPUSpeed_current));
+                    speed_thread75.Start();
                     while (thread_speed_request_flag_received_public == false) { Thread.Sleep(1); }
                 }
                 // Id 76: asked when the count is 77 or more.
@@ -733,8 +733,8 @@ namespace System_meeter_ext.UC_models
                 {
                     get_current_thread_data_for_id_public = 76;
                     thread_speed_request_flag_received_public = false;
-                    Thread testThread76 = new Thread(new ThreadStart(functions.get_CPUSpeed_current));
-                    testThread76.Start();
+                    Thread speed_thread76 = new Thread(new ThreadStart(functions.get_CPUSpeed_current));
+                    speed_thread76.Start();
                     while (thread_speed_request_flag_received_public == false) { Thread.Sleep(1); }
                 }
                 // Id 77: asked when the count is 78 or more.
@@ -742,8 +742,8 @@ namespace System_meeter_ext.UC_models
                 {
                     get_current_thread_data_for_id_public = 77;
                     thread_speed_request_flag_received_public = false;
-                    Thread testThread77 = new Thread(new ThreadStart(functions.get_CPUSpeed_current));
-                    testThread77.Start();
+                    Thread speed_thread77 = new Thread(new ThreadStart(functions.get_CPUSpeed_current));
+                    speed_thread77.Start();
                     while (thread_speed_request_flag_received_public == false) { Thread.Sleep(1); }
                 }
                 // Id 78: asked when the count is 79 or more.
@@ -751,8 +751,8 @@ namespace System_meeter_ext.UC_models
                 {
                     get_current_thread_data_for_id_public = 78;
                     thread_speed_request_flag_received_public = false;
-                    Thread testThread78 = new Thread(new ThreadStart(functions.get_CPUSpeed_current));
-                    testThread78.Start();
+                    Thread speed_thread78 = new Thread(new ThreadStart(functions.get_CPUSpeed_current));
+                    speed_thread78.Start();
                     while (thread_speed_request_flag_received_public == false) { Thread.Sleep(1); }
                 }
                 // Id 79: asked when the count is 80 or more.
@@ -760,8 +760,8 @@ namespace System_meeter_ext.UC_models
                 {
                     get_current_thread_data_for_id_public = 79;
                     thread_speed_request_flag_received_public = false;
-                    Thread testThread79 = new Thread(new ThreadStart(functions.get_CPUSpeed_current));
-                    testThread79.Start();
+                    Thread speed_thread79 = new Thread(new ThreadStart(functions.get_CPUSpeed_current));
+                    speed_thread79.Start();
                     while (thread_speed_request_flag_received_public == false) { Thread.Sleep(1); }
                 }
                 // Id 80: asked when the count is 81 or more.
@@ -769,8 +769,8 @@ namespace System_meeter_ext.UC_models
                 {
                     get_current_thread_data_for_id_public = 80;
                     thread_speed_request_flag_received_public = false;
-                    Thread testThread80 = new Thread(new ThreadStart(functions.get_CPUSpeed_current));
-                    testThread80.Start();
+                    Thread speed_thread80 = new Thread(new ThreadStart(functions.get_CPUSpeed_current));
+                    speed_thread80.Start();
                     while (thread_speed_request_flag_received_public == false) { Thread.Sleep(1); }
                 }
                 // Id 81: asked when the count is 82 or more.
@@ -778,8 +778,8 @@ namespace System_meeter_ext.UC_models
                 {
                     get_current_thread_data_for_id_public = 81;
                     thread_speed_request_flag_received_public = false;
-                    Thread testThread81 = new Thread(new ThreadStart(functions.get_CPUSpeed_current));
-                    testThread81.Start();
+                    Thread speed_thread81 = new Thread(new ThreadStart(functions.get_CPUSpeed_current));
+                    speed_thread81.Start();
                     while (thread_speed_request_flag_received_public == false) { Thread.Sleep(1); }
                 }
                 // Id 82: asked when the count is 83 or more.
@@ -787,8 +787,8 @@ namespace System_meeter_ext.UC_models
                 {
                     get_current_thread_data_for_id_public = 82;
                     thread_speed_request_flag_received_public = false;
-                    Thread testThread82 = new Thread(new ThreadStart(functions.get_CPUSpeed_current));
-                    testThread82.Start();
+                    Thread speed_thread82 = new Thread(new ThreadStart(functions.get_CPUSpeed_current));
+                    speed_thread82.Start();
                     while (thread_speed_request_flag_received_public == false) { Thread.Sleep(1); }
                 }
                 // Id 83: asked when the count is 84 or more.
@@ -796,8 +796,8 @@ namespace System_meeter_ext.UC_models
                 {
                     get_current_thread_data_for_id_public = 83;
                     thread_speed_request_flag_received_public = false;
-                    Thread testThread83 = new Thread(new ThreadStart(functions.get_CPUSpeed_current));
-                    testThread83.Start();
+                    Thread speed_thread83 = new Thread(new ThreadStart(functions.get_CPUSpeed_current));
+                    speed_thread83.Start();
                     while (thread_speed_request_flag_received_public == false) { Thread.Sleep(1); }
                 }
                 // Id 84: asked when the count is 85 or more.
@@ -805,8 +805,8 @@ namespace System_meeter_ext.UC_models
                 {
                     get_current_thread_data_for_id_public = 84;
                     thread_speed_request_flag_received_public = false;
-                    Thread testThread84 = new Thread(new ThreadStart(functions.get_CPUSpeed_current));
-                    testThread84.Start();
+                    Thread speed_thread84 = new Thread(new ThreadStart(functions.get_CPUSpeed_current));
+                    speed_thread84.Start();
                     while (thread_speed_request_flag_received_public == false) { Thread.Sleep(1); }
                 }
                 // Id 85: asked when the count is 86 or more.
@@ -814,8 +814,8 @@ namespace System_meeter_ext.UC_models
                 {
                     get_current_thread_data_for_id_public = 85;
                     thread_speed_request_flag_received_public = false;
-                    Thread testThread85 = new Thread(new ThreadStart(functions.get_CPUSpeed_current));
-                    testThread85.Start();
+                    Thread speed_thread85 = new Thread(new ThreadStart(functions.get_CPUSpeed_current));
+                    speed_thread85.Start();
                     while (thread_speed_request_flag_received_public == false) { Thread.Sleep(1); }
                 }
                 // Id 86: asked when the count is 87 or more.
@@ -823,8 +823,8 @@ namespace System_meeter_ext.UC_models
                 {
                     get_current_thread_data_for_id_public = 86;
                     thread_speed_request_flag_received_public = false;
-                    Thread testThread86 = new Thread(new ThreadStart(functions.get_CPUSpeed_current));
-                    testThread86.Start();
+                    Thread speed_thread86 = new Thread(new ThreadStart(functions.get_CPUSpeed_current));
+                    speed_thread86.Start();
                     while (thread_speed_request_flag_received_public == false) { Thread.Sleep(1); }
                 }
                 // Id 87: asked when the count is 88 or more.
@@ -832,8 +832,8 @@ namespace System_meeter_ext.UC_models
                 {
                     get_current_thread_data_for_id_public = 87;
                     thread_speed_request_flag_received_public = false;
-                    Thread testThread87 = new Thread(new ThreadStart(functions.get_CPUSpeed_current));
-                    testThread87.Start();
+                    Thread speed_thread87 = new Thread(new ThreadStart(functions.get_CPUSpeed_current));
+                    speed_thread87.Start();
                     while (thread_speed_request_flag_received_public == false) { Thread.Sleep(1); }
                 }
                 // Id 88: asked when the count is 89 or more.
@@ -841,8 +841,8 @@ namespace System_meeter_ext.UC_models
                 {
                     get_current_thread_data_for_id_public = 88;
                     thread_speed_request_flag_received_public = false;
-                    Thread testThread88 = new Thread(new ThreadStart(functions.get_CPUSpeed_current));
-                    testThread88.Start();
+                    Thread speed_thread88 = new Thread(new ThreadStart(functions.get_CPUSpeed_current));
+                    speed_thread88.Start();
                     while (thread_speed_request_flag_received_public == false) { Thread.Sleep(1); }
                 }
                 // Id 89: asked when the count is 90 or more.
@@ -850,8 +850,8 @@ namespace System_meeter_ext.UC_models
                 {
                     get_current_thread_data_for_id_public = 89;
                     thread_speed_request_flag_received_public = false;
-                    Thread testThread89 = new Thread(new ThreadStart(functions.get_CPUSpeed_current));
-                    testThread89.Start();
+                    Thread speed_thread89 = new Thread(new ThreadStart(functions.get_CPUSpeed_current));
+                    speed_thread89.Start();
                     while (thread_speed_request_flag_received_public == false) { Thread.Sleep(1); }
                 }
                 // Id 90: asked when the count is 91 or more.
@@ -859,8 +859,8 @@ namespace System_meeter_ext.UC_models
                 {
                     get_current_thread_data_for_id_public = 90;
                     thread_speed_request_flag_received_public = false;
-                    Thread testThread90 = new Thread(new ThreadStart(functions.get_CPUSpeed_current));
-                    testThread90.Start();
+                    Thread speed_thread90 = new Thread(new ThreadStart(functions.get_CPUSpeed_current));
+                    speed_thread90.Start();
                     while (thread_speed_request_flag_received_public == false) { Thread.Sleep(1); }
                 }
                 // Id 91: asked when the count is 92 or more.
@@ -868,8 +868,8 @@ namespace System_meeter_ext.UC_models
                 {
                     get_current_thread_data_for_id_public = 91;
                     thread_speed_request_flag_received_public = false;
-                    Thread testThread91 = new Thread(new ThreadStart(functions.get_CPUSpeed_current));
-                    testThread91.Start();
+                    Thread speed_thread91 = new Thread(new ThreadStart(functions.get_CPUSpeed_current));
+                    speed_thread91.Start();
                     while (thread_speed_request_flag_received_public == false) { Thread.Sleep(1); }
                 }
                 // Id 92: asked when the count is 93 or more.
@@ -877,8 +877,8 @@ namespace System_meeter_ext.UC_models
                 {
                     get_current_thread_data_for_id_public = 92;
                     thread_speed_request_flag_received_public = false;
-                    Thread testThread92 = new Thread(new ThreadStart(functions.get_CPUSpeed_current));
-                    testThread92.Start();
+                    Thread speed_thread92 = new Thread(new ThreadStart(functions.get_CPUSpeed_current));
+                    speed_thread92.Start();
                     while (thread_speed_request_flag_received_public == false) { Thread.Sleep(1); }
                 }
                 // Id 93: asked when the count is 94 or more.
@@ -886,8 +886,8 @@ namespace System_meeter_ext.UC_models
                 {
                     get_current_thread_data_for_id_public = 93;
                     thread_speed_request_flag_received_public = false;
-                    Thread testThread93 = new Thread(new ThreadStart(functions.get_CPUSpeed_current));
-                    testThread93.Start();
+                    Thread speed_thread93 = new Thread(new ThreadStart(functions.get_CPUSpeed_current));
+                    speed_thread93.Start();
                     while (thread_speed_request_flag_received_public == false) { Thread.Sleep(1); }
                 }
                 // Id 94: asked when the count is 95 or more.
@@ -895,8 +895,8 @@ namespace System_meeter_ext.UC_models
                 {
                     get_current_thread_data_for_id_public = 94;
                     thread_speed_request_flag_received_public = false;
-                    Thread testThread94 = new Thread(new ThreadStart(functions.get_CPUSpeed_current));
-                    testThread94.Start();
+                    Thread speed_thread94 = new Thread(new ThreadStart(functions.get_CPUSpeed_current));
+                    speed_thread94.Start();
                     while (thread_speed_request_flag_received_public == false) { Thread.Sleep(1); }
                 }
                 // Id 95: asked when the count is 96 or more.
@@ -904,8 +904,8 @@ namespace System_meeter_ext.UC_models
                 {
                     get_current_thread_data_for_id_public = 95;
                     thread_speed_request_flag_received_public = false;
-                    Thread testThread95 = new Thread(new ThreadStart(functions.get_CPUSpeed_current));
-                    testThread95.Start();
+                    Thread speed_thread95 = new Thread(new ThreadStart(functions.get_CPUSpeed_current));
+                    speed_thread95.Start();
                     while (thread_speed_request_flag_received_public == false) { Thread.Sleep(1); }
                 }
                 // Id 96: asked when the count is 97 or more.
@@ -913,8 +913,8 @@ namespace System_meeter_ext.UC_models
                 {
                     get_current_thread_data_for_id_public = 96;
                     thread_speed_request_flag_received_public = false;
-                    Thread testThread96 = new Thread(new ThreadStart(functions.get_CPUSpeed_current));
-                    testThread96.Start();
+                    Thread speed_thread96 = new Thread(new ThreadStart(functions.get_CPUSpeed_current));
+                    speed_thread96.Start();
                     while (thread_speed_request_flag_received_public == false) { Thread.Sleep(1); }
                 }
                 // Id 97: asked when the count is 98 or more.
@@ -922,8 +922,8 @@ namespace System_meeter_ext.UC_models
                 {
                     get_current_thread_data_for_id_public = 97;
                     thread_speed_request_flag_received_public = false;
-                    Thread testThread97 = new Thread(new ThreadStart(functions.get_CPUSpeed_current));
-                    testThread97.Start();
+                    Thread speed_thread97 = new Thread(new ThreadStart(functions.get_CPUSpeed_current));
+                    speed_thread97.Start();
                     while (thread_speed_request_flag_received_public == false) { Thread.Sleep(1); }
                 }
                 // Id 98: asked when the count is 99 or more.
@@ -931,8 +931,8 @@ namespace System_meeter_ext.UC_models
                 {
                     get_current_thread_data_for_id_public = 98;
                     thread_speed_request_flag_received_public = false;
-                    Thread testThread98 = new Thread(new ThreadStart(functions.get_CPUSpeed_current));
-                    testThread98.Start();
+                    Thread speed_thread98 = new Thread(new ThreadStart(functions.get_CPUSpeed_current));
+                    speed_thread98.Start();
                     while (thread_speed_request_flag_received_public == false) { Thread.Sleep(1); }
                 }
                 // Id 99: asked when the count is 100 or more.
@@ -940,8 +940,8 @@ namespace System_meeter_ext.UC_models
                 {
                     get_current_thread_data_for_id_public = 99;
                     thread_speed_request_flag_received_public = false;
-                    Thread testThread99 = new Thread(new ThreadStart(functions.get_CPUSpeed_current));
-                    testThread99.Start();
+                    Thread speed_thread99 = new Thread(new ThreadStart(functions.get_CPUSpeed_current));
+                    speed_thread99.Start();
                     while (thread_speed_request_flag_received_public == false) { Thread.Sleep(1); }
                 }
                 // Id 100: asked when the count is 101 or more. A count of 100 ends its round with
@@ -950,8 +950,8 @@ namespace System_meeter_ext.UC_models
                 {
                     get_current_thread_data_for_id_public = 100;
                     thread_speed_request_flag_received_public = false;
-                    Thread testThread100 = new Thread(new ThreadStart(functions.get_CPUSpeed_current));
-                    testThread100.Start();
+                    Thread speed_thread100 = new Thread(new ThreadStart(functions.get_CPUSpeed_current));
+                    speed_thread100.Start();
                     while (thread_speed_request_flag_received_public == false) { Thread.Sleep(1); }
                 }
                 // Id 101: asked when the count is 102 or more.
@@ -959,8 +959,8 @@ namespace System_meeter_ext.UC_models
                 {
                     get_current_thread_data_for_id_public = 101;
                     thread_speed_request_flag_received_public = false;
-                    Thread testThread101 = new Thread(new ThreadStart(functions.get_CPUSpeed_current));
-                    testThread101.Start();
+                    Thread speed_thread101 = new Thread(new ThreadStart(functions.get_CPUSpeed_current));
+                    speed_thread101.Start();
                     while (thread_speed_request_flag_received_public == false) { Thread.Sleep(1); }
                 }
                 // Id 102: asked when the count is 103 or more.
@@ -968,8 +968,8 @@ namespace System_meeter_ext.UC_models
                 {
                     get_current_thread_data_for_id_public = 102;
                     thread_speed_request_flag_received_public = false;
-                    Thread testThread102 = new Thread(new ThreadStart(functions.get_CPUSpeed_current));
-                    testThread102.Start();
+                    Thread speed_thread102 = new Thread(new ThreadStart(functions.get_CPUSpeed_current));
+                    speed_thread102.Start();
                     while (thread_speed_request_flag_received_public == false) { Thread.Sleep(1); }
                 }
                 // Id 103: asked when the count is 104 or more.
@@ -977,8 +977,8 @@ namespace System_meeter_ext.UC_models
                 {
                     get_current_thread_data_for_id_public = 103;
                     thread_speed_request_flag_received_public = false;
-                    Thread testThread103 = new Thread(new ThreadStart(functions.get_CPUSpeed_current));
-                    testThread103.Start();
+                    Thread speed_thread103 = new Thread(new ThreadStart(functions.get_CPUSpeed_current));
+                    speed_thread103.Start();
                     while (thread_speed_request_flag_received_public == false) { Thread.Sleep(1); }
                 }
                 // Id 104: asked when the count is 105 or more.
@@ -986,8 +986,8 @@ namespace System_meeter_ext.UC_models
                 {
                     get_current_thread_data_for_id_public = 104;
                     thread_speed_request_flag_received_public = false;
-                    Thread testThread104 = new Thread(new ThreadStart(functions.get_CPUSpeed_current));
-                    testThread104.Start();
+                    Thread speed_thread104 = new Thread(new ThreadStart(functions.get_CPUSpeed_current));
+                    speed_thread104.Start();
                     while (thread_speed_request_flag_received_public == false) { Thread.Sleep(1); }
                 }
                 // Id 105: asked when the count is 106 or more.
@@ -995,8 +995,8 @@ namespace System_meeter_ext.UC_models
                 {
                     get_current_thread_data_for_id_public = 105;
                     thread_speed_request_flag_received_public = false;
-                    Thread testThread105 = new Thread(new ThreadStart(functions.get_CPUSpeed_current));
-                    testThread105.Start();
+                    Thread speed_thread105 = new Thread(new ThreadStart(functions.get_CPUSpeed_current));
+                    speed_thread105.Start();
                     while (thread_speed_request_flag_received_public == false) { Thread.Sleep(1); }
                 }
                 // Id 106: asked when the count is 107 or more.
@@ -1004,8 +1004,8 @@ namespace System_meeter_ext.UC_models
                 {
                     get_current_thread_data_for_id_public = 106;
                     thread_speed_request_flag_received_public = false;
-                    Thread testThread106 = new Thread(new ThreadStart(functions.get_CPUSpeed_current));
-                    testThread106.Start();
+                    Thread speed_thread106 = new Thread(new ThreadStart(functions.get_CPUSpeed_current));
+                    speed_thread106.Start();
                     while (thread_speed_request_flag_received_public == false) { Thread.Sleep(1); }
                 }
                 // Id 107: asked when the count is 108 or more.
@@ -1013,8 +1013,8 @@ namespace System_meeter_ext.UC_models
                 {
                     get_current_thread_data_for_id_public = 107;
                     thread_speed_request_flag_received_public = false;
-                    Thread testThread107 = new Thread(new ThreadStart(functions.get_CPUSpeed_current));
-                    testThread107.Start();
+                    Thread speed_thread107 = new Thread(new ThreadStart(functions.get_CPUSpeed_current));
+                    speed_thread107.Start();
                     while (thread_speed_request_flag_received_public == false) { Thread.Sleep(1); }
                 }
                 // Id 108: asked when the count is 109 or more.
@@ -1022,8 +1022,8 @@ namespace System_meeter_ext.UC_models
                 {
                     get_current_thread_data_for_id_public = 108;
                     thread_speed_request_flag_received_public = false;
-                    Thread testThread108 = new Thread(new ThreadStart(functions.get_CPUSpeed_current));
-                    testThread108.Start();
+                    Thread speed_thread108 = new Thread(new ThreadStart(functions.get_CPUSpeed_current));
+                    speed_thread108.Start();
                     while (thread_speed_request_flag_received_public == false) { Thread.Sleep(1); }
                 }
                 // Id 109: asked when the count is 110 or more.
@@ -1031,8 +1031,8 @@ namespace System_meeter_ext.UC_models
                 {
                     get_current_thread_data_for_id_public = 109;
                     thread_speed_request_flag_received_public = false;
-                    Thread testThread109 = new Thread(new ThreadStart(functions.get_CPUSpeed_current));
-                    testThread109.Start();
+                    Thread speed_thread109 = new Thread(new ThreadStart(functions.get_CPUSpeed_current));
+                    speed_thread109.Start();
                     while (thread_speed_request_flag_received_public == false) { Thread.Sleep(1); }
                 }
                 // Id 110: asked when the count is 111 or more.
@@ -1040,8 +1040,8 @@ namespace System_meeter_ext.UC_models
                 {
                     get_current_thread_data_for_id_public = 110;
                     thread_speed_request_flag_received_public = false;
-                    Thread testThread110 = new Thread(new ThreadStart(functions.get_CPUSpeed_current));
-                    testThread110.Start();
+                    Thread speed_thread110 = new Thread(new ThreadStart(functions.get_CPUSpeed_current));
+                    speed_thread110.Start();
                     while (thread_speed_request_flag_received_public == false) { Thread.Sleep(1); }
                 }
                 // Id 111: asked when the count is 112 or more.
@@ -1049,8 +1049,8 @@ namespace System_meeter_ext.UC_models
                 {
                     get_current_thread_data_for_id_public = 111;
                     thread_speed_request_flag_received_public = false;
-                    Thread testThread111 = new Thread(new ThreadStart(functions.get_CPUSpeed_current));
-                    testThread111.Start();
+                    Thread speed_thread111 = new Thread(new ThreadStart(functions.get_CPUSpeed_current));
+                    speed_thread111.Start();
                     while (thread_speed_request_flag_received_public == false) { Thread.Sleep(1); }
                 }
                 // Id 112: asked when the count is 113 or more.
@@ -1058,8 +1058,8 @@ namespace System_meeter_ext.UC_models
                 {
                     get_current_thread_data_for_id_public = 112;
                     thread_speed_request_flag_received_public = false;
-                    Thread testThread112 = new Thread(new ThreadStart(functions.get_CPUSpeed_current));
-                    testThread112.Start();
+                    Thread speed_thread112 = new Thread(new ThreadStart(functions.get_CPUSpeed_current));
+                    speed_thread112.Start();
                     while (thread_speed_request_flag_received_public == false) { Thread.Sleep(1); }
                 }
                 // Id 113: asked when the count is 114 or more.
@@ -1067,8 +1067,8 @@ namespace System_meeter_ext.UC_models
                 {
                     get_current_thread_data_for_id_public = 113;
                     thread_speed_request_flag_received_public = false;
-                    Thread testThread113 = new Thread(new ThreadStart(functions.get_CPUSpeed_current));
-                    testThread113.Start();
+                    Thread speed_thread113 = new Thread(new ThreadStart(functions.get_CPUSpeed_current));
+                    speed_thread113.Start();
                     while (thread_speed_request_flag_received_public == false) { Thread.Sleep(1); }
                 }
                 // Id 114: asked when the count is 115 or more.
@@ -1076,8 +1076,8 @@ namespace System_meeter_ext.UC_models
                 {
                     get_current_thread_data_for_id_public = 114;
                     thread_speed_request_flag_received_public = false;
-                    Thread testThread114 = new Thread(new ThreadStart(functions.get_CPUSpeed_current));
-                    testThread114.Start();
+                    Thread speed_thread114 = new Thread(new ThreadStart(functions.get_CPUSpeed_current));
+                    speed_thread114.Start();
                     while (thread_speed_request_flag_received_public == false) { Thread.Sleep(1); }
                 }
                 // Id 115: asked when the count is 116 or more.
@@ -1085,8 +1085,8 @@ namespace System_meeter_ext.UC_models
                 {
                     get_current_thread_data_for_id_public = 115;
                     thread_speed_request_flag_received_public = false;
-                    Thread testThread115 = new Thread(new ThreadStart(functions.get_CPUSpeed_current));
-                    testThread115.Start();
+                    Thread speed_thread115 = new Thread(new ThreadStart(functions.get_CPUSpeed_current));
+                    speed_thread115.Start();
                     while (thread_speed_request_flag_received_public == false) { Thread.Sleep(1); }
                 }
                 // Id 116: asked when the count is 117 or more.
@@ -1094,8 +1094,8 @@ namespace System_meeter_ext.UC_models
                 {
                     get_current_thread_data_for_id_public = 116;
                     thread_speed_request_flag_received_public = false;
-                    Thread testThread116 = new Thread(new ThreadStart(functions.get_CPUSpeed_current));
-                    testThread116.Start();
+                    Thread speed_thread116 = new Thread(new ThreadStart(functions.get_CPUSpeed_current));
+                    speed_thread116.Start();
                     while (thread_speed_request_flag_received_public == false) { Thread.Sleep(1); }
                 }
                 // Id 117: asked when the count is 118 or more.
@@ -1103,8 +1103,8 @@ namespace System_meeter_ext.UC_models
                 {
                     get_current_thread_data_for_id_public = 117;
                     thread_speed_request_flag_received_public = false;
-                    Thread testThread117 = new Thread(new ThreadStart(functions.get_CPUSpeed_current));
-                    testThread117.Start();
+                    Thread speed_thread117 = new Thread(new ThreadStart(functions.get_CPUSpeed_current));
+                    speed_thread117.Start();
                     while (thread_speed_request_flag_received_public == false) { Thread.Sleep(1); }
                 }
                 // Id 118: asked when the count is 119 or more.
@@ -1112,8 +1112,8 @@ namespace System_meeter_ext.UC_models
                 {
                     get_current_thread_data_for_id_public = 118;
                     thread_speed_request_flag_received_public = false;
-                    Thread testThread118 = new Thread(new ThreadStart(functions.get_CPUSpeed_current));
-                    testThread118.Start();
+                    Thread speed_thread118 = new Thread(new ThreadStart(functions.get_CPUSpeed_current));
+                    speed_thread118.Start();
                     while (thread_speed_request_flag_received_public == false) { Thread.Sleep(1); }
                 }
                 // Id 119: asked when the count is 120 or more.
@@ -1121,8 +1121,8 @@ namespace System_meeter_ext.UC_models
                 {
                     get_current_thread_data_for_id_public = 119;
                     thread_speed_request_flag_received_public = false;
-                    Thread testThread119 = new Thread(new ThreadStart(functions.get_CPUSpeed_current));
-                    testThread119.Start();
+                    Thread speed_thread119 = new Thread(new ThreadStart(functions.get_CPUSpeed_current));
+                    speed_thread119.Start();
                     while (thread_speed_request_flag_received_public == false) { Thread.Sleep(1); }
                 }
                 // Id 120: asked when the count is 121 or more.
@@ -1130,8 +1130,8 @@ namespace System_meeter_ext.UC_models
                 {
                     get_current_thread_data_for_id_public = 120;
                     thread_speed_request_flag_received_public = false;
-                    Thread testThread120 = new Thread(new ThreadStart(functions.get_CPUSpeed_current));
-                    testThread120.Start();
+                    Thread speed_thread120 = new Thread(new ThreadStart(functions.get_CPUSpeed_current));
+                    speed_thread120.Start();
                     while (thread_speed_request_flag_received_public == false) { Thread.Sleep(1); }
                 }
                 // Id 121: asked when the count is 122 or more.
@@ -1139,8 +1139,8 @@ namespace System_meeter_ext.UC_models
                 {
                     get_current_thread_data_for_id_public = 121;
                     thread_speed_request_flag_received_public = false;
-                    Thread testThread121 = new Thread(new ThreadStart(functions.get_CPUSpeed_current));
-                    testThread121.Start();
+                    Thread speed_thread121 = new Thread(new ThreadStart(functions.get_CPUSpeed_current));
+                    speed_thread121.Start();
                     while (thread_speed_request_flag_received_public == false) { Thread.Sleep(1); }
                 }
                 // Id 122: asked when the count is 123 or more.
@@ -1148,8 +1148,8 @@ namespace System_meeter_ext.UC_models
                 {
                     get_current_thread_data_for_id_public = 122;
                     thread_speed_request_flag_received_public = false;
-                    Thread testThread122 = new Thread(new ThreadStart(functions.get_CPUSpeed_current));
-                    testThread122.Start();
+                    Thread speed_thread122 = new Thread(new ThreadStart(functions.get_CPUSpeed_current));
+                    speed_thread122.Start();
                     while (thread_speed_request_flag_received_public == false) { Thread.Sleep(1); }
                 }
                 // Id 123: asked when the count is 124 or more.
@@ -1157,8 +1157,8 @@ namespace System_meeter_ext.UC_models
                 {
                     get_current_thread_data_for_id_public = 123;
                     thread_speed_request_flag_received_public = false;
-                    Thread testThread123 = new Thread(new ThreadStart(functions.get_CPUSpeed_current));
-                    testThread123.Start();
+                    Thread speed_thread123 = new Thread(new ThreadStart(functions.get_CPUSpeed_current));
+                    speed_thread123.Start();
                     while (thread_speed_request_flag_received_public == false) { Thread.Sleep(1); }
                 }
                 // Id 124: asked when the count is 125 or more.
@@ -1166,8 +1166,8 @@ namespace System_meeter_ext.UC_models
                 {
                     get_current_thread_data_for_id_public = 124;
                     thread_speed_request_flag_received_public = false;
-                    Thread testThread124 = new Thread(new ThreadStart(functions.get_CPUSpeed_current));
-                    testThread124.Start();
+                    Thread speed_thread124 = new Thread(new ThreadStart(functions.get_CPUSpeed_current));
+                    speed_thread124.Start();
                     while (thread_speed_request_flag_received_public == false) { Thread.Sleep(1); }
                 }
                 // Id 125: asked when the count is 126 or more.
@@ -1175,8 +1175,8 @@ namespace System_meeter_ext.UC_models
                 {
                     get_current_thread_data_for_id_public = 125;
                     thread_speed_request_flag_received_public = false;
-                    Thread testThread125 = new Thread(new ThreadStart(functions.get_CPUSpeed_current));
-                    testThread125.Start();
+                    Thread speed_thread125 = new Thread(new ThreadStart(functions.get_CPUSpeed_current));
+                    speed_thread125.Start();
                     while (thread_speed_request_flag_received_public == false) { Thread.Sleep(1); }
                 }
                 // Id 126: asked when the count is 127 or more.
@@ -1184,8 +1184,8 @@ namespace System_meeter_ext.UC_models
                 {
                     get_current_thread_data_for_id_public = 126;
                     thread_speed_request_flag_received_public = false;
-                    Thread testThread126 = new Thread(new ThreadStart(functions.get_CPUSpeed_current));
-                    testThread126.Start();
+                    Thread speed_thread126 = new Thread(new ThreadStart(functions.get_CPUSpeed_current));
+                    speed_thread126.Start();
                     while (thread_speed_request_flag_received_public == false) { Thread.Sleep(1); }
                 }
                 // Id 127, the 128th processor: asked when the count is 128 or more. It is the
@@ -1195,8 +1195,8 @@ namespace System_meeter_ext.UC_models
                 {
                     get_current_thread_data_for_id_public = 127;
                     thread_speed_request_flag_received_public = false;
-                    Thread testThread127 = new Thread(new ThreadStart(functions.get_CPUSpeed_current));
-                    testThread127.Start();
+                    Thread speed_thread127 = new Thread(new ThreadStart(functions.get_CPUSpeed_current));
+                    speed_thread127.Start();
                 }
 
                 // The mode is read on every round, so switching performance mode takes effect at

@@ -139,7 +139,7 @@ namespace System_meeter_ext.single_forms
                     // get_VRAM_Size is called twice; the second call with true is relied on to
                     // fill VRAM_list_public, and the largest entry in that list is what the report
                     // prints.
-                    string gpu_vram_returend_in_kbytes = functions.get_VRAM_Size(false) + " MB";
+                    functions.get_VRAM_Size(false);
                     functions.get_VRAM_Size(true);
                     long max_gpu_vrm_size = 0;
                     foreach (long gpu_vram in ext_data_collection.VRAM_list_public)
