@@ -35,12 +35,15 @@ namespace System_meeter_ext.tests
         }
 
         // Stops the module's workers, so they don't overwrite the values a test sets and don't run
-        // on into the next test (the longest pause, the performance-mode watcher's, is 3 s).
+        // on into the next test (the longest pause, the performance-mode watcher's, is 3 s). The
+        // last readings are cleared: a rate counter under Mono can leave one outside 0 to 100.
         private static void stop_collectors()
         {
             ext_data_collection.set_performance_mode_public = false;
             ext_data_collection.cpu_data_collection_running_public = false;
             Thread.Sleep(3100);
+            for (int slot = 1; slot <= 128; slot++) set_number("cpu_usage_" + slot + "_public", 0);
+            colletion_usage_numbers.cpu_usage_all_public = 0;
         }
 
         private static void restore()

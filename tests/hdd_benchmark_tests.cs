@@ -91,8 +91,11 @@ namespace System_meeter_ext.tests
                 typeof(Benchmark_HDD).GetField("kill_timer", inst).SetValue(form, 3);
                 pump_while(() => !ext_data_collection.benchmark_hdd_is_running, 20000);
                 Assert.True(ext_data_collection.benchmark_hdd_is_running);
+                // each pass copies the file to its "2" name and back, so it is briefly away
+                bool file_seen = false;
+                pump_while(() => !(file_seen = File.Exists(file)), 5000);
+                Assert.True(file_seen);
                 pump(1000);
-                Assert.True(File.Exists(file));
                 Assert.True((long)call(form, "get_current_storage_load_out_of_database", (long)((drive + 1) * 2 - 1)) > 0);
                 Assert.True((long)call(form, "get_current_storage_load_out_of_database", (long)((drive + 1) * 2)) > 0);
 
