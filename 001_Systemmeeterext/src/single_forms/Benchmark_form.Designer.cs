@@ -56,11 +56,10 @@ namespace System_meeter_ext.single_forms
                 PerformanceCounter perfCounter = new PerformanceCounter("Processor Information", "% Processor Performance", "_Total");
                 float x;
                 x = perfCounter.NextValue();
+                System.Threading.Thread.Sleep(1000);
                 x = perfCounter.NextValue();
 
                 System_meeter_ext.app_classes.colletion_usage_numbers.cpu_tack_current_public = Convert.ToInt16(ms*x/100);
-
-                System.Threading.Thread.Sleep(1000);
                
             }
         }
