@@ -22,7 +22,7 @@ namespace System_meeter_ext.UC_models
         /// reading also gets a series. If the count is above 128, the extra cores read as 0 load
         /// and are drawn in White.
         /// </summary>
-        private int threat_count = functions.get_system_thread_count();
+        private int thread_count = functions.get_system_thread_count();
         public uc_cpu_graph_load()
         {
             InitializeComponent();
@@ -39,10 +39,10 @@ namespace System_meeter_ext.UC_models
             // keeps whatever it last drew.
             if(visual_facts.total_cpu_detail_view_mode_public == true)
             {
-                // The count is raised before it is used, so the ids run 1..threat_count rather
-                // than 0..threat_count-1. This matches the 1-based cases in both lookup switches.
+                // The count is raised before it is used, so the ids run 1..thread_count rather
+                // than 0..thread_count-1. This matches the 1-based cases in both lookup switches.
                 // With a count of zero the loop body never runs.
-                for (int count = 0; threat_count != count;)
+                for (int count = 0; thread_count != count;)
                 {
                     count++;
                     // The reading for a core is stored before anything is drawn, so the chart
@@ -475,19 +475,19 @@ namespace System_meeter_ext.UC_models
         private void create_current_diagram_for_load()
         {
             // The count is copied once so that the loop bound stays fixed for the whole rebuild.
-            int threat_count_local = threat_count;
+            int thread_count_local = thread_count;
 
             int count = 0;
             // The old series are cleared before new ones are added. Without this, each tick would
             // add another full set of lines and the series count would keep growing.
             chart_cpu_all_cores_load.Series.Clear();
-            // This loop uses the same 1-based pattern as the tick loop. Ids 1..threat_count_local
+            // This loop uses the same 1-based pattern as the tick loop. Ids 1..thread_count_local
             // each get one series. A count of zero leaves the chart with no series.
-            while (count != threat_count_local)
+            while (count != thread_count_local)
             {
                 count++;
 
-                // Each series holds 30 points, so one redraw creates threat_count * 30 points. For
+                // Each series holds 30 points, so one redraw creates thread_count * 30 points. For
                 // example, 16 cores give 480 points per tick.
                 Series series = chart_cpu_all_cores_load.Series.Add("");
                 series.ChartType = System.Windows.Forms.DataVisualization.Charting.SeriesChartType.Spline;

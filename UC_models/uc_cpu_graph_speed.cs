@@ -3887,7 +3887,7 @@ namespace System_meeter_ext.UC_models
         /// </summary>
         private System.Windows.Forms.DataVisualization.Charting.Chart chart_cpu_all_cores_load;
         /// <summary>
-        /// Drives the periodic refresh of the load chart. Timer resolves through the
+        /// Drives the periodic refresh of the speed chart. Timer resolves through the
         /// System.Windows.Forms import of this file.
         /// </summary>
         private Timer timer_diagram_update;
