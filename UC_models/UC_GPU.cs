@@ -70,7 +70,7 @@ namespace System_meeter_ext.UC_models
 
                     string highest_vram_as_string = VRAM_highest_number.ToString() + " MB";
                     //calc value for pross bar
-                    double vram_value = colletion_usage_numbers.gpu_0_vram_usage_current_public / (Convert.ToDouble(VRAM_highest_number) / 100);
+                    double vram_usage_percent = colletion_usage_numbers.gpu_0_vram_usage_current_public / (Convert.ToDouble(VRAM_highest_number) / 100);
 
                     //set values fom request
                     if (colletion_usage_numbers.gpu_0_vram_usage_current_public == 0)
@@ -79,7 +79,7 @@ namespace System_meeter_ext.UC_models
                     }
                     else
                     {
-                        this.progressBar_vram.Value = Convert.ToInt32(Math.Min(this.progressBar_vram.Maximum, vram_value));
+                        this.progressBar_vram.Value = Convert.ToInt32(Math.Min(this.progressBar_vram.Maximum, vram_usage_percent));
                     }
 
                     if (this.failed_to_request_data == false)
@@ -154,7 +154,7 @@ namespace System_meeter_ext.UC_models
         {
             // The window holds eleven samples; usage_cache_0 is the oldest and usage_cache_10 the
             // newest.
-            bool return_bool = false;
+            bool is_full_load = false;
 
             //move values on one stage
             usage_cache_0 = usage_cache_1;
@@ -174,9 +174,9 @@ namespace System_meeter_ext.UC_models
                 usage_cache_4 == 100 && usage_cache_5 == 100 && usage_cache_6 == 100 && usage_cache_7 == 100 &&
                 usage_cache_8 == 100 && usage_cache_9 == 100 && usage_cache_10 == 100)
             {
-                return_bool = true;
+                is_full_load = true;
             }
-            return return_bool;
+            return is_full_load;
         }
 
         private void timer_update_visual_and_values_Tick(object sender, EventArgs e)
@@ -206,7 +206,7 @@ namespace System_meeter_ext.UC_models
 
                 string highest_vram_as_string = VRAM_highest_number.ToString() + " MB";
                 //calc value for pross bar
-                double vram_value = colletion_usage_numbers.gpu_0_vram_usage_current_public / (Convert.ToDouble(VRAM_highest_number) / 100);
+                double vram_usage_percent = colletion_usage_numbers.gpu_0_vram_usage_current_public / (Convert.ToDouble(VRAM_highest_number) / 100);
 
                 //set values fom request
                 if (colletion_usage_numbers.gpu_0_vram_usage_current_public == 0)
@@ -215,7 +215,7 @@ namespace System_meeter_ext.UC_models
                 }
                 else
                 {
-                    this.progressBar_vram.Value = Convert.ToInt32(Math.Min(this.progressBar_vram.Maximum, vram_value));
+                    this.progressBar_vram.Value = Convert.ToInt32(Math.Min(this.progressBar_vram.Maximum, vram_usage_percent));
                 }
 
 
@@ -338,7 +338,7 @@ namespace System_meeter_ext.UC_models
             List<PerformanceCounter> gpu_memory_usage_performace_counters = new List<PerformanceCounter>();
             List<PerformanceCounter> all_perfomercounter = new List<PerformanceCounter>();
 
-            float Result = 0;
+            float dedicated_usage_bytes = 0;
 
             foreach (string instancename in instancesname)
             {
@@ -361,7 +361,7 @@ namespace System_meeter_ext.UC_models
             try
             {
                 gpu_memory_usage_performace_counters.ForEach(x => x.NextValue());
-                gpu_memory_usage_performace_counters.ForEach(x => Result += x.NextValue());
+                gpu_memory_usage_performace_counters.ForEach(x => dedicated_usage_bytes += x.NextValue());
             }
             finally
             {
@@ -371,7 +371,7 @@ namespace System_meeter_ext.UC_models
 
             // Dedicated Usage is in bytes; dividing twice by 1024 gives MB, e.g. 4294967296 bytes
             // becomes 4096.
-            colletion_usage_numbers.gpu_0_vram_usage_current_public = Math.Round((Result / 1024 / 1024));
+            colletion_usage_numbers.gpu_0_vram_usage_current_public = Math.Round((dedicated_usage_bytes / 1024 / 1024));
         }
 
 

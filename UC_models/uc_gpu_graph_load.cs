@@ -241,7 +241,7 @@ namespace System_meeter_ext.UC_models {
         /// load.
         /// </summary>
         private bool check_and_update_usage_cache_for_gpu_load(int new_value) {
-            bool return_var = false;
+            bool is_full_load = false;
 
             // The shift must run from the oldest slot down to the newest; going the other way
             // would copy usage_cache_0 into every slot.
@@ -289,10 +289,10 @@ namespace System_meeter_ext.UC_models {
                 usage_cache_9 == 100 &&
                 usage_cache_10 == 100) {
 
-                return_var = true;
+                is_full_load = true;
             }
 
-            return return_var;
+            return is_full_load;
         }
     }
 }

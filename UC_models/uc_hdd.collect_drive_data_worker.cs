@@ -45,8 +45,8 @@ namespace System_meeter_ext.UC_models
                 // The category and its instance list are rebuilt each pass, so a disk attached
                 // after start can be matched. All thirty slots share this one snapshot of instance
                 // names.
-                PerformanceCounterCategory cat = new PerformanceCounterCategory("PhysicalDisk");
-                string[] instance_names = cat.GetInstanceNames();
+                PerformanceCounterCategory physical_disk_category = new PerformanceCounterCategory("PhysicalDisk");
+                string[] instance_names = physical_disk_category.GetInstanceNames();
                 // A category without instances (Mono) gets one empty name, which matches no drive,
                 // so the slots are still filled and only their meters stay off.
                 if (instance_names.Length == 0) { instance_names = new string[] { "" }; }

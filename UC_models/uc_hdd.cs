@@ -16,10 +16,10 @@ namespace System_meeter_ext.UC_models
             // configured through it.
             InitializeComponent();
             // set PerformanceCounterCategory id by enumeration instanceNames
-            var cat = new PerformanceCounterCategory("PhysicalDisk");
+            var physical_disk_category = new PerformanceCounterCategory("PhysicalDisk");
             // If the PhysicalDisk category reports no instances (Mono), one empty name stands in,
             // so the control is still constructed.
-            var instanceNames = cat.GetInstanceNames();
+            var instanceNames = physical_disk_category.GetInstanceNames();
             if (instanceNames.Length == 0) { instanceNames = new string[] { "" }; }
 
             diskRead.CategoryName = "PhysicalDisk";
