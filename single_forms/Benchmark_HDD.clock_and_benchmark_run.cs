@@ -261,17 +261,17 @@ namespace System_meeter_ext.single_forms
             // 6.
             long load = get_current_storage_load_out_of_database(((drive_test_id + 1) * 2) - 1);
             int i = 0;
-            // next limits each call to one slot update, so a single reading cannot overwrite
+            // slot_updated limits each call to one slot update, so a single reading cannot overwrite
             // several records.
-            bool next = false;
+            bool slot_updated = false;
             foreach (long record in value_record_read)
             {
-                if (load > record && next == false)
+                if (load > record && slot_updated == false)
                 {
                     if (initial_value_record_read == true && record == 0)
                     {
                         value_record_read[i] = load;
-                        next = true;
+                        slot_updated = true;
                         if (value_record_read[24] != 0)
                         {
                             initial_value_record_read = false;//deactive
@@ -280,7 +280,7 @@ namespace System_meeter_ext.single_forms
                     if (initial_value_record_read == false)
                     {
                         value_record_read[i] = load;
-                        next = true;
+                        slot_updated = true;
                     }
                 }
                 i++;
@@ -316,15 +316,15 @@ namespace System_meeter_ext.single_forms
             long write_speed = 0;
             long load = get_current_storage_load_out_of_database(((drive_test_id + 1) * 2));
             int i = 0;
-            bool next = false;
+            bool slot_updated = false;
             foreach (long record in value_record_write)
             {
-                if (load > record && next == false)
+                if (load > record && slot_updated == false)
                 {
                     if (initial_value_record_write == true && record == 0)
                     {
                         value_record_write[i] = load;
-                        next = true;
+                        slot_updated = true;
                         if (value_record_write[24] != 0)
                         {
                             initial_value_record_write = false;//deactive
@@ -333,7 +333,7 @@ namespace System_meeter_ext.single_forms
                     if (initial_value_record_write == false)
                     {
                         value_record_write[i] = load;
-                        next = true;
+                        slot_updated = true;
                     }
                 }
                 i++;
@@ -367,84 +367,84 @@ namespace System_meeter_ext.single_forms
         /// </summary>
         private void btn_start_benchmark_Click(object sender, EventArgs e)
         {
-            int test_valid = 0;
+            int drive_check_result = 0;
 
             switch (cB_benchmark_mode.SelectedIndex)
             {
                 case 0://high precision test buffer 1 - speed test
                     {
-                        test_valid = check_drive_for_test_compatibility(1024, drive_test_id);
+                        drive_check_result = check_drive_for_test_compatibility(1024, drive_test_id);
                         break;
                     }
 
                 case 1://high precision test buffer 1 - speed test(3 min)
                     {
-                        test_valid = check_drive_for_test_compatibility(1024, drive_test_id);
+                        drive_check_result = check_drive_for_test_compatibility(1024, drive_test_id);
                         break;
                     }
 
                 case 2://high precision test buffer 1 - endless runner
                     {
-                        test_valid = check_drive_for_test_compatibility(1024, drive_test_id);
+                        drive_check_result = check_drive_for_test_compatibility(1024, drive_test_id);
                         break;
                     }
 
                 case 3://high precision test buffer 2 - speed test
                     {
-                        test_valid = check_drive_for_test_compatibility(102400, drive_test_id);
+                        drive_check_result = check_drive_for_test_compatibility(102400, drive_test_id);
                         break;
                     }
 
                 case 4://high precision test buffer 2 - speed test(3 min)
                     {
-                        test_valid = check_drive_for_test_compatibility(102400, drive_test_id);
+                        drive_check_result = check_drive_for_test_compatibility(102400, drive_test_id);
                         break;
                     }
 
                 case 5://high precision test buffer 2 - endless runner
                     {
-                        test_valid = check_drive_for_test_compatibility(102400, drive_test_id);
+                        drive_check_result = check_drive_for_test_compatibility(102400, drive_test_id);
                         break;
                     }
 
                 case 6://high precision test buffer 3 - speed test
                     {
-                        test_valid = check_drive_for_test_compatibility(1048576, drive_test_id);
+                        drive_check_result = check_drive_for_test_compatibility(1048576, drive_test_id);
                         break;
                     }
 
                 case 7://high precision test buffer 3 - speed test(3 min)
                     {
-                        test_valid = check_drive_for_test_compatibility(1048576, drive_test_id);
+                        drive_check_result = check_drive_for_test_compatibility(1048576, drive_test_id);
                         break;
                     }
 
                 case 8://high precision test buffer 3 - endless runner
                     {
-                        test_valid = check_drive_for_test_compatibility(1048576, drive_test_id);
+                        drive_check_result = check_drive_for_test_compatibility(1048576, drive_test_id);
                         break;
                     }
 
                 case 9://high precision test buffer 4 - speed test
                     {
-                        test_valid = check_drive_for_test_compatibility(10485760, drive_test_id);
+                        drive_check_result = check_drive_for_test_compatibility(10485760, drive_test_id);
                         break;
                     }
 
                 case 10://high precision test buffer 4 - speed test(3 min)
                     {
-                        test_valid = check_drive_for_test_compatibility(10485760, drive_test_id);
+                        drive_check_result = check_drive_for_test_compatibility(10485760, drive_test_id);
                         break;
                     }
 
                 case 11://high precision test buffer 4 - endless runner
                     {
-                        test_valid = check_drive_for_test_compatibility(10485760, drive_test_id);
+                        drive_check_result = check_drive_for_test_compatibility(10485760, drive_test_id);
                         break;
                     }
             }
 
-            if (test_valid == 0)
+            if (drive_check_result == 0)
             {
                 current_run_time = 0;
                 clean_and_reset_avergage_read_speeds_cache();
@@ -785,7 +785,7 @@ namespace System_meeter_ext.single_forms
             }
             else
             {
-                switch (test_valid)
+                switch (drive_check_result)
                 {
                     case 1:
                         MessageBox.Show("ERROR! - Permission denied!\nThe selected storage drive has denied access for any write permission. Please Make sure the System-Meeter-Bar has the required permission level and that the targeted drive is not under write protection.");
@@ -815,26 +815,26 @@ namespace System_meeter_ext.single_forms
         /// the file size and cluster_size the read buffer in MiB. Each pass hands its measured read
         /// and copy speeds to the drive's slot in the storage load data, which the clock tick reads.
         /// </summary>
-        private void storage_stress_test(int size_level, int cluster_size, string directory)
+        private void storage_stress_test(int size_level, int cluster_size, string file_path)
         {
             app_classes.ext_data_collection.file_bytes_write_public.Clear();
 
-            if (File.Exists(directory) == true)
+            if (File.Exists(file_path) == true)
             {
-                File.Delete(directory);
+                File.Delete(file_path);
             }
-            if (File.Exists(directory + "2") == true)
+            if (File.Exists(file_path + "2") == true)
             {
-                File.Delete(directory + "2");
+                File.Delete(file_path + "2");
             }
 
             // File.Create returns an open stream. It is closed here so the FileStream below can
             // open the same path.
-            File.Create(directory).Close();   // File.Create leaves the file open
+            File.Create(file_path).Close();   // File.Create leaves the file open
 
             long offset = 0;
 
-            using (FileStream fileStream = new FileStream(directory, FileMode.Append, FileAccess.Write))
+            using (FileStream fileStream = new FileStream(file_path, FileMode.Append, FileAccess.Write))
             {
                 Random random;
                 // Chunk counts times 2048 bytes give the file sizes. Level 0 is 512 chunks (1
@@ -941,8 +941,7 @@ namespace System_meeter_ext.single_forms
 
             while (app_classes.ext_data_collection.benchmark_hdd_is_running == true)
             {
-                long length = new FileInfo(directory).Length;
-                string directory_read = directory;
+                long length = new FileInfo(file_path).Length;
                 Stopwatch pass_time = Stopwatch.StartNew();
                 for (int i = 0; i < 1; i++)
                 {
@@ -952,7 +951,7 @@ namespace System_meeter_ext.single_forms
                     // 0x20000000 is the Windows no-buffering file flag, so reads go to the device
                     // rather than the OS cache. It requires transfer sizes that are multiples of
                     // the sector size, and 1 MiB times cluster_size always is one.
-                    FileStream fileStream = new FileStream(directory_read, FileMode.Open, FileAccess.Read, FileShare.None, 8, file_flag_no_buffering | FileOptions.SequentialScan);
+                    FileStream fileStream = new FileStream(file_path, FileMode.Open, FileAccess.Read, FileShare.None, 8, file_flag_no_buffering | FileOptions.SequentialScan);
                     byte[] bufferBlock = new byte[initialBufferSize];
 
                     long bytes_read = fileStream.Read(bufferBlock, 0, bufferBlock.Length);
@@ -971,17 +970,17 @@ namespace System_meeter_ext.single_forms
                 // The write pass copies the file to the "2" name and back again, deleting the
                 // source each time. Each loop iteration therefore ends with only the original name
                 // on disk, ready for the next read pass.
-                File.Copy(directory, directory + "2");
-                File.Delete(directory);
-                File.Copy(directory + "2", directory);
-                File.Delete(directory + "2");
+                File.Copy(file_path, file_path + "2");
+                File.Delete(file_path);
+                File.Copy(file_path + "2", file_path);
+                File.Delete(file_path + "2");
                 // Two copies write the file twice.
                 set_storage_load_in_database("write", 2 * length / 1024 / pass_time.Elapsed.TotalSeconds);
             }
 
             // The rest-processing flag is cleared only after the file is deleted. This is what
             // lets the tick leave the cleanup animation and re-enable the controls.
-            File.Delete(directory);
+            File.Delete(file_path);
             set_storage_load_in_database("read", 0);
             set_storage_load_in_database("write", 0);
 

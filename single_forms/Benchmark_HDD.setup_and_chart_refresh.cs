@@ -61,9 +61,9 @@ namespace System_meeter_ext.single_forms
 
             // The loop uses != with a count from elsewhere. If hdd_number_public is larger than
             // the length of GetDrives(), indexing drives throws.
-            for (int iteration_var = 0; iteration_var != visual_facts.hdd_number_public; iteration_var++)
+            for (int drive_index = 0; drive_index != visual_facts.hdd_number_public; drive_index++)
             {
-                if (drives[iteration_var].IsReady == true)
+                if (drives[drive_index].IsReady == true)
                 {
 
                     try
@@ -71,7 +71,7 @@ namespace System_meeter_ext.single_forms
                         // Reading VolumeLabel or the sizes can throw for some drives. When that
                         // happens the catch skips the entry entirely, and the combo indexes after
                         // it shift away from the DriveInfo indexes.
-                        comboBox_storage_device_list.Items.Add(drives[iteration_var].Name.ToString() + drives[iteration_var].VolumeLabel.ToString() + " - " + ((drives[iteration_var].TotalFreeSpace / 1024) / 1024 / 1024).ToString() + "/" + ((drives[iteration_var].TotalSize / 1024) / 1024 / 1024).ToString() + "GB");
+                        comboBox_storage_device_list.Items.Add(drives[drive_index].Name.ToString() + drives[drive_index].VolumeLabel.ToString() + " - " + ((drives[drive_index].TotalFreeSpace / 1024) / 1024 / 1024).ToString() + "/" + ((drives[drive_index].TotalSize / 1024) / 1024 / 1024).ToString() + "GB");
                         // Selecting index 0 and setting diagram_active happen inside the loop. The
                         // timer only starts drawing once at least one ready drive has been listed
                         // without throwing.
@@ -98,18 +98,18 @@ namespace System_meeter_ext.single_forms
             if (diagram_active == true)
             {
                 int device_number = visual_facts.hdd_number_public;
-                int iteration_var = 0;
+                int slot_id = 0;
 
                 // The counter is incremented before use, so the ids run 1..device_number*2 and id
                 // 0 is never requested. If hdd_number_public is 0 the loop body never runs.
-                while (iteration_var != device_number * 2)
+                while (slot_id != device_number * 2)
                 {
-                     iteration_var = iteration_var + 1;
+                     slot_id = slot_id + 1;
 
                     // Slot ids are 1-based and interleaved per drive: odd ids are reads, even ids
                     // are writes, so drive n uses ids 2n-1 and 2n. With three drives the loop
                     // passes ids 1 through 6 in turn.
-                    set_and_cache_performence_data(get_current_storage_load_out_of_database(iteration_var), iteration_var);
+                    set_and_cache_performence_data(get_current_storage_load_out_of_database(slot_id), slot_id);
 
                 }
 
@@ -155,10 +155,10 @@ namespace System_meeter_ext.single_forms
         /// hdd_NN_read_public and even ids give hdd_NN_write_public for drive NN = (id+1)/2. Ids
         /// outside 1..64 match no case and return 0, so at most 32 drives report throughput.
         /// </summary>
-        private long get_current_storage_load_out_of_database(long thread_id)
+        private long get_current_storage_load_out_of_database(long slot_id)
         {
             long current_value = 0;
-            switch (thread_id)
+            switch (slot_id)
             {
                 case 1:
                     current_value = Convert.ToInt64(ext_data_collection.hdd_01_read_public);
@@ -368,52 +368,52 @@ namespace System_meeter_ext.single_forms
         private void create_current_diagram_for_load()
         {
             int device_number = visual_facts.hdd_number_public;
-            int iteration_var = 0;
+            int slot_id = 0;
             chart_network_traffic.Series.Clear();
 
-            while (iteration_var != device_number * 2)
+            while (slot_id != device_number * 2)
             {
-                iteration_var = iteration_var + 1;
+                slot_id = slot_id + 1;
 
                 // Series names have to be unique within the chart. Using the slot id keeps them
                 // unique, and Clear above makes it possible to reuse the same names on every tick.
-                Series line_of_data = chart_network_traffic.Series.Add("Storage Data" + iteration_var.ToString());
+                Series line_of_data = chart_network_traffic.Series.Add("Storage Data" + slot_id.ToString());
                 line_of_data.ChartType = SeriesChartType.Spline;
                 // X runs 0..29 while the history index runs 30 down to 1. The oldest cached sample
                 // sits at the left and the newest at x = 29.
-                line_of_data.Points.AddXY(0, get_point_data_for_thread(iteration_var, 30));
-                line_of_data.Points.AddXY(1, get_point_data_for_thread(iteration_var, 29));
-                line_of_data.Points.AddXY(2, get_point_data_for_thread(iteration_var, 28));
-                line_of_data.Points.AddXY(3, get_point_data_for_thread(iteration_var, 27));
-                line_of_data.Points.AddXY(4, get_point_data_for_thread(iteration_var, 26));
-                line_of_data.Points.AddXY(5, get_point_data_for_thread(iteration_var, 25));
-                line_of_data.Points.AddXY(6, get_point_data_for_thread(iteration_var, 24));
-                line_of_data.Points.AddXY(7, get_point_data_for_thread(iteration_var, 23));
-                line_of_data.Points.AddXY(8, get_point_data_for_thread(iteration_var, 22));
-                line_of_data.Points.AddXY(9, get_point_data_for_thread(iteration_var, 21));
-                line_of_data.Points.AddXY(10, get_point_data_for_thread(iteration_var, 20));
-                line_of_data.Points.AddXY(11, get_point_data_for_thread(iteration_var, 19));
-                line_of_data.Points.AddXY(12, get_point_data_for_thread(iteration_var, 18));
-                line_of_data.Points.AddXY(13, get_point_data_for_thread(iteration_var, 17));
-                line_of_data.Points.AddXY(14, get_point_data_for_thread(iteration_var, 16));
-                line_of_data.Points.AddXY(15, get_point_data_for_thread(iteration_var, 15));
-                line_of_data.Points.AddXY(16, get_point_data_for_thread(iteration_var, 14));
-                line_of_data.Points.AddXY(17, get_point_data_for_thread(iteration_var, 13));
-                line_of_data.Points.AddXY(18, get_point_data_for_thread(iteration_var, 12));
-                line_of_data.Points.AddXY(19, get_point_data_for_thread(iteration_var, 11));
-                line_of_data.Points.AddXY(20, get_point_data_for_thread(iteration_var, 10));
-                line_of_data.Points.AddXY(21, get_point_data_for_thread(iteration_var, 9));
-                line_of_data.Points.AddXY(22, get_point_data_for_thread(iteration_var, 8));
-                line_of_data.Points.AddXY(23, get_point_data_for_thread(iteration_var, 7));
-                line_of_data.Points.AddXY(24, get_point_data_for_thread(iteration_var, 6));
-                line_of_data.Points.AddXY(25, get_point_data_for_thread(iteration_var, 5));
-                line_of_data.Points.AddXY(26, get_point_data_for_thread(iteration_var, 4));
-                line_of_data.Points.AddXY(27, get_point_data_for_thread(iteration_var, 3));
-                line_of_data.Points.AddXY(28, get_point_data_for_thread(iteration_var, 2));
-                line_of_data.Points.AddXY(29, get_point_data_for_thread(iteration_var, 1));
+                line_of_data.Points.AddXY(0, get_point_data_for_thread(slot_id, 30));
+                line_of_data.Points.AddXY(1, get_point_data_for_thread(slot_id, 29));
+                line_of_data.Points.AddXY(2, get_point_data_for_thread(slot_id, 28));
+                line_of_data.Points.AddXY(3, get_point_data_for_thread(slot_id, 27));
+                line_of_data.Points.AddXY(4, get_point_data_for_thread(slot_id, 26));
+                line_of_data.Points.AddXY(5, get_point_data_for_thread(slot_id, 25));
+                line_of_data.Points.AddXY(6, get_point_data_for_thread(slot_id, 24));
+                line_of_data.Points.AddXY(7, get_point_data_for_thread(slot_id, 23));
+                line_of_data.Points.AddXY(8, get_point_data_for_thread(slot_id, 22));
+                line_of_data.Points.AddXY(9, get_point_data_for_thread(slot_id, 21));
+                line_of_data.Points.AddXY(10, get_point_data_for_thread(slot_id, 20));
+                line_of_data.Points.AddXY(11, get_point_data_for_thread(slot_id, 19));
+                line_of_data.Points.AddXY(12, get_point_data_for_thread(slot_id, 18));
+                line_of_data.Points.AddXY(13, get_point_data_for_thread(slot_id, 17));
+                line_of_data.Points.AddXY(14, get_point_data_for_thread(slot_id, 16));
+                line_of_data.Points.AddXY(15, get_point_data_for_thread(slot_id, 15));
+                line_of_data.Points.AddXY(16, get_point_data_for_thread(slot_id, 14));
+                line_of_data.Points.AddXY(17, get_point_data_for_thread(slot_id, 13));
+                line_of_data.Points.AddXY(18, get_point_data_for_thread(slot_id, 12));
+                line_of_data.Points.AddXY(19, get_point_data_for_thread(slot_id, 11));
+                line_of_data.Points.AddXY(20, get_point_data_for_thread(slot_id, 10));
+                line_of_data.Points.AddXY(21, get_point_data_for_thread(slot_id, 9));
+                line_of_data.Points.AddXY(22, get_point_data_for_thread(slot_id, 8));
+                line_of_data.Points.AddXY(23, get_point_data_for_thread(slot_id, 7));
+                line_of_data.Points.AddXY(24, get_point_data_for_thread(slot_id, 6));
+                line_of_data.Points.AddXY(25, get_point_data_for_thread(slot_id, 5));
+                line_of_data.Points.AddXY(26, get_point_data_for_thread(slot_id, 4));
+                line_of_data.Points.AddXY(27, get_point_data_for_thread(slot_id, 3));
+                line_of_data.Points.AddXY(28, get_point_data_for_thread(slot_id, 2));
+                line_of_data.Points.AddXY(29, get_point_data_for_thread(slot_id, 1));
                 // The colour is keyed on the slot id, so a drive's read and write lines get two
                 // neighbouring colours, and each line keeps its colour from tick to tick.
-                line_of_data.Color = get_color_for_id(iteration_var);
+                line_of_data.Color = get_color_for_id(slot_id);
 
             }
 

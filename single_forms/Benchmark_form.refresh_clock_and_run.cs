@@ -14,21 +14,21 @@ namespace System_meeter_ext.single_forms
         /// </summary>
         private void timer_update_visual_data_Tick(object sender, EventArgs e)
         {
-            // Threads are numbered from 1 to threat_count, matching the switch cases in
+            // Threads are numbered from 1 to system_thread_count, matching the switch cases in
             // get_current_thread_load_out_of_database. A count of 0 skips the loop, and only the
             // diagram and labels are updated.
-            int thread_total = threat_count;
+            int thread_total = system_thread_count;
 
-            int thread_count = 0;
+            int thread_id = 0;
 
             // The loop uses != rather than <. This works only because the counter starts at 0 and
-            // goes up by one each time, so a negative threat_count would never end the loop.
-            while (thread_count != thread_total)
+            // goes up by one each time, so a negative system_thread_count would never end the loop.
+            while (thread_id != thread_total)
             { 
-                thread_count++;
+                thread_id++;
                 // The counter is increased before the call, so the first thread passed is 1, not
                 // 0.
-                set_and_cache_performence_data(get_current_thread_load_out_of_database(thread_count), thread_count);
+                set_and_cache_performence_data(get_current_thread_load_out_of_database(thread_id), thread_id);
 
             }
 
@@ -651,16 +651,16 @@ namespace System_meeter_ext.single_forms
         }
 
         /// <summary>
-        /// This starts one load task for each thread in threat_count. Task.Run only queues the work
+        /// This starts one load task for each thread in system_thread_count. Task.Run only queues the work
         /// to the thread pool, so how many tasks actually run at the same time depends on the pool.
         /// </summary>
         private void BW_Multithread_test_DoWork(object sender, System.ComponentModel.DoWorkEventArgs e)
         {
             int thread_count = 0;
 
-            // As in the visual tick, != only ends the loop if threat_count is zero or more. With
+            // As in the visual tick, != only ends the loop if system_thread_count is zero or more. With
             // 0, no load is started.
-            while(thread_count != threat_count)
+            while(thread_count != system_thread_count)
             { 
 
                 thread_count++;

@@ -14,7 +14,7 @@ namespace System_meeter_ext.single_forms
         /// The thread count is read once, when the form is built. Every later chart rebuild draws
         /// this many series, even if the system reports a different count later.
         /// </summary>
-        private int threat_count = functions.get_system_thread_count();
+        private int system_thread_count = functions.get_system_thread_count();
         public Benchmark_form()
         {
             InitializeComponent();
@@ -52,55 +52,55 @@ namespace System_meeter_ext.single_forms
         }
         private void create_current_diagram_for_load()
         {
-            int max = threat_count;
+            int thread_total = system_thread_count;
             int thread_id = 0;
             // Removing every series first makes each call a full rebuild. Without it, repeated
             // calls would keep stacking another set of thread curves on top of the old ones.
             chart_network_traffic.Series.Clear();
             // Ids are 1-based. thread_id is incremented before it is used, so the series get ids 1
-            // through max, which matches the 1-based cases in get_color_for_id. With a count of 0
+            // through thread_total, which matches the 1-based cases in get_color_for_id. With a count of 0
             // the loop body never runs and the chart stays empty.
-            while (thread_id != max)
+            while (thread_id != thread_total)
             {
                 thread_id++;
-                var series_send = chart_network_traffic.Series.Add("");
+                var thread_series = chart_network_traffic.Series.Add("");
                 // A spline draws a smoothed curve through the 30 samples instead of straight
                 // segments between them.
-                series_send.ChartType = global::System.Windows.Forms.DataVisualization.Charting.SeriesChartType.Spline;
+                thread_series.ChartType = global::System.Windows.Forms.DataVisualization.Charting.SeriesChartType.Spline;
                 // Point X = i reads sample 30 - i, so sample numbers run from 30 at the left edge
                 // down to 1 at the right. That gives 30 points per thread at X 0 to 29. Sample 0
                 // is never requested.
-                series_send.Points.AddXY(0, get_point_data_for_thread(thread_id, 30));
-                series_send.Points.AddXY(1, get_point_data_for_thread(thread_id, 29));
-                series_send.Points.AddXY(2, get_point_data_for_thread(thread_id, 28));
-                series_send.Points.AddXY(3, get_point_data_for_thread(thread_id, 27));
-                series_send.Points.AddXY(4, get_point_data_for_thread(thread_id, 26));
-                series_send.Points.AddXY(5, get_point_data_for_thread(thread_id, 25));
-                series_send.Points.AddXY(6, get_point_data_for_thread(thread_id, 24));
-                series_send.Points.AddXY(7, get_point_data_for_thread(thread_id, 23));
-                series_send.Points.AddXY(8, get_point_data_for_thread(thread_id, 22));
-                series_send.Points.AddXY(9, get_point_data_for_thread(thread_id, 21));
-                series_send.Points.AddXY(10, get_point_data_for_thread(thread_id, 20));
-                series_send.Points.AddXY(11, get_point_data_for_thread(thread_id, 19));
-                series_send.Points.AddXY(12, get_point_data_for_thread(thread_id, 18));
-                series_send.Points.AddXY(13, get_point_data_for_thread(thread_id, 17));
-                series_send.Points.AddXY(14, get_point_data_for_thread(thread_id, 16));
-                series_send.Points.AddXY(15, get_point_data_for_thread(thread_id, 15));
-                series_send.Points.AddXY(16, get_point_data_for_thread(thread_id, 14));
-                series_send.Points.AddXY(17, get_point_data_for_thread(thread_id, 13));
-                series_send.Points.AddXY(18, get_point_data_for_thread(thread_id, 12));
-                series_send.Points.AddXY(19, get_point_data_for_thread(thread_id, 11));
-                series_send.Points.AddXY(20, get_point_data_for_thread(thread_id, 10));
-                series_send.Points.AddXY(21, get_point_data_for_thread(thread_id, 9));
-                series_send.Points.AddXY(22, get_point_data_for_thread(thread_id, 8));
-                series_send.Points.AddXY(23, get_point_data_for_thread(thread_id, 7));
-                series_send.Points.AddXY(24, get_point_data_for_thread(thread_id, 6));
-                series_send.Points.AddXY(25, get_point_data_for_thread(thread_id, 5));
-                series_send.Points.AddXY(26, get_point_data_for_thread(thread_id, 4));
-                series_send.Points.AddXY(27, get_point_data_for_thread(thread_id, 3));
-                series_send.Points.AddXY(28, get_point_data_for_thread(thread_id, 2));
-                series_send.Points.AddXY(29, get_point_data_for_thread(thread_id, 1));
-                series_send.Color = get_color_for_id(thread_id);
+                thread_series.Points.AddXY(0, get_point_data_for_thread(thread_id, 30));
+                thread_series.Points.AddXY(1, get_point_data_for_thread(thread_id, 29));
+                thread_series.Points.AddXY(2, get_point_data_for_thread(thread_id, 28));
+                thread_series.Points.AddXY(3, get_point_data_for_thread(thread_id, 27));
+                thread_series.Points.AddXY(4, get_point_data_for_thread(thread_id, 26));
+                thread_series.Points.AddXY(5, get_point_data_for_thread(thread_id, 25));
+                thread_series.Points.AddXY(6, get_point_data_for_thread(thread_id, 24));
+                thread_series.Points.AddXY(7, get_point_data_for_thread(thread_id, 23));
+                thread_series.Points.AddXY(8, get_point_data_for_thread(thread_id, 22));
+                thread_series.Points.AddXY(9, get_point_data_for_thread(thread_id, 21));
+                thread_series.Points.AddXY(10, get_point_data_for_thread(thread_id, 20));
+                thread_series.Points.AddXY(11, get_point_data_for_thread(thread_id, 19));
+                thread_series.Points.AddXY(12, get_point_data_for_thread(thread_id, 18));
+                thread_series.Points.AddXY(13, get_point_data_for_thread(thread_id, 17));
+                thread_series.Points.AddXY(14, get_point_data_for_thread(thread_id, 16));
+                thread_series.Points.AddXY(15, get_point_data_for_thread(thread_id, 15));
+                thread_series.Points.AddXY(16, get_point_data_for_thread(thread_id, 14));
+                thread_series.Points.AddXY(17, get_point_data_for_thread(thread_id, 13));
+                thread_series.Points.AddXY(18, get_point_data_for_thread(thread_id, 12));
+                thread_series.Points.AddXY(19, get_point_data_for_thread(thread_id, 11));
+                thread_series.Points.AddXY(20, get_point_data_for_thread(thread_id, 10));
+                thread_series.Points.AddXY(21, get_point_data_for_thread(thread_id, 9));
+                thread_series.Points.AddXY(22, get_point_data_for_thread(thread_id, 8));
+                thread_series.Points.AddXY(23, get_point_data_for_thread(thread_id, 7));
+                thread_series.Points.AddXY(24, get_point_data_for_thread(thread_id, 6));
+                thread_series.Points.AddXY(25, get_point_data_for_thread(thread_id, 5));
+                thread_series.Points.AddXY(26, get_point_data_for_thread(thread_id, 4));
+                thread_series.Points.AddXY(27, get_point_data_for_thread(thread_id, 3));
+                thread_series.Points.AddXY(28, get_point_data_for_thread(thread_id, 2));
+                thread_series.Points.AddXY(29, get_point_data_for_thread(thread_id, 1));
+                thread_series.Color = get_color_for_id(thread_id);
             }
             // The axis lines, labels and grid are all set to yellow here, after the series are
             // built. The thread curves themselves take their colours from get_color_for_id.

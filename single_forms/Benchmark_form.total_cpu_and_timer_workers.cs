@@ -28,24 +28,23 @@ public partial class Benchmark_form : Form
 
             double maxClockSpeed = 0;
 
-            double current_tick_ratio;
+            double performance_percent;
 
             colletion_usage_numbers.thread_speed_request_flag_received_public = true;
 
 
             var searcher = new ManagementObjectSearcher("SELECT *, Name FROM Win32_Processor");
-            var attributes = searcher.Get();
-            foreach (ManagementObject query in attributes)
+            foreach (ManagementObject processor in searcher.Get())
             {
-                maxClockSpeed = Convert.ToDouble(query["MaxClockSpeed"]);
+                maxClockSpeed = Convert.ToDouble(processor["MaxClockSpeed"]);
             }
 
             var counter = new PerformanceCounter("Processor Information", "% Processor Performance", "_Total");
-            current_tick_ratio = counter.NextValue();
+            performance_percent = counter.NextValue();
             Thread.Sleep(1000);
-            current_tick_ratio = counter.NextValue();
+            performance_percent = counter.NextValue();
 
-            colletion_usage_numbers.cpu_tack_current_public = Convert.ToInt16(maxClockSpeed * current_tick_ratio / 100);
+            colletion_usage_numbers.cpu_tack_current_public = Convert.ToInt16(maxClockSpeed * performance_percent / 100);
         }
     }
 

@@ -79,7 +79,7 @@ namespace System_meeter_ext.single_forms
             {
                 ext_data_collection.system_data_collection += "\r\n\r\n### CPU-Info ###\r\n_________________________________________________";
                 uint speed;
-                double max_speed_cpu, speed_cpu;
+                double max_speed_cpu, performance_percent;
                 try
                 {
                     // Name of the CPU
@@ -110,13 +110,13 @@ namespace System_meeter_ext.single_forms
                     PerformanceCounter performance_counter = new PerformanceCounter("Processor Information", "% Processor Performance", "_Total");
                     // The first NextValue on a new PerformanceCounter returns 0 because a rate
                     // needs two samples, so only the second reading is used.
-                    speed_cpu = performance_counter.NextValue();
+                    performance_percent = performance_counter.NextValue();
                     System.Threading.Thread.Sleep(1000);
-                    speed_cpu = performance_counter.NextValue();
+                    performance_percent = performance_counter.NextValue();
                     // Scales the max clock by the performance percentage, e.g. 3600 MHz at 112 %
                     // gives 4032 MHz. Convert.ToInt16 throws above 32767, which lands in the catch
                     // below and ends the CPU section early.
-                    colletion_usage_numbers.cpu_tack_current_public = Convert.ToInt16((max_speed_cpu * speed_cpu) / 100);
+                    colletion_usage_numbers.cpu_tack_current_public = Convert.ToInt16((max_speed_cpu * performance_percent) / 100);
                     ext_data_collection.system_data_collection += "\r\nCPU-Current Clock Speed: " + colletion_usage_numbers.cpu_tack_current_public + " MHz";
                     // max clock speed
                     ext_data_collection.system_data_collection += "\r\nCPU-MAX Clock Speed: " + functions.get_CPUSpeed_max().ToString() + " MHz";
