@@ -140,9 +140,9 @@ namespace System_meeter_ext
             long max_vram = 0;
             // With several adapters, the largest VRAM value is shown. With an empty list the label
             // reads "0 MB".
-            foreach (long vram_it in ext_data_collection.VRAM_list_public)
+            foreach (long vram in ext_data_collection.VRAM_list_public)
             {
-                if (vram_it > max_vram) { max_vram = vram_it; }
+                if (vram > max_vram) { max_vram = vram; }
             }
             label_vram_value.Text = max_vram.ToString() + " MB";
             label_ram_size_for_titel.Text = functions.get_RAM_size() + " MB";
@@ -203,8 +203,8 @@ namespace System_meeter_ext
             {
                 if (visual_facts.single_gpu_form_public)
                 {
-                    gpu_form_solo gpu_mod = new();
-                    gpu_mod.Show();
+                    gpu_form_solo gpu_solo_form = new();
+                    gpu_solo_form.Show();
                     panel_gpu_meeter.Enabled = false;
                     panel_gpu_meeter.Visible = false;
                     panel_gpu_meeter.Height = 0;
@@ -277,7 +277,7 @@ namespace System_meeter_ext
             }
             // The bar height comes from the shared size calculation, not from the panel heights
             // set above.
-            set_start_position_for_net_and_hdd_stuff(functions.calculate_main_form_size());
+            set_form_height(functions.calculate_main_form_size());
 
             // These caches record the state just applied. The resize timer compares against them
             // to detect changes made elsewhere, such as in the options window.
@@ -374,9 +374,9 @@ namespace System_meeter_ext
         /// Passing true creates a new tray icon with this form's context menu. Passing false hides
         /// and disposes the existing icon, if there is one.
         /// </summary>
-        private void setup_tray_menu(bool actrivate)
+        private void setup_tray_menu(bool activate)
         {
-            if (actrivate)
+            if (activate)
             {
                 trayIcon = new NotifyIcon
                 {
@@ -400,7 +400,7 @@ namespace System_meeter_ext
         /// <summary>
         /// The parameter is the full form height in pixels.
         /// </summary>
-        private void set_start_position_for_net_and_hdd_stuff(int form_height)
+        private void set_form_height(int form_height)
         {
             Height = form_height;
         }
@@ -569,8 +569,8 @@ namespace System_meeter_ext
                         {
                             panel_gpu_meeter.Controls.Clear();
                             uc_collection[3] = null;
-                            gpu_form_solo gpu = new gpu_form_solo();
-                            gpu.Show();
+                            gpu_form_solo gpu_solo_form = new gpu_form_solo();
+                            gpu_solo_form.Show();
                             panel_gpu_meeter.Enabled = false;
                             panel_gpu_meeter.Visible = false;
                             panel_gpu_meeter.Height = 0;
@@ -609,8 +609,8 @@ namespace System_meeter_ext
                     {
                         panel_gpu_meeter.Controls.Clear();
                         uc_collection[3] = null;
-                        gpu_form_solo gpu = new gpu_form_solo();
-                        gpu.Show();
+                        gpu_form_solo gpu_solo_form = new gpu_form_solo();
+                        gpu_solo_form.Show();
                         panel_gpu_meeter.Enabled = false;
                         panel_gpu_meeter.Visible = false;
                         panel_gpu_meeter.Height = 0;
@@ -815,7 +815,7 @@ namespace System_meeter_ext
 
                 // The form height is recomputed after all panels move, so the bar grows or shrinks
                 // to fit.
-                set_start_position_for_net_and_hdd_stuff(functions.calculate_main_form_size());
+                set_form_height(functions.calculate_main_form_size());
 
                 // All caches are refreshed together, so the next tick compares against the layout
                 // just built and does not rebuild again.

@@ -124,8 +124,8 @@ namespace System_meeter_ext.app_classes
             // A rate needs two samples some time apart: each thread's counter is kept, so a reading
             // covers the time since that thread's last round (the first one reads 0).
             PerformanceCounter performance = thread_performance_counters.GetOrAdd(thread_id, id => new PerformanceCounter("Processor Information", "% Processor Performance", "0," + id));
-            double speed_cpu = performance.NextValue();
-            typeof(colletion_usage_numbers).GetProperty("cpu_core_thread_" + thread_id + "_speed_current_public")?.SetValue(null, max_speed_cpu * speed_cpu / 100);
+            double performance_percent = performance.NextValue();
+            typeof(colletion_usage_numbers).GetProperty("cpu_core_thread_" + thread_id + "_speed_current_public")?.SetValue(null, max_speed_cpu * performance_percent / 100);
         }
 
         // MHz

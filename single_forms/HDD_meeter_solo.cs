@@ -114,9 +114,9 @@ namespace System_meeter_ext.single_forms
         }
 
         // Tray-Icon
-        private void setup_tray_menu(bool actrivate)
+        private void setup_tray_menu(bool activate)
         {
-            if (actrivate == true)
+            if (activate == true)
             {
                 this.trayIcon = new NotifyIcon();
                 this.trayIcon.Text = "SMB - HDD Meeter";
