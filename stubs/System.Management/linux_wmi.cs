@@ -71,23 +71,23 @@ namespace System.Management
                 string vendor = get(first, "vendor_id");
                 string family = (vendor == "GenuineIntel" ? "Intel64" : vendor == "AuthenticAMD" ? "AMD64" : runtime_arch()) + " Family " + get(first, "cpu family") + " Model " + get(first, "model") + " Stepping " + get(first, "stepping");
 
-                Dictionary<string, object> p = new_instance();
-                p["DeviceID"] = "CPU" + result.Count;
-                p["Name"] = get(first, "model name") ?? get(first, "Processor");
-                p["Caption"] = family;
-                p["Description"] = family;
-                p["Manufacturer"] = vendor;
-                p["NumberOfCores"] = cores;
-                p["NumberOfEnabledCore"] = cores;
-                p["NumberOfLogicalProcessors"] = (uint)socket.Count();
-                p["MaxClockSpeed"] = max_khz != null ? (uint)(ulong.Parse(max_khz) / 1000) : (uint)Math.Round(mhz);
-                p["CurrentClockSpeed"] = cur_khz != null ? (uint)(ulong.Parse(cur_khz) / 1000) : (uint)Math.Round(mhz);
-                p["CurrentVoltage"] = null;
-                p["AddressWidth"] = (ushort)(Environment.Is64BitOperatingSystem ? 64 : 32);
-                p["Architecture"] = (ushort)(runtime_arch() == "ARM64" ? 12 : Environment.Is64BitOperatingSystem ? 9 : 0);
-                p["SocketDesignation"] = "CPU" + socket.Key;
-                p["Status"] = "OK";
-                result.Add(p);
+                Dictionary<string, object> processor = new_instance();
+                processor["DeviceID"] = "CPU" + result.Count;
+                processor["Name"] = get(first, "model name") ?? get(first, "Processor");
+                processor["Caption"] = family;
+                processor["Description"] = family;
+                processor["Manufacturer"] = vendor;
+                processor["NumberOfCores"] = cores;
+                processor["NumberOfEnabledCore"] = cores;
+                processor["NumberOfLogicalProcessors"] = (uint)socket.Count();
+                processor["MaxClockSpeed"] = max_khz != null ? (uint)(ulong.Parse(max_khz) / 1000) : (uint)Math.Round(mhz);
+                processor["CurrentClockSpeed"] = cur_khz != null ? (uint)(ulong.Parse(cur_khz) / 1000) : (uint)Math.Round(mhz);
+                processor["CurrentVoltage"] = null;
+                processor["AddressWidth"] = (ushort)(Environment.Is64BitOperatingSystem ? 64 : 32);
+                processor["Architecture"] = (ushort)(runtime_arch() == "ARM64" ? 12 : Environment.Is64BitOperatingSystem ? 9 : 0);
+                processor["SocketDesignation"] = "CPU" + socket.Key;
+                processor["Status"] = "OK";
+                result.Add(processor);
             }
             return result;
         }
@@ -101,15 +101,15 @@ namespace System.Management
         private static List<Dictionary<string, object>> computer_system()
         {
             List<Dictionary<string, string>> blocks = cpuinfo();
-            Dictionary<string, object> c = new_instance();
-            c["Name"] = Environment.MachineName;
-            c["Manufacturer"] = read("/sys/class/dmi/id/sys_vendor");
-            c["Model"] = read("/sys/class/dmi/id/product_name");
-            c["TotalPhysicalMemory"] = meminfo_kb("MemTotal") * 1024;
-            c["NumberOfProcessors"] = (uint)blocks.Select(b => get(b, "physical id") ?? "0").Distinct().Count();
-            c["NumberOfLogicalProcessors"] = (uint)blocks.Count;
-            c["SystemType"] = runtime_arch() + "-based PC";
-            return new List<Dictionary<string, object>> { c };
+            Dictionary<string, object> system = new_instance();
+            system["Name"] = Environment.MachineName;
+            system["Manufacturer"] = read("/sys/class/dmi/id/sys_vendor");
+            system["Model"] = read("/sys/class/dmi/id/product_name");
+            system["TotalPhysicalMemory"] = meminfo_kb("MemTotal") * 1024;
+            system["NumberOfProcessors"] = (uint)blocks.Select(b => get(b, "physical id") ?? "0").Distinct().Count();
+            system["NumberOfLogicalProcessors"] = (uint)blocks.Count;
+            system["SystemType"] = runtime_arch() + "-based PC";
+            return new List<Dictionary<string, object>> { system };
         }
 
         private static List<Dictionary<string, object>> operating_system()
@@ -118,17 +118,17 @@ namespace System.Management
             if (File.Exists("/etc/os-release"))
                 foreach (string line in File.ReadAllLines("/etc/os-release"))
                     if (line.StartsWith("PRETTY_NAME=")) pretty_name = line.Substring(12).Trim('"');
-            Dictionary<string, object> o = new_instance();
-            o["Caption"] = pretty_name ?? "Linux";
-            o["Name"] = pretty_name ?? "Linux";
-            o["Version"] = read("/proc/sys/kernel/osrelease");
-            o["BuildNumber"] = read("/proc/sys/kernel/version");
-            o["OSArchitecture"] = Environment.Is64BitOperatingSystem ? "64-bit" : "32-bit";
-            o["CSName"] = Environment.MachineName;
-            o["SystemDirectory"] = "/";
-            o["TotalVisibleMemorySize"] = meminfo_kb("MemTotal");
-            o["FreePhysicalMemory"] = meminfo_kb("MemAvailable");
-            return new List<Dictionary<string, object>> { o };
+            Dictionary<string, object> os = new_instance();
+            os["Caption"] = pretty_name ?? "Linux";
+            os["Name"] = pretty_name ?? "Linux";
+            os["Version"] = read("/proc/sys/kernel/osrelease");
+            os["BuildNumber"] = read("/proc/sys/kernel/version");
+            os["OSArchitecture"] = Environment.Is64BitOperatingSystem ? "64-bit" : "32-bit";
+            os["CSName"] = Environment.MachineName;
+            os["SystemDirectory"] = "/";
+            os["TotalVisibleMemorySize"] = meminfo_kb("MemTotal");
+            os["FreePhysicalMemory"] = meminfo_kb("MemAvailable");
+            return new List<Dictionary<string, object>> { os };
         }
 
         // the block devices that sit on real hardware (not loop, zram, device-mapper ...)
@@ -142,16 +142,16 @@ namespace System.Management
                 string name = Path.GetFileName(dev);
                 string model = read(dev + "/device/model") ?? name;
                 string real = read_link(dev);
-                Dictionary<string, object> d = new_instance();
-                d["DeviceID"] = @"\\.\PHYSICALDRIVE" + result.Count;
-                d["Index"] = (uint)result.Count;
-                d["Model"] = model;
-                d["Caption"] = model;
-                d["InterfaceType"] = real.Contains("/usb") ? "USB" : real.Contains("/ata") ? "IDE" : "SCSI";
-                d["MediaType"] = read(dev + "/removable") == "1" ? "Removable Media" : "Fixed hard disk media";
-                d["Size"] = ulong.Parse(read(dev + "/size") ?? "0", CultureInfo.InvariantCulture) * 512;
-                d["SerialNumber"] = read(dev + "/device/serial") ?? read(dev + "/serial");
-                result.Add(d);
+                Dictionary<string, object> disk = new_instance();
+                disk["DeviceID"] = @"\\.\PHYSICALDRIVE" + result.Count;
+                disk["Index"] = (uint)result.Count;
+                disk["Model"] = model;
+                disk["Caption"] = model;
+                disk["InterfaceType"] = real.Contains("/usb") ? "USB" : real.Contains("/ata") ? "IDE" : "SCSI";
+                disk["MediaType"] = read(dev + "/removable") == "1" ? "Removable Media" : "Fixed hard disk media";
+                disk["Size"] = ulong.Parse(read(dev + "/size") ?? "0", CultureInfo.InvariantCulture) * 512;
+                disk["SerialNumber"] = read(dev + "/device/serial") ?? read(dev + "/serial");
+                result.Add(disk);
             }
             return result;
         }
@@ -181,14 +181,14 @@ namespace System.Management
                 foreach (string line in File.ReadAllLines(dev + "/uevent"))
                     if (line.StartsWith("DRIVER=")) driver = line.Substring(7);
                 string vram = Directory.Exists(dev + "/drm") ? Directory.GetDirectories(dev + "/drm").Select(c => read(c + "/device/mem_info_vram_total")).FirstOrDefault(v => v != null) : null;
-                Dictionary<string, object> v = new_instance();
-                v["DeviceID"] = "VideoController" + (result.Count + 1);
-                v["Name"] = name;
-                v["Caption"] = name;
-                v["VideoProcessor"] = name;
-                v["AdapterRAM"] = vram != null ? (object)(uint)Math.Min(ulong.Parse(vram), uint.MaxValue) : null;
-                v["DriverVersion"] = driver != null ? (read("/sys/module/" + driver + "/version") ?? driver) : null;
-                result.Add(v);
+                Dictionary<string, object> controller = new_instance();
+                controller["DeviceID"] = "VideoController" + (result.Count + 1);
+                controller["Name"] = name;
+                controller["Caption"] = name;
+                controller["VideoProcessor"] = name;
+                controller["AdapterRAM"] = vram != null ? (object)(uint)Math.Min(ulong.Parse(vram), uint.MaxValue) : null;
+                controller["DriverVersion"] = driver != null ? (read("/sys/module/" + driver + "/version") ?? driver) : null;
+                result.Add(controller);
             }
             return result;
         }
