@@ -43,12 +43,12 @@ public partial class uc_cpu : System.Windows.Forms.UserControl {
         InitialisierePerformanceCounter_RAM();
         // start the reader/refrece routines background workers per cpu
         backgroundWorker_for_cpu_usage_1.RunWorkerAsync();
+        // The total-usage counter is set up before the total worker starts, because the worker reads it.
+        InitialisierePerformanceCounter_total();
         // start the reader/refrece routines background workers per cpu
         backgroundWorker_for_cpu_usage_total.RunWorkerAsync();
         // start the counter reader for cpu speed recognition
         backgroundWorker_get_cpu_tact_numbers.RunWorkerAsync();
-        // The total-usage counter is set up here, alongside the total worker started above.
-        InitialisierePerformanceCounter_total();
         // start the watcher for cpu main workload and decide wether a switch to p mode is nesessary
         backgroundWorker_watch_cpu_usage_to_switch_to_p_mode.RunWorkerAsync();
         // In total mode the first row shows the whole processor as "CPU" and "TOTAL" instead of
